@@ -1,0 +1,11 @@
+using UnityEngine;
+using System.Xml.Serialization;
+
+public class CSModel_ManifestItem {
+	public CSModel_ManifestItem(){}
+	
+	public string modelName;
+	public int majorVersion;
+	public int minorVersion;
+	public string filename;
+}

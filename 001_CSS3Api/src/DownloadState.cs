@@ -1,0 +1,6 @@
+public enum DownloadState{
+	nothing,
+	downloading,
+	complete,
+	error
+}

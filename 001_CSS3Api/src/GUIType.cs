@@ -1,0 +1,11 @@
+using UnityEngine;
+
+[ System.Serializable]
+public enum GUIType{
+
+	Box,
+	Label,
+	Button,
+	TextField,
+	Password
+}

@@ -1,0 +1,10 @@
+using UnityEngine;
+
+
+
+using LitJson;
+
+public class GenerateLabels : MonoBehaviour {
+
+	public bool keepNumbers = false;
+}

@@ -1,0 +1,7 @@
+using UnityEngine;
+
+public static class MainCamera{
+
+	public static Camera main;
+	public static Camera current;
+}

@@ -1,0 +1,10 @@
+using UnityEngine;
+
+[ System.Serializable]
+public enum TabType{
+	
+	Login,
+	Review,
+	Upload,
+	Stats
+}

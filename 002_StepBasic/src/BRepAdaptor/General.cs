@@ -1,0 +1,9 @@
+using System.Security;
+using OpenCascade;
+namespace BRepAdaptor {
+	[System.Security.SuppressUnmanagedCodeSecurity]
+	public class General {
+		public General() : base() {
+		}
+	}
+}

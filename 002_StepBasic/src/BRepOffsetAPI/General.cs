@@ -1,0 +1,9 @@
+using OpenCascade;
+
+namespace BRepOffsetAPI
+{
+  [System.Security.SuppressUnmanagedCodeSecurity]
+  public  class General
+  {
+  }
+}

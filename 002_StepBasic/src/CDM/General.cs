@@ -1,0 +1,5 @@
+namespace CDM {
+    [System.Security.SuppressUnmanagedCodeSecurity()]
+    public class General {
+    }
+}

@@ -1,0 +1,8 @@
+using OpenCascade;
+
+namespace LProp {
+    [System.Security.SuppressUnmanagedCodeSecurity]
+    public class General
+    {
+    }
+}

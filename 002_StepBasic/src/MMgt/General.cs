@@ -1,0 +1,8 @@
+using OpenCascade;
+
+namespace MMgt {
+    [System.Security.SuppressUnmanagedCodeSecurity]
+    public class General
+    {
+    }
+}

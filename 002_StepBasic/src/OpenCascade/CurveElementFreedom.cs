@@ -1,0 +1,151 @@
+using System;
+using System.Runtime.InteropServices;
+
+namespace OpenCascade {
+	namespace StepElement {
+		/// <summary>
+		/// <para>Representation Of STEP SELECT type CurveElementFreedom.</para>
+		/// </summary>
+		[System.Security.SuppressUnmanagedCodeSecurity, ClassId (2132)]
+		public class CurveElementFreedom  : StepData.SelectType {
+			[DllImport ("OCasToDotNet.dll", CallingConvention = CallingConvention.StdCall)]
+			extern static global::System.IntPtr StepElement_CurveElementFreedom_Create_0 ();
+
+			internal CurveElementFreedom(global::System.IntPtr h) : base(h)
+			{
+			}
+			/// <summary>
+			/// <para>Returns a CurveElementFreedom SelectType.</para>
+			/// </summary>
+			public CurveElementFreedom () : base (global::System.IntPtr.Zero)
+			{
+				try {
+					handle = StepElement_CurveElementFreedom_Create_0 ();
+				} catch (global::System.Runtime.InteropServices.SEHException) {
+					throw new OpenCascade.Exception ();
+				} catch (global::System.AccessViolationException) {
+					throw new OpenCascade.Exception ("Access violation in OpenCascade");
+				}
+			}
+
+			[DllImport ("OCasToDotNet.dll", CallingConvention = CallingConvention.StdCall)]
+			extern static int StepElement_CurveElementFreedom_CaseNum_1 (global::System.IntPtr handle, global::System.IntPtr ent);
+
+			/// <summary>
+			/// <para>Recognizes a kind of CurveElementFreedom select type.</para>
+			/// </summary>
+			public virtual int CaseNum (OpenCascade.Standard.Transient ent)
+			{
+				try {
+					int __retVal = StepElement_CurveElementFreedom_CaseNum_1 (handle, (global::System.IntPtr)ent);
+					return __retVal;
+				} catch (global::System.Runtime.InteropServices.SEHException) {
+					throw new OpenCascade.Exception ();
+				} catch (global::System.AccessViolationException) {
+					throw new OpenCascade.Exception ("Access violation in OpenCascade");
+				}
+			}
+
+			[DllImport ("OCasToDotNet.dll", CallingConvention = CallingConvention.StdCall)]
+			extern static int StepElement_CurveElementFreedom_CaseMem_2 (global::System.IntPtr handle, global::System.IntPtr ent);
+
+			/// <summary>
+			/// <para>Recognizes a select member.</para>
+			/// </summary>
+			public virtual int CaseMem (OpenCascade.StepData.SelectMember ent)
+			{
+				try {
+					int __retVal = StepElement_CurveElementFreedom_CaseMem_2 (handle, (global::System.IntPtr)ent);
+					return __retVal;
+				} catch (global::System.Runtime.InteropServices.SEHException) {
+					throw new OpenCascade.Exception ();
+				} catch (global::System.AccessViolationException) {
+					throw new OpenCascade.Exception ("Access violation in OpenCascade");
+				}
+			}
+
+			[DllImport ("OCasToDotNet.dll", CallingConvention = CallingConvention.StdCall)]
+			extern static global::System.IntPtr StepElement_CurveElementFreedom_NewMember_3 (global::System.IntPtr handle);
+
+			/// <summary>
+			/// <para>Provides a new member, empty.</para>
+			/// </summary>
+			public virtual OpenCascade.StepData.SelectMember NewMember ()
+			{
+				try {
+					OpenCascade.StepData.SelectMember __retVal = (OpenCascade.Handle.Create (StepElement_CurveElementFreedom_NewMember_3 (handle)) as OpenCascade.StepData.SelectMember);
+					return __retVal;
+				} catch (global::System.Runtime.InteropServices.SEHException) {
+					throw new OpenCascade.Exception ();
+				} catch (global::System.AccessViolationException) {
+					throw new OpenCascade.Exception ("Access violation in OpenCascade");
+				}
+			}
+
+			[DllImport ("OCasToDotNet.dll", CallingConvention = CallingConvention.StdCall)]
+			extern static void StepElement_CurveElementFreedom_SetEnumeratedCurveElementFreedom_4 (global::System.IntPtr handle, [MarshalAs (UnmanagedType.I4)] OpenCascade.StepElement.EnumeratedCurveElementFreedom aVal);
+
+			public virtual void SetEnumeratedCurveElementFreedom (OpenCascade.StepElement.EnumeratedCurveElementFreedom aVal)
+			{
+				try {
+					StepElement_CurveElementFreedom_SetEnumeratedCurveElementFreedom_4 (handle, aVal);
+				} catch (global::System.Runtime.InteropServices.SEHException) {
+					throw new OpenCascade.Exception ();
+				} catch (global::System.AccessViolationException) {
+					throw new OpenCascade.Exception ("Access violation in OpenCascade");
+				}
+			}
+
+			[DllImport ("OCasToDotNet.dll", CallingConvention = CallingConvention.StdCall)]
+			extern static OpenCascade.StepElement.EnumeratedCurveElementFreedom StepElement_CurveElementFreedom_EnumeratedCurveElementFreedom_5 (global::System.IntPtr handle);
+
+			/// <summary>
+			/// <para>returns Value as a EnumeratedCurveElementFreedom (Enumeration).</para>
+			/// </summary>
+			public virtual OpenCascade.StepElement.EnumeratedCurveElementFreedom EnumeratedCurveElementFreedom ()
+			{
+				try {
+					OpenCascade.StepElement.EnumeratedCurveElementFreedom __retVal = StepElement_CurveElementFreedom_EnumeratedCurveElementFreedom_5 (handle);
+					return __retVal;
+				} catch (global::System.Runtime.InteropServices.SEHException) {
+					throw new OpenCascade.Exception ();
+				} catch (global::System.AccessViolationException) {
+					throw new OpenCascade.Exception ("Access violation in OpenCascade");
+				}
+			}
+
+			[DllImport ("OCasToDotNet.dll", CallingConvention = CallingConvention.StdCall)]
+			extern static void StepElement_CurveElementFreedom_SetApplicationDefinedDegreeOfFreedom_6 (global::System.IntPtr handle, global::System.IntPtr aVal);
+
+			public virtual void SetApplicationDefinedDegreeOfFreedom (OpenCascade.TCollection.HAsciiString aVal)
+			{
+				try {
+					StepElement_CurveElementFreedom_SetApplicationDefinedDegreeOfFreedom_6 (handle, (global::System.IntPtr)aVal);
+				} catch (global::System.Runtime.InteropServices.SEHException) {
+					throw new OpenCascade.Exception ();
+				} catch (global::System.AccessViolationException) {
+					throw new OpenCascade.Exception ("Access violation in OpenCascade");
+				}
+			}
+
+			[DllImport ("OCasToDotNet.dll", CallingConvention = CallingConvention.StdCall)]
+			extern static global::System.IntPtr StepElement_CurveElementFreedom_ApplicationDefinedDegreeOfFreedom_7 (global::System.IntPtr handle);
+
+			/// <summary>
+			/// <para>returns Value as a ApplicationDefinedDegreeOfFreedom (HAsciiString).</para>
+			/// </summary>
+			public virtual OpenCascade.TCollection.HAsciiString ApplicationDefinedDegreeOfFreedom ()
+			{
+				try {
+					OpenCascade.TCollection.HAsciiString __retVal = (OpenCascade.Handle.Create (StepElement_CurveElementFreedom_ApplicationDefinedDegreeOfFreedom_7 (handle)) as OpenCascade.TCollection.HAsciiString);
+					return __retVal;
+				} catch (global::System.Runtime.InteropServices.SEHException) {
+					throw new OpenCascade.Exception ();
+				} catch (global::System.AccessViolationException) {
+					throw new OpenCascade.Exception ("Access violation in OpenCascade");
+				}
+			}
+
+		}
+	}
+}

@@ -1,0 +1,7 @@
+namespace StepBasic
+{
+    [System.Security.SuppressUnmanagedCodeSecurity]
+	public class General
+	{
+	}      
+}

@@ -1,0 +1,7 @@
+using System.Security;
+namespace StepDimTol {
+[SuppressUnmanagedCodeSecurity]
+public class General 
+{
+}
+}

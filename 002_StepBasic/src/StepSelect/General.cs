@@ -1,0 +1,10 @@
+using OpenCascade;
+
+namespace StepSelect {
+ [System.Security.SuppressUnmanagedCodeSecurity]
+ public class General {
+
+  public General () {}
+ } // class General
+
+} // namespace StepSelect

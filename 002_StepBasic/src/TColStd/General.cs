@@ -1,0 +1,8 @@
+namespace TColStd
+{
+ [System.Security.SuppressUnmanagedCodeSecurity]
+ public class General
+ {
+  public General() {}
+ }
+}

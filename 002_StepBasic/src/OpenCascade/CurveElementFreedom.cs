@@ -1,7 +1,7 @@
 using System;
 using System.Runtime.InteropServices;
 
-namespace OpenCascade {
+using OpenCascade;
 	namespace StepElement {
 		/// <summary>
 		/// <para>Representation Of STEP SELECT type CurveElementFreedom.</para>
@@ -34,7 +34,7 @@ namespace OpenCascade {
 			/// <summary>
 			/// <para>Recognizes a kind of CurveElementFreedom select type.</para>
 			/// </summary>
-			public virtual int CaseNum (OpenCascade.Standard.Transient ent)
+			public virtual int CaseNum (Standard.Transient ent)
 			{
 				try {
 					int __retVal = StepElement_CurveElementFreedom_CaseNum_1 (handle, (global::System.IntPtr)ent);
@@ -52,7 +52,7 @@ namespace OpenCascade {
 			/// <summary>
 			/// <para>Recognizes a select member.</para>
 			/// </summary>
-			public virtual int CaseMem (OpenCascade.StepData.SelectMember ent)
+			public virtual int CaseMem (StepData.SelectMember ent)
 			{
 				try {
 					int __retVal = StepElement_CurveElementFreedom_CaseMem_2 (handle, (global::System.IntPtr)ent);
@@ -70,10 +70,10 @@ namespace OpenCascade {
 			/// <summary>
 			/// <para>Provides a new member, empty.</para>
 			/// </summary>
-			public virtual OpenCascade.StepData.SelectMember NewMember ()
+			public virtual StepData.SelectMember NewMember ()
 			{
 				try {
-					OpenCascade.StepData.SelectMember __retVal = (OpenCascade.Handle.Create (StepElement_CurveElementFreedom_NewMember_3 (handle)) as OpenCascade.StepData.SelectMember);
+					StepData.SelectMember __retVal = (OpenCascade.Handle.Create (StepElement_CurveElementFreedom_NewMember_3 (handle)) as StepData.SelectMember);
 					return __retVal;
 				} catch (global::System.Runtime.InteropServices.SEHException) {
 					throw new OpenCascade.Exception ();
@@ -83,9 +83,9 @@ namespace OpenCascade {
 			}
 
 			[DllImport ("OCasToDotNet.dll", CallingConvention = CallingConvention.StdCall)]
-			extern static void StepElement_CurveElementFreedom_SetEnumeratedCurveElementFreedom_4 (global::System.IntPtr handle, [MarshalAs (UnmanagedType.I4)] OpenCascade.StepElement.EnumeratedCurveElementFreedom aVal);
+			extern static void StepElement_CurveElementFreedom_SetEnumeratedCurveElementFreedom_4 (global::System.IntPtr handle, [MarshalAs (UnmanagedType.I4)] StepElement.EnumeratedCurveElementFreedom aVal);
 
-			public virtual void SetEnumeratedCurveElementFreedom (OpenCascade.StepElement.EnumeratedCurveElementFreedom aVal)
+			public virtual void SetEnumeratedCurveElementFreedom (StepElement.EnumeratedCurveElementFreedom aVal)
 			{
 				try {
 					StepElement_CurveElementFreedom_SetEnumeratedCurveElementFreedom_4 (handle, aVal);
@@ -97,15 +97,15 @@ namespace OpenCascade {
 			}
 
 			[DllImport ("OCasToDotNet.dll", CallingConvention = CallingConvention.StdCall)]
-			extern static OpenCascade.StepElement.EnumeratedCurveElementFreedom StepElement_CurveElementFreedom_EnumeratedCurveElementFreedom_5 (global::System.IntPtr handle);
+			extern static StepElement.EnumeratedCurveElementFreedom StepElement_CurveElementFreedom_EnumeratedCurveElementFreedom_5 (global::System.IntPtr handle);
 
 			/// <summary>
 			/// <para>returns Value as a EnumeratedCurveElementFreedom (Enumeration).</para>
 			/// </summary>
-			public virtual OpenCascade.StepElement.EnumeratedCurveElementFreedom EnumeratedCurveElementFreedom ()
+			public virtual StepElement.EnumeratedCurveElementFreedom EnumeratedCurveElementFreedom ()
 			{
 				try {
-					OpenCascade.StepElement.EnumeratedCurveElementFreedom __retVal = StepElement_CurveElementFreedom_EnumeratedCurveElementFreedom_5 (handle);
+					StepElement.EnumeratedCurveElementFreedom __retVal = StepElement_CurveElementFreedom_EnumeratedCurveElementFreedom_5 (handle);
 					return __retVal;
 				} catch (global::System.Runtime.InteropServices.SEHException) {
 					throw new OpenCascade.Exception ();
@@ -117,7 +117,7 @@ namespace OpenCascade {
 			[DllImport ("OCasToDotNet.dll", CallingConvention = CallingConvention.StdCall)]
 			extern static void StepElement_CurveElementFreedom_SetApplicationDefinedDegreeOfFreedom_6 (global::System.IntPtr handle, global::System.IntPtr aVal);
 
-			public virtual void SetApplicationDefinedDegreeOfFreedom (OpenCascade.TCollection.HAsciiString aVal)
+			public virtual void SetApplicationDefinedDegreeOfFreedom (TCollection.HAsciiString aVal)
 			{
 				try {
 					StepElement_CurveElementFreedom_SetApplicationDefinedDegreeOfFreedom_6 (handle, (global::System.IntPtr)aVal);
@@ -134,10 +134,10 @@ namespace OpenCascade {
 			/// <summary>
 			/// <para>returns Value as a ApplicationDefinedDegreeOfFreedom (HAsciiString).</para>
 			/// </summary>
-			public virtual OpenCascade.TCollection.HAsciiString ApplicationDefinedDegreeOfFreedom ()
+			public virtual TCollection.HAsciiString ApplicationDefinedDegreeOfFreedom ()
 			{
 				try {
-					OpenCascade.TCollection.HAsciiString __retVal = (OpenCascade.Handle.Create (StepElement_CurveElementFreedom_ApplicationDefinedDegreeOfFreedom_7 (handle)) as OpenCascade.TCollection.HAsciiString);
+					TCollection.HAsciiString __retVal = (OpenCascade.Handle.Create (StepElement_CurveElementFreedom_ApplicationDefinedDegreeOfFreedom_7 (handle)) as TCollection.HAsciiString);
 					return __retVal;
 				} catch (global::System.Runtime.InteropServices.SEHException) {
 					throw new OpenCascade.Exception ();
@@ -148,4 +148,3 @@ namespace OpenCascade {
 
 		}
 	}
-}

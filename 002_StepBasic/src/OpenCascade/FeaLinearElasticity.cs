@@ -1,7 +1,7 @@
 using System;
 using System.Runtime.InteropServices;
 
-namespace OpenCascade {
+using OpenCascade;
 	namespace StepFEA {
 		/// <summary>
 		/// <para>Description of FeaLinearElasticity.
@@ -35,7 +35,7 @@ namespace OpenCascade {
 			/// <summary>
 			/// <para>Sets the definition of a Linear Elasticity.</para>
 			/// </summary>
-			public virtual void Init (OpenCascade.TCollection.HAsciiString aRepresentationItem_Name, OpenCascade.StepFEA.SymmetricTensor43d aFeaConstants)
+			public virtual void Init (TCollection.HAsciiString aRepresentationItem_Name, StepFEA.SymmetricTensor43d aFeaConstants)
 			{
 				try {
 					StepFEA_FeaLinearElasticity_Init_1 (handle, (global::System.IntPtr)aRepresentationItem_Name, (global::System.IntPtr)aFeaConstants);
@@ -52,10 +52,10 @@ namespace OpenCascade {
 			/// <summary>
 			/// <para>Returns FeaConstants.</para>
 			/// </summary>
-			public virtual OpenCascade.StepFEA.SymmetricTensor43d FeaConstants ()
+			public virtual StepFEA.SymmetricTensor43d FeaConstants ()
 			{
 				try {
-					OpenCascade.StepFEA.SymmetricTensor43d __retVal = (OpenCascade.Handle.Create (StepFEA_FeaLinearElasticity_FeaConstants_2 (handle)) as OpenCascade.StepFEA.SymmetricTensor43d);
+					StepFEA.SymmetricTensor43d __retVal = (OpenCascade.Handle.Create (StepFEA_FeaLinearElasticity_FeaConstants_2 (handle)) as StepFEA.SymmetricTensor43d);
 					return __retVal;
 				} catch (global::System.Runtime.InteropServices.SEHException) {
 					throw new OpenCascade.Exception ();
@@ -70,7 +70,7 @@ namespace OpenCascade {
 			/// <summary>
 			/// <para>Sets Stress-Strain tensor.</para>
 			/// </summary>
-			public virtual void SetFeaConstants (OpenCascade.StepFEA.SymmetricTensor43d FeaConstants)
+			public virtual void SetFeaConstants (StepFEA.SymmetricTensor43d FeaConstants)
 			{
 				try {
 					StepFEA_FeaLinearElasticity_SetFeaConstants_3 (handle, (global::System.IntPtr)FeaConstants);
@@ -83,4 +83,3 @@ namespace OpenCascade {
 
 		}
 	}
-}

@@ -1,7 +1,7 @@
 using System;
 using System.Runtime.InteropServices;
 
-namespace OpenCascade {
+using OpenCascade;
 	namespace StepDimTol {
 		/// <summary>
 		/// <para>Representation of STEP entity GeoTolAndGeoTolWthDatRefAndModGeoTolAndPosTol.</para>
@@ -34,7 +34,7 @@ namespace OpenCascade {
 			/// <summary>
 			/// <para>Init All attributes of the GeoTolAndGeoTolWthDatRefAndModGeoTolAndPosTol.</para>
 			/// </summary>
-			public virtual void Init (OpenCascade.TCollection.HAsciiString aName, OpenCascade.TCollection.HAsciiString aDescription, OpenCascade.StepBasic.MeasureWithUnit aMagnitude, OpenCascade.StepRepr.ShapeAspect aTolerancedShapeAspect, OpenCascade.StepDimTol.GeometricToleranceWithDatumReference aGTWDR, OpenCascade.StepDimTol.ModifiedGeometricTolerance aMGT)
+			public virtual void Init (TCollection.HAsciiString aName, TCollection.HAsciiString aDescription, StepBasic.MeasureWithUnit aMagnitude, StepRepr.ShapeAspect aTolerancedShapeAspect, StepDimTol.GeometricToleranceWithDatumReference aGTWDR, StepDimTol.ModifiedGeometricTolerance aMGT)
 			{
 				try {
 					StepDimTol_GeoTolAndGeoTolWthDatRefAndModGeoTolAndPosTol_Init_1 (handle, (global::System.IntPtr)aName, (global::System.IntPtr)aDescription, (global::System.IntPtr)aMagnitude, (global::System.IntPtr)aTolerancedShapeAspect, (global::System.IntPtr)aGTWDR, (global::System.IntPtr)aMGT);
@@ -51,7 +51,7 @@ namespace OpenCascade {
 			/// <summary>
 			/// <para>Set</para>
 			/// </summary>
-			public virtual void SetGeometricToleranceWithDatumReference (OpenCascade.StepDimTol.GeometricToleranceWithDatumReference aGTWDR)
+			public virtual void SetGeometricToleranceWithDatumReference (StepDimTol.GeometricToleranceWithDatumReference aGTWDR)
 			{
 				try {
 					StepDimTol_GeoTolAndGeoTolWthDatRefAndModGeoTolAndPosTol_SetGeometricToleranceWithDatumReference_2 (handle, (global::System.IntPtr)aGTWDR);
@@ -68,10 +68,10 @@ namespace OpenCascade {
 			/// <summary>
 			/// <para>Returns</para>
 			/// </summary>
-			public virtual OpenCascade.StepDimTol.GeometricToleranceWithDatumReference GetGeometricToleranceWithDatumReference ()
+			public virtual StepDimTol.GeometricToleranceWithDatumReference GetGeometricToleranceWithDatumReference ()
 			{
 				try {
-					OpenCascade.StepDimTol.GeometricToleranceWithDatumReference __retVal = (OpenCascade.Handle.Create (StepDimTol_GeoTolAndGeoTolWthDatRefAndModGeoTolAndPosTol_GetGeometricToleranceWithDatumReference_3 (handle)) as OpenCascade.StepDimTol.GeometricToleranceWithDatumReference);
+					StepDimTol.GeometricToleranceWithDatumReference __retVal = (OpenCascade.Handle.Create (StepDimTol_GeoTolAndGeoTolWthDatRefAndModGeoTolAndPosTol_GetGeometricToleranceWithDatumReference_3 (handle)) as StepDimTol.GeometricToleranceWithDatumReference);
 					return __retVal;
 				} catch (global::System.Runtime.InteropServices.SEHException) {
 					throw new OpenCascade.Exception ();
@@ -86,7 +86,7 @@ namespace OpenCascade {
 			/// <summary>
 			/// <para>Set</para>
 			/// </summary>
-			public virtual void SetModifiedGeometricTolerance (OpenCascade.StepDimTol.ModifiedGeometricTolerance aMGT)
+			public virtual void SetModifiedGeometricTolerance (StepDimTol.ModifiedGeometricTolerance aMGT)
 			{
 				try {
 					StepDimTol_GeoTolAndGeoTolWthDatRefAndModGeoTolAndPosTol_SetModifiedGeometricTolerance_4 (handle, (global::System.IntPtr)aMGT);
@@ -103,10 +103,10 @@ namespace OpenCascade {
 			/// <summary>
 			/// <para>Returns</para>
 			/// </summary>
-			public virtual OpenCascade.StepDimTol.ModifiedGeometricTolerance GetModifiedGeometricTolerance ()
+			public virtual StepDimTol.ModifiedGeometricTolerance GetModifiedGeometricTolerance ()
 			{
 				try {
-					OpenCascade.StepDimTol.ModifiedGeometricTolerance __retVal = (OpenCascade.Handle.Create (StepDimTol_GeoTolAndGeoTolWthDatRefAndModGeoTolAndPosTol_GetModifiedGeometricTolerance_5 (handle)) as OpenCascade.StepDimTol.ModifiedGeometricTolerance);
+					StepDimTol.ModifiedGeometricTolerance __retVal = (OpenCascade.Handle.Create (StepDimTol_GeoTolAndGeoTolWthDatRefAndModGeoTolAndPosTol_GetModifiedGeometricTolerance_5 (handle)) as StepDimTol.ModifiedGeometricTolerance);
 					return __retVal;
 				} catch (global::System.Runtime.InteropServices.SEHException) {
 					throw new OpenCascade.Exception ();
@@ -121,7 +121,7 @@ namespace OpenCascade {
 			/// <summary>
 			/// <para>Set</para>
 			/// </summary>
-			public virtual void SetPositionTolerance (OpenCascade.StepDimTol.PositionTolerance aPT)
+			public virtual void SetPositionTolerance (StepDimTol.PositionTolerance aPT)
 			{
 				try {
 					StepDimTol_GeoTolAndGeoTolWthDatRefAndModGeoTolAndPosTol_SetPositionTolerance_6 (handle, (global::System.IntPtr)aPT);
@@ -138,10 +138,10 @@ namespace OpenCascade {
 			/// <summary>
 			/// <para>Returns</para>
 			/// </summary>
-			public virtual OpenCascade.StepDimTol.PositionTolerance GetPositionTolerance ()
+			public virtual StepDimTol.PositionTolerance GetPositionTolerance ()
 			{
 				try {
-					OpenCascade.StepDimTol.PositionTolerance __retVal = (OpenCascade.Handle.Create (StepDimTol_GeoTolAndGeoTolWthDatRefAndModGeoTolAndPosTol_GetPositionTolerance_7 (handle)) as OpenCascade.StepDimTol.PositionTolerance);
+					StepDimTol.PositionTolerance __retVal = (OpenCascade.Handle.Create (StepDimTol_GeoTolAndGeoTolWthDatRefAndModGeoTolAndPosTol_GetPositionTolerance_7 (handle)) as StepDimTol.PositionTolerance);
 					return __retVal;
 				} catch (global::System.Runtime.InteropServices.SEHException) {
 					throw new OpenCascade.Exception ();
@@ -152,4 +152,3 @@ namespace OpenCascade {
 
 		}
 	}
-}

@@ -1,7 +1,7 @@
 using System;
 using System.Runtime.InteropServices;
 
-namespace OpenCascade {
+using OpenCascade;
 	namespace StepElement {
 		[System.Security.SuppressUnmanagedCodeSecurity, ClassId (2121)]
 		public class SequenceOfCurveElementPurposeMember  : TCollection.BaseSequence {
@@ -73,4 +73,3 @@ namespace OpenCascade {
 			}
 		}
 	}
-}

@@ -1,7 +1,7 @@
 using System;
 using System.Runtime.InteropServices;
 
-namespace OpenCascade {
+using OpenCascade;
 	namespace StepDimTol {
 		/// <summary>
 		/// <para>Representation of STEP SELECT type ShapeToleranceSelect.</para>
@@ -34,7 +34,7 @@ namespace OpenCascade {
 			/// <summary>
 			/// <para>Recognizes In ShapeToleranceSelect Kind.</para>
 			/// </summary>
-			public virtual int CaseNum (OpenCascade.Standard.Transient ent)
+			public virtual int CaseNum (Standard.Transient ent)
 			{
 				try {
 					int __retVal = StepDimTol_ShapeToleranceSelect_CaseNum_1 (handle, (global::System.IntPtr)ent);
@@ -52,10 +52,10 @@ namespace OpenCascade {
 			/// <summary>
 			/// <para>Returns value as GeometricTolerance (defined).</para>
 			/// </summary>
-			public virtual OpenCascade.StepDimTol.GeometricTolerance GeometricTolerance ()
+			public virtual StepDimTol.GeometricTolerance GeometricTolerance ()
 			{
 				try {
-					OpenCascade.StepDimTol.GeometricTolerance __retVal = (OpenCascade.Handle.Create (StepDimTol_ShapeToleranceSelect_GeometricTolerance_2 (handle)) as OpenCascade.StepDimTol.GeometricTolerance);
+					StepDimTol.GeometricTolerance __retVal = (OpenCascade.Handle.Create (StepDimTol_ShapeToleranceSelect_GeometricTolerance_2 (handle)) as StepDimTol.GeometricTolerance);
 					return __retVal;
 				} catch (global::System.Runtime.InteropServices.SEHException) {
 					throw new OpenCascade.Exception ();
@@ -70,10 +70,10 @@ namespace OpenCascade {
 			/// <summary>
 			/// <para>Returns value as PlusMinusTolerance (defined).</para>
 			/// </summary>
-			public virtual OpenCascade.StepShape.PlusMinusTolerance PlusMinusTolerance ()
+			public virtual StepShape.PlusMinusTolerance PlusMinusTolerance ()
 			{
 				try {
-					OpenCascade.StepShape.PlusMinusTolerance __retVal = (OpenCascade.Handle.Create (StepDimTol_ShapeToleranceSelect_PlusMinusTolerance_3 (handle)) as OpenCascade.StepShape.PlusMinusTolerance);
+					StepShape.PlusMinusTolerance __retVal = (OpenCascade.Handle.Create (StepDimTol_ShapeToleranceSelect_PlusMinusTolerance_3 (handle)) as StepShape.PlusMinusTolerance);
 					return __retVal;
 				} catch (global::System.Runtime.InteropServices.SEHException) {
 					throw new OpenCascade.Exception ();
@@ -84,4 +84,3 @@ namespace OpenCascade {
 
 		}
 	}
-}

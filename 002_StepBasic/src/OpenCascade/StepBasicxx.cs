@@ -1,18 +1,18 @@
-namespace OpenCascade
-{
+
+
 	namespace StepBasic
 	{
 		using System;
 		using System.Runtime.InteropServices; 
 		using System.Security;
 		
-		using TCollection = OpenCascade.TCollection;
+		using TCollection = TCollection;
 		using Handle = OpenCascade.Handle;
-		using MMgt = OpenCascade.MMgt;
-		using SStepBasic = OpenCascade.StepBasic;
+		using MMgt = MMgt;
+		using SStepBasic = StepBasic;
 		[System.Security.SuppressUnmanagedCodeSecurity]
 		[OpenCascade.ClassIdAttribute(1930)]
-		public  class  DocumentRelationship : OpenCascade.MMgt.TShared
+		public  class  DocumentRelationship : MMgt.TShared
 		{
 			[DllImport("OCasToDotNet.dll", CallingConvention = CallingConvention.StdCall), SuppressUnmanagedCodeSecurity]
 			extern static IntPtr StepBasic_DocumentRelationship_Create_0();
@@ -40,7 +40,7 @@ namespace OpenCascade
 			[DllImport("OCasToDotNet.dll", CallingConvention = CallingConvention.StdCall), SuppressUnmanagedCodeSecurity]
 			extern static void StepBasic_DocumentRelationship_Init_1(IntPtr handle, IntPtr aName, IntPtr aDescription, IntPtr aRelating, IntPtr aRelated);
 
-			public virtual void Init(OpenCascade.TCollection.HAsciiString aName, OpenCascade.TCollection.HAsciiString aDescription, OpenCascade.StepBasic.Document aRelating, OpenCascade.StepBasic.Document aRelated) {
+			public virtual void Init(TCollection.HAsciiString aName, TCollection.HAsciiString aDescription, StepBasic.Document aRelating, StepBasic.Document aRelated) {
 		try {
 			StepBasic_DocumentRelationship_Init_1(handle, aName, aDescription, aRelating, aRelated);
 			
@@ -54,9 +54,9 @@ namespace OpenCascade
 			[DllImport("OCasToDotNet.dll", CallingConvention = CallingConvention.StdCall), SuppressUnmanagedCodeSecurity]
 			extern static IntPtr StepBasic_DocumentRelationship_Name_2(IntPtr handle);
 
-			public virtual new OpenCascade.TCollection.HAsciiString Name() {
+			public virtual new TCollection.HAsciiString Name() {
 		try {
-			OpenCascade.TCollection.HAsciiString __result = Handle.Create(StepBasic_DocumentRelationship_Name_2(handle)) as OpenCascade.TCollection.HAsciiString;
+			TCollection.HAsciiString __result = Handle.Create(StepBasic_DocumentRelationship_Name_2(handle)) as TCollection.HAsciiString;
 			
 			return __result;
 		} catch (System.Runtime.InteropServices.SEHException e) {
@@ -69,7 +69,7 @@ namespace OpenCascade
 			[DllImport("OCasToDotNet.dll", CallingConvention = CallingConvention.StdCall), SuppressUnmanagedCodeSecurity]
 			extern static void StepBasic_DocumentRelationship_SetName_3(IntPtr handle, IntPtr aName);
 
-			public virtual void SetName(OpenCascade.TCollection.HAsciiString aName) {
+			public virtual void SetName(TCollection.HAsciiString aName) {
 		try {
 			StepBasic_DocumentRelationship_SetName_3(handle, aName);
 			
@@ -83,9 +83,9 @@ namespace OpenCascade
 			[DllImport("OCasToDotNet.dll", CallingConvention = CallingConvention.StdCall), SuppressUnmanagedCodeSecurity]
 			extern static IntPtr StepBasic_DocumentRelationship_Description_4(IntPtr handle);
 
-			public virtual OpenCascade.TCollection.HAsciiString Description() {
+			public virtual TCollection.HAsciiString Description() {
 		try {
-			OpenCascade.TCollection.HAsciiString __result = Handle.Create(StepBasic_DocumentRelationship_Description_4(handle)) as OpenCascade.TCollection.HAsciiString;
+			TCollection.HAsciiString __result = Handle.Create(StepBasic_DocumentRelationship_Description_4(handle)) as TCollection.HAsciiString;
 			
 			return __result;
 		} catch (System.Runtime.InteropServices.SEHException e) {
@@ -98,7 +98,7 @@ namespace OpenCascade
 			[DllImport("OCasToDotNet.dll", CallingConvention = CallingConvention.StdCall), SuppressUnmanagedCodeSecurity]
 			extern static void StepBasic_DocumentRelationship_SetDescription_5(IntPtr handle, IntPtr aDescription);
 
-			public virtual void SetDescription(OpenCascade.TCollection.HAsciiString aDescription) {
+			public virtual void SetDescription(TCollection.HAsciiString aDescription) {
 		try {
 			StepBasic_DocumentRelationship_SetDescription_5(handle, aDescription);
 			
@@ -112,9 +112,9 @@ namespace OpenCascade
 			[DllImport("OCasToDotNet.dll", CallingConvention = CallingConvention.StdCall), SuppressUnmanagedCodeSecurity]
 			extern static IntPtr StepBasic_DocumentRelationship_RelatingDocument_6(IntPtr handle);
 
-			public virtual OpenCascade.StepBasic.Document RelatingDocument() {
+			public virtual StepBasic.Document RelatingDocument() {
 		try {
-			OpenCascade.StepBasic.Document __result = Handle.Create(StepBasic_DocumentRelationship_RelatingDocument_6(handle)) as OpenCascade.StepBasic.Document;
+			StepBasic.Document __result = Handle.Create(StepBasic_DocumentRelationship_RelatingDocument_6(handle)) as StepBasic.Document;
 			
 			return __result;
 		} catch (System.Runtime.InteropServices.SEHException e) {
@@ -127,7 +127,7 @@ namespace OpenCascade
 			[DllImport("OCasToDotNet.dll", CallingConvention = CallingConvention.StdCall), SuppressUnmanagedCodeSecurity]
 			extern static void StepBasic_DocumentRelationship_SetRelatingDocument_7(IntPtr handle, IntPtr aRelating);
 
-			public virtual void SetRelatingDocument(OpenCascade.StepBasic.Document aRelating) {
+			public virtual void SetRelatingDocument(StepBasic.Document aRelating) {
 		try {
 			StepBasic_DocumentRelationship_SetRelatingDocument_7(handle, aRelating);
 			
@@ -141,9 +141,9 @@ namespace OpenCascade
 			[DllImport("OCasToDotNet.dll", CallingConvention = CallingConvention.StdCall), SuppressUnmanagedCodeSecurity]
 			extern static IntPtr StepBasic_DocumentRelationship_RelatedDocument_8(IntPtr handle);
 
-			public virtual OpenCascade.StepBasic.Document RelatedDocument() {
+			public virtual StepBasic.Document RelatedDocument() {
 		try {
-			OpenCascade.StepBasic.Document __result = Handle.Create(StepBasic_DocumentRelationship_RelatedDocument_8(handle)) as OpenCascade.StepBasic.Document;
+			StepBasic.Document __result = Handle.Create(StepBasic_DocumentRelationship_RelatedDocument_8(handle)) as StepBasic.Document;
 			
 			return __result;
 		} catch (System.Runtime.InteropServices.SEHException e) {
@@ -156,7 +156,7 @@ namespace OpenCascade
 			[DllImport("OCasToDotNet.dll", CallingConvention = CallingConvention.StdCall), SuppressUnmanagedCodeSecurity]
 			extern static void StepBasic_DocumentRelationship_SetRelatedDocument_9(IntPtr handle, IntPtr aRelated);
 
-			public virtual void SetRelatedDocument(OpenCascade.StepBasic.Document aRelated) {
+			public virtual void SetRelatedDocument(StepBasic.Document aRelated) {
 		try {
 			StepBasic_DocumentRelationship_SetRelatedDocument_9(handle, aRelated);
 			
@@ -171,7 +171,7 @@ namespace OpenCascade
 
 		[OpenCascade.ClassIdAttribute(1922)]
 		[System.Security.SuppressUnmanagedCodeSecurity]
-		public  class  DesignContext : OpenCascade.StepBasic.ProductDefinitionContext
+		public  class  DesignContext : StepBasic.ProductDefinitionContext
 		{
 			[DllImport("OCasToDotNet.dll", CallingConvention = CallingConvention.StdCall), SuppressUnmanagedCodeSecurity]
 			extern static IntPtr StepBasic_DesignContext_Create_0();
@@ -200,7 +200,7 @@ namespace OpenCascade
 
 		[OpenCascade.ClassIdAttribute(1905)]
 		[System.Security.SuppressUnmanagedCodeSecurity]
-		public  class  ConversionBasedUnitAndLengthUnit : OpenCascade.StepBasic.ConversionBasedUnit
+		public  class  ConversionBasedUnitAndLengthUnit : StepBasic.ConversionBasedUnit
 		{
 			[DllImport("OCasToDotNet.dll", CallingConvention = CallingConvention.StdCall), SuppressUnmanagedCodeSecurity]
 			extern static IntPtr StepBasic_ConversionBasedUnitAndLengthUnit_Create_0();
@@ -228,7 +228,7 @@ namespace OpenCascade
 			[DllImport("OCasToDotNet.dll", CallingConvention = CallingConvention.StdCall), SuppressUnmanagedCodeSecurity]
 			extern static void StepBasic_ConversionBasedUnitAndLengthUnit_Init_1(IntPtr handle, IntPtr aDimensions);
 
-			public virtual new void Init(OpenCascade.StepBasic.DimensionalExponents aDimensions) {
+			public virtual new void Init(StepBasic.DimensionalExponents aDimensions) {
 		try {
 			StepBasic_ConversionBasedUnitAndLengthUnit_Init_1(handle, aDimensions);
 			
@@ -242,7 +242,7 @@ namespace OpenCascade
 			[DllImport("OCasToDotNet.dll", CallingConvention = CallingConvention.StdCall), SuppressUnmanagedCodeSecurity]
 			extern static void StepBasic_ConversionBasedUnitAndLengthUnit_Init_2(IntPtr handle, IntPtr aDimensions, IntPtr aName, IntPtr aConversionFactor);
 
-			public virtual new void Init(OpenCascade.StepBasic.DimensionalExponents aDimensions, OpenCascade.TCollection.HAsciiString aName, OpenCascade.StepBasic.MeasureWithUnit aConversionFactor) {
+			public virtual new void Init(StepBasic.DimensionalExponents aDimensions, TCollection.HAsciiString aName, StepBasic.MeasureWithUnit aConversionFactor) {
 		try {
 			StepBasic_ConversionBasedUnitAndLengthUnit_Init_2(handle, aDimensions, aName, aConversionFactor);
 			
@@ -256,7 +256,7 @@ namespace OpenCascade
 			[DllImport("OCasToDotNet.dll", CallingConvention = CallingConvention.StdCall), SuppressUnmanagedCodeSecurity]
 			extern static void StepBasic_ConversionBasedUnitAndLengthUnit_SetLengthUnit_3(IntPtr handle, IntPtr aLengthUnit);
 
-			public virtual void SetLengthUnit(OpenCascade.StepBasic.LengthUnit aLengthUnit) {
+			public virtual void SetLengthUnit(StepBasic.LengthUnit aLengthUnit) {
 		try {
 			StepBasic_ConversionBasedUnitAndLengthUnit_SetLengthUnit_3(handle, aLengthUnit);
 			
@@ -270,9 +270,9 @@ namespace OpenCascade
 			[DllImport("OCasToDotNet.dll", CallingConvention = CallingConvention.StdCall), SuppressUnmanagedCodeSecurity]
 			extern static IntPtr StepBasic_ConversionBasedUnitAndLengthUnit_LengthUnit_4(IntPtr handle);
 
-			public virtual OpenCascade.StepBasic.LengthUnit LengthUnit() {
+			public virtual StepBasic.LengthUnit LengthUnit() {
 		try {
-			OpenCascade.StepBasic.LengthUnit __result = Handle.Create(StepBasic_ConversionBasedUnitAndLengthUnit_LengthUnit_4(handle)) as OpenCascade.StepBasic.LengthUnit;
+			StepBasic.LengthUnit __result = Handle.Create(StepBasic_ConversionBasedUnitAndLengthUnit_LengthUnit_4(handle)) as StepBasic.LengthUnit;
 			
 			return __result;
 		} catch (System.Runtime.InteropServices.SEHException e) {
@@ -293,13 +293,13 @@ namespace OpenCascade
 		using System.Runtime.InteropServices; 
 		using System.Security;
 		
-		using TCollection = OpenCascade.TCollection;
+		using TCollection = TCollection;
 		using Handle = OpenCascade.Handle;
-		using MMgt = OpenCascade.MMgt;
-		using SStepAP214 = OpenCascade.StepAP214;
+		using MMgt = MMgt;
+		using SStepAP214 = StepAP214;
 		[System.Security.SuppressUnmanagedCodeSecurity]
 		[OpenCascade.ClassIdAttribute(1852)]
-		public  class  OrganizationItem : OpenCascade.StepAP214.ApprovalItem
+		public  class  OrganizationItem : StepAP214.ApprovalItem
 		{
 			[DllImport("OCasToDotNet.dll", CallingConvention = CallingConvention.StdCall), SuppressUnmanagedCodeSecurity]
 			extern static IntPtr StepAP214_OrganizationItem_Create_0();
@@ -327,7 +327,7 @@ namespace OpenCascade
 			[DllImport("OCasToDotNet.dll", CallingConvention = CallingConvention.StdCall), SuppressUnmanagedCodeSecurity]
 			extern static int StepAP214_OrganizationItem_CaseNum_1(IntPtr handle, IntPtr ent);
 
-			public virtual new int CaseNum(OpenCascade.Standard.Transient ent) {
+			public virtual new int CaseNum(Standard.Transient ent) {
 		try {
 			int __result = StepAP214_OrganizationItem_CaseNum_1(handle, ent);
 			
@@ -342,9 +342,9 @@ namespace OpenCascade
 			[DllImport("OCasToDotNet.dll", CallingConvention = CallingConvention.StdCall), SuppressUnmanagedCodeSecurity]
 			extern static IntPtr StepAP214_OrganizationItem_AppliedOrganizationAssignment_2(IntPtr handle);
 
-			public virtual OpenCascade.StepAP214.AppliedOrganizationAssignment AppliedOrganizationAssignment() {
+			public virtual StepAP214.AppliedOrganizationAssignment AppliedOrganizationAssignment() {
 		try {
-			OpenCascade.StepAP214.AppliedOrganizationAssignment __result = Handle.Create(StepAP214_OrganizationItem_AppliedOrganizationAssignment_2(handle)) as OpenCascade.StepAP214.AppliedOrganizationAssignment;
+			StepAP214.AppliedOrganizationAssignment __result = Handle.Create(StepAP214_OrganizationItem_AppliedOrganizationAssignment_2(handle)) as StepAP214.AppliedOrganizationAssignment;
 			
 			return __result;
 		} catch (System.Runtime.InteropServices.SEHException e) {
@@ -357,9 +357,9 @@ namespace OpenCascade
 			[DllImport("OCasToDotNet.dll", CallingConvention = CallingConvention.StdCall), SuppressUnmanagedCodeSecurity]
 			extern static IntPtr StepAP214_OrganizationItem_Approval_3(IntPtr handle);
 
-			public virtual OpenCascade.StepBasic.Approval Approval() {
+			public virtual StepBasic.Approval Approval() {
 		try {
-			OpenCascade.StepBasic.Approval __result = Handle.Create(StepAP214_OrganizationItem_Approval_3(handle)) as OpenCascade.StepBasic.Approval;
+			StepBasic.Approval __result = Handle.Create(StepAP214_OrganizationItem_Approval_3(handle)) as StepBasic.Approval;
 			
 			return __result;
 		} catch (System.Runtime.InteropServices.SEHException e) {
@@ -380,13 +380,13 @@ namespace OpenCascade
 		using System.Runtime.InteropServices; 
 		using System.Security;
 		
-		using TCollection = OpenCascade.TCollection;
+		using TCollection = TCollection;
 		using Handle = OpenCascade.Handle;
-		using MMgt = OpenCascade.MMgt;
-		using SStepVisual = OpenCascade.StepVisual;
+		using MMgt = MMgt;
+		using SStepVisual = StepVisual;
 		[OpenCascade.ClassIdAttribute(2708)]
 		[System.Security.SuppressUnmanagedCodeSecurity]
-		public  class  PresentedItem : OpenCascade.MMgt.TShared
+		public  class  PresentedItem : MMgt.TShared
 		{
 
 		#region Constructors
@@ -407,13 +407,13 @@ namespace OpenCascade
 		using System.Runtime.InteropServices; 
 		using System.Security;
 		
-		using TCollection = OpenCascade.TCollection;
+		using TCollection = TCollection;
 		using Handle = OpenCascade.Handle;
-		using MMgt = OpenCascade.MMgt;
-		using SStepAP214 = OpenCascade.StepAP214;
+		using MMgt = MMgt;
+		using SStepAP214 = StepAP214;
 		[System.Security.SuppressUnmanagedCodeSecurity]
 		[OpenCascade.ClassIdAttribute(1840)]
-		public  class  AutoDesignPresentedItem : OpenCascade.StepVisual.PresentedItem
+		public  class  AutoDesignPresentedItem : StepVisual.PresentedItem
 		{
 			[DllImport("OCasToDotNet.dll", CallingConvention = CallingConvention.StdCall), SuppressUnmanagedCodeSecurity]
 			extern static IntPtr StepAP214_AutoDesignPresentedItem_Create_0();
@@ -441,7 +441,7 @@ namespace OpenCascade
 			[DllImport("OCasToDotNet.dll", CallingConvention = CallingConvention.StdCall), SuppressUnmanagedCodeSecurity]
 			extern static void StepAP214_AutoDesignPresentedItem_Init_1(IntPtr handle, IntPtr aItems);
 
-			public virtual void Init(OpenCascade.StepAP214.HArray1OfAutoDesignPresentedItemSelect aItems) {
+			public virtual void Init(StepAP214.HArray1OfAutoDesignPresentedItemSelect aItems) {
 		try {
 			StepAP214_AutoDesignPresentedItem_Init_1(handle, aItems);
 			
@@ -455,7 +455,7 @@ namespace OpenCascade
 			[DllImport("OCasToDotNet.dll", CallingConvention = CallingConvention.StdCall), SuppressUnmanagedCodeSecurity]
 			extern static void StepAP214_AutoDesignPresentedItem_SetItems_2(IntPtr handle, IntPtr aItems);
 
-			public virtual void SetItems(OpenCascade.StepAP214.HArray1OfAutoDesignPresentedItemSelect aItems) {
+			public virtual void SetItems(StepAP214.HArray1OfAutoDesignPresentedItemSelect aItems) {
 		try {
 			StepAP214_AutoDesignPresentedItem_SetItems_2(handle, aItems);
 			
@@ -469,9 +469,9 @@ namespace OpenCascade
 			[DllImport("OCasToDotNet.dll", CallingConvention = CallingConvention.StdCall), SuppressUnmanagedCodeSecurity]
 			extern static IntPtr StepAP214_AutoDesignPresentedItem_Items_3(IntPtr handle);
 
-			public virtual OpenCascade.StepAP214.HArray1OfAutoDesignPresentedItemSelect Items() {
+			public virtual StepAP214.HArray1OfAutoDesignPresentedItemSelect Items() {
 		try {
-			OpenCascade.StepAP214.HArray1OfAutoDesignPresentedItemSelect __result = Handle.Create(StepAP214_AutoDesignPresentedItem_Items_3(handle)) as OpenCascade.StepAP214.HArray1OfAutoDesignPresentedItemSelect;
+			StepAP214.HArray1OfAutoDesignPresentedItemSelect __result = Handle.Create(StepAP214_AutoDesignPresentedItem_Items_3(handle)) as StepAP214.HArray1OfAutoDesignPresentedItemSelect;
 			
 			return __result;
 		} catch (System.Runtime.InteropServices.SEHException e) {
@@ -484,9 +484,9 @@ namespace OpenCascade
 			[DllImport("OCasToDotNet.dll", CallingConvention = CallingConvention.StdCall), SuppressUnmanagedCodeSecurity]
 			extern static IntPtr StepAP214_AutoDesignPresentedItem_ItemsValue_4(IntPtr handle, int num);
 
-			public virtual OpenCascade.StepAP214.AutoDesignPresentedItemSelect ItemsValue(int num) {
+			public virtual StepAP214.AutoDesignPresentedItemSelect ItemsValue(int num) {
 		try {
-			OpenCascade.StepAP214.AutoDesignPresentedItemSelect __result = Handle.Create(StepAP214_AutoDesignPresentedItem_ItemsValue_4(handle, num)) as OpenCascade.StepAP214.AutoDesignPresentedItemSelect;
+			StepAP214.AutoDesignPresentedItemSelect __result = Handle.Create(StepAP214_AutoDesignPresentedItem_ItemsValue_4(handle, num)) as StepAP214.AutoDesignPresentedItemSelect;
 			
 			return __result;
 		} catch (System.Runtime.InteropServices.SEHException e) {
@@ -515,7 +515,7 @@ namespace OpenCascade
 
 		[OpenCascade.ClassIdAttribute(1826)]
 		[System.Security.SuppressUnmanagedCodeSecurity]
-		public  class  AutoDesignApprovalAssignment : OpenCascade.StepBasic.ApprovalAssignment
+		public  class  AutoDesignApprovalAssignment : StepBasic.ApprovalAssignment
 		{
 			[DllImport("OCasToDotNet.dll", CallingConvention = CallingConvention.StdCall), SuppressUnmanagedCodeSecurity]
 			extern static IntPtr StepAP214_AutoDesignApprovalAssignment_Create_0();
@@ -543,7 +543,7 @@ namespace OpenCascade
 			[DllImport("OCasToDotNet.dll", CallingConvention = CallingConvention.StdCall), SuppressUnmanagedCodeSecurity]
 			extern static void StepAP214_AutoDesignApprovalAssignment_Init_1(IntPtr handle, IntPtr aAssignedApproval);
 
-			public virtual new void Init(OpenCascade.StepBasic.Approval aAssignedApproval) {
+			public virtual new void Init(StepBasic.Approval aAssignedApproval) {
 		try {
 			StepAP214_AutoDesignApprovalAssignment_Init_1(handle, aAssignedApproval);
 			
@@ -557,7 +557,7 @@ namespace OpenCascade
 			[DllImport("OCasToDotNet.dll", CallingConvention = CallingConvention.StdCall), SuppressUnmanagedCodeSecurity]
 			extern static void StepAP214_AutoDesignApprovalAssignment_Init_2(IntPtr handle, IntPtr aAssignedApproval, IntPtr aItems);
 
-			public virtual new void Init(OpenCascade.StepBasic.Approval aAssignedApproval, OpenCascade.StepAP214.HArray1OfAutoDesignGeneralOrgItem aItems) {
+			public virtual new void Init(StepBasic.Approval aAssignedApproval, StepAP214.HArray1OfAutoDesignGeneralOrgItem aItems) {
 		try {
 			StepAP214_AutoDesignApprovalAssignment_Init_2(handle, aAssignedApproval, aItems);
 			
@@ -571,7 +571,7 @@ namespace OpenCascade
 			[DllImport("OCasToDotNet.dll", CallingConvention = CallingConvention.StdCall), SuppressUnmanagedCodeSecurity]
 			extern static void StepAP214_AutoDesignApprovalAssignment_SetItems_3(IntPtr handle, IntPtr aItems);
 
-			public virtual void SetItems(OpenCascade.StepAP214.HArray1OfAutoDesignGeneralOrgItem aItems) {
+			public virtual void SetItems(StepAP214.HArray1OfAutoDesignGeneralOrgItem aItems) {
 		try {
 			StepAP214_AutoDesignApprovalAssignment_SetItems_3(handle, aItems);
 			
@@ -585,9 +585,9 @@ namespace OpenCascade
 			[DllImport("OCasToDotNet.dll", CallingConvention = CallingConvention.StdCall), SuppressUnmanagedCodeSecurity]
 			extern static IntPtr StepAP214_AutoDesignApprovalAssignment_Items_4(IntPtr handle);
 
-			public virtual OpenCascade.StepAP214.HArray1OfAutoDesignGeneralOrgItem Items() {
+			public virtual StepAP214.HArray1OfAutoDesignGeneralOrgItem Items() {
 		try {
-			OpenCascade.StepAP214.HArray1OfAutoDesignGeneralOrgItem __result = Handle.Create(StepAP214_AutoDesignApprovalAssignment_Items_4(handle)) as OpenCascade.StepAP214.HArray1OfAutoDesignGeneralOrgItem;
+			StepAP214.HArray1OfAutoDesignGeneralOrgItem __result = Handle.Create(StepAP214_AutoDesignApprovalAssignment_Items_4(handle)) as StepAP214.HArray1OfAutoDesignGeneralOrgItem;
 			
 			return __result;
 		} catch (System.Runtime.InteropServices.SEHException e) {
@@ -600,9 +600,9 @@ namespace OpenCascade
 			[DllImport("OCasToDotNet.dll", CallingConvention = CallingConvention.StdCall), SuppressUnmanagedCodeSecurity]
 			extern static IntPtr StepAP214_AutoDesignApprovalAssignment_ItemsValue_5(IntPtr handle, int num);
 
-			public virtual OpenCascade.StepAP214.AutoDesignGeneralOrgItem ItemsValue(int num) {
+			public virtual StepAP214.AutoDesignGeneralOrgItem ItemsValue(int num) {
 		try {
-			OpenCascade.StepAP214.AutoDesignGeneralOrgItem __result = Handle.Create(StepAP214_AutoDesignApprovalAssignment_ItemsValue_5(handle, num)) as OpenCascade.StepAP214.AutoDesignGeneralOrgItem;
+			StepAP214.AutoDesignGeneralOrgItem __result = Handle.Create(StepAP214_AutoDesignApprovalAssignment_ItemsValue_5(handle, num)) as StepAP214.AutoDesignGeneralOrgItem;
 			
 			return __result;
 		} catch (System.Runtime.InteropServices.SEHException e) {
@@ -632,4 +632,3 @@ namespace OpenCascade
 	}
 
 
-}

@@ -10,15 +10,15 @@ using StepElement;
 using StepGeom;
 using Geom;
 using Standard;
-using TelUnknown;
+// using TelUnknown;
 using TopoDS;
-using Resource;
+// using Resource;
 using TColgp;
 using StepFEA;
 using TDF;
 using StepBasic;
 using StepShape;
-using Images;
+// using Images;
 
         [System.Security.SuppressUnmanagedCodeSecurity]
         [OpenCascade.ClassId(2184)]

@@ -1,0 +1,11 @@
+namespace BRepLib
+{
+    public enum FaceError
+    {
+        FaceDone,
+        NoFace,
+        NotPlanar,
+        CurveProjectionFailed,
+        ParametersOutOfRange
+    }
+}

@@ -1,0 +1,11 @@
+namespace BRepOffset
+{
+    public enum Type
+    {
+        Concave,
+        Convex,
+        Tangent,
+        FreeBoundary,
+        Other
+    }
+}

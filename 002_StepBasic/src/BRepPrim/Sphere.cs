@@ -1,0 +1,10 @@
+namespace BRepPrim
+{
+    using System;
+
+    [OpenCascade.ClassId(2749)]
+    public class Sphere : BRepPrim.Revolution
+    {
+        internal Sphere(IntPtr h) : base(h) { }
+    }
+}

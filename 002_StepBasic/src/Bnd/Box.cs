@@ -1,0 +1,10 @@
+namespace Bnd
+{
+    using System;
+
+    [OpenCascade.ClassId(225)]
+    public class Box : OpenCascade.Handle
+    {
+        internal Box(IntPtr h) : base(h) { }
+    }
+}

@@ -1,0 +1,10 @@
+namespace Geom
+{
+    using System;
+
+    [OpenCascade.ClassId(20)]
+    public class BSplineSurface : Geom.BoundedSurface
+    {
+        internal BSplineSurface(IntPtr h) : base(h) { }
+    }
+}

@@ -1,0 +1,11 @@
+namespace Message
+{
+    public enum Gravity
+    {
+        Trace,
+        Info,
+        Warning,
+        Alarm,
+        Fail
+    }
+}

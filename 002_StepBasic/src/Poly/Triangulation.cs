@@ -1,0 +1,10 @@
+namespace Poly
+{
+    using System;
+
+    [OpenCascade.ClassId(927)]
+    public class Triangulation : MMgt.TShared
+    {
+        internal Triangulation(IntPtr h) : base(h) { }
+    }
+}

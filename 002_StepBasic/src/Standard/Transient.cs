@@ -1,0 +1,10 @@
+namespace Standard
+{
+    using System;
+
+    [OpenCascade.ClassId(397)]
+    public class Transient : OpenCascade.Handle
+    {
+        internal Transient(IntPtr h) : base(h) { }
+    }
+}

@@ -1,0 +1,10 @@
+namespace StepBasic
+{
+    using System;
+
+    [OpenCascade.ClassId(1926)]
+    public class DocumentFile : StepBasic.Document
+    {
+        internal DocumentFile(IntPtr h) : base(h) { }
+    }
+}

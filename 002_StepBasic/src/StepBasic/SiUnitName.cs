@@ -1,0 +1,34 @@
+namespace StepBasic
+{
+    public enum SiUnitName
+    {
+        sunMetre,
+        sunGram,
+        sunSecond,
+        sunAmpere,
+        sunKelvin,
+        sunMole,
+        sunCandela,
+        sunRadian,
+        sunSteradian,
+        sunHertz,
+        sunNewton,
+        sunPascal,
+        sunJoule,
+        sunWatt,
+        sunCoulomb,
+        sunVolt,
+        sunFarad,
+        sunOhm,
+        sunSiemens,
+        sunWeber,
+        sunTesla,
+        sunHenry,
+        sunDegreeCelsius,
+        sunLumen,
+        sunLux,
+        sunBecquerel,
+        sunGray,
+        sunSievert
+    }
+}

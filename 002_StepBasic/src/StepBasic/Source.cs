@@ -1,0 +1,9 @@
+namespace StepBasic
+{
+    public enum Source
+    {
+        sMade,
+        sBought,
+        sNotKnown
+    }
+}

@@ -1,0 +1,9 @@
+namespace StepData
+{
+    public enum Logical
+    {
+        LFalse,
+        LTrue,
+        LUnknown
+    }
+}

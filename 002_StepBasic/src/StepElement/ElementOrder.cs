@@ -1,0 +1,9 @@
+namespace StepElement
+{
+    public enum ElementOrder
+    {
+        Linear,
+        Quadratic,
+        Cubic
+    }
+}

@@ -1,0 +1,7 @@
+namespace StepElement
+{
+    public enum ElementVolume
+    {
+        Volume
+    }
+}

@@ -1,0 +1,14 @@
+namespace StepElement
+{
+    public enum EnumeratedCurveElementFreedom
+    {
+        XTranslation,
+        YTranslation,
+        ZTranslation,
+        XRotation,
+        YRotation,
+        ZRotation,
+        Warp,
+        None
+    }
+}

@@ -1,0 +1,11 @@
+namespace StepElement
+{
+    public enum EnumeratedSurfaceElementPurpose
+    {
+        MembraneDirect,
+        MembraneShear,
+        BendingDirect,
+        BendingTorsion,
+        NormalToPlaneShear
+    }
+}

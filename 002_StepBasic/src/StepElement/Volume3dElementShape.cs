@@ -1,0 +1,10 @@
+namespace StepElement
+{
+    public enum Volume3dElementShape
+    {
+        Hexahedron,
+        Wedge,
+        Tetrahedron,
+        Pyramid
+    }
+}

@@ -1,0 +1,9 @@
+namespace StepFEA
+{
+    public enum CoordinateSystemType
+    {
+        Cartesian,
+        Cylindrical,
+        Spherical
+    }
+}

@@ -1,0 +1,10 @@
+namespace StepFEA
+{
+    using System;
+
+    [OpenCascade.ClassId(2193)]
+    public class ElementGroup : StepBasic.Group
+    {
+        internal ElementGroup(IntPtr h) : base(h) { }
+    }
+}

@@ -1,0 +1,12 @@
+namespace StepGeom
+{
+    public enum BSplineCurveForm
+    {
+        bscfPolylineForm,
+        bscfCircularArc,
+        bscfEllipticArc,
+        bscfParabolicArc,
+        bscfHyperbolicArc,
+        bscfUnspecified
+    }
+}

@@ -1,0 +1,10 @@
+namespace StepGeom
+{
+    public enum KnotType
+    {
+        ktUniformKnots,
+        ktUnspecified,
+        ktQuasiUniformKnots,
+        ktPiecewiseBezierKnots
+    }
+}

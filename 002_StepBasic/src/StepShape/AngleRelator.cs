@@ -1,0 +1,9 @@
+namespace StepShape
+{
+    public enum AngleRelator
+    {
+        Equal,
+        Large,
+        Small
+    }
+}

@@ -1,0 +1,10 @@
+namespace StepShape
+{
+    using System;
+
+    [OpenCascade.ClassId(2504)]
+    public class ManifoldSolidBrep : StepShape.SolidModel
+    {
+        internal ManifoldSolidBrep(IntPtr h) : base(h) { }
+    }
+}

@@ -1,0 +1,8 @@
+namespace StepToTopoDS
+{
+    public enum TranslateFaceError
+    {
+        TranslateFaceDone,
+        TranslateFaceOther
+    }
+}

@@ -1,0 +1,10 @@
+namespace StepVisual
+{
+    using System;
+
+    [OpenCascade.ClassId(2669)]
+    public class DirectionCountSelect : OpenCascade.Handle
+    {
+        internal DirectionCountSelect(IntPtr h) : base(h) { }
+    }
+}

@@ -1,0 +1,9 @@
+namespace StepVisual
+{
+    public enum SurfaceSide
+    {
+        ssNegative,
+        ssPositive,
+        ssBoth
+    }
+}

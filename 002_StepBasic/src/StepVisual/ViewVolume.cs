@@ -1,0 +1,10 @@
+namespace StepVisual
+{
+    using System;
+
+    [OpenCascade.ClassId(2728)]
+    public class ViewVolume : MMgt.TShared
+    {
+        internal ViewVolume(IntPtr h) : base(h) { }
+    }
+}

@@ -1,0 +1,10 @@
+namespace TopAbs
+{
+    public enum Orientation
+    {
+        FORWARD,
+        REVERSED,
+        INTERNAL,
+        EXTERNAL
+    }
+}

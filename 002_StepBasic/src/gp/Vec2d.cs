@@ -1,0 +1,10 @@
+namespace gp
+{
+    using System.Runtime.InteropServices;
+
+    [StructLayout(LayoutKind.Sequential)]
+    public struct Vec2d
+    {
+        internal XY coord;
+    }
+}

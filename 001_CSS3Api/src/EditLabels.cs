@@ -6,7 +6,7 @@ using System.Collections.Generic;
 using System.IO;
 
 using LitJson;
-using PersianRenderer;
+// using PersianRenderer;
 
 public class EditLabels : MonoBehaviour {
 	

@@ -317,7 +317,7 @@ public class MultiModelManager : MonoBehaviour {
 	
 	public IEnumerator QueueMultiModelsToLoad(List<string> dataNames, bool isAMultiModelModel){
 		loadingQueueInProgress = true;
-		while (loadContent.loadStage != LoadContent.LoadStages.Inactive) {
+		while (loadContent.loadStage != LoadContent.LoadStage.none) {
 			yield return null;	
 		}
 		bool showLoadedModel = false;

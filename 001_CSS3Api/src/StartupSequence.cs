@@ -1,6 +1,7 @@
 using System;
 using System.IO;
 using UnityEngine;
+using CSToolManager;
 using System.Collections;
 using System.Linq;
 using System.Collections.Generic;

@@ -1,0 +1,43 @@
+// Stand-in for UnityEngine.Application (Unity engine replacement): a built standalone player, never the editor or web player.
+using System;
+using System.IO;
+
+namespace UnityEngine
+{
+	public static class Application
+	{
+		public static bool isEditor { get { return false; } }
+		public static bool isWebPlayer { get { return false; } }
+		public static bool isPlaying { get { return true; } }
+		public static RuntimePlatform platform { get { return RuntimePlatform.OSXPlayer; } }
+		public static string loadedLevelName { get; private set; } = "CS_Distribution";
+		public static bool runInBackground { get; set; }
+		public static int targetFrameRate { get; set; }
+		public static string unityVersion { get { return "4.6.0f3"; } }
+		public static string absoluteURL { get { return ""; } }
+		public static string srcValue { get { return ""; } }
+
+		/// <summary>The player's data folder: CSS3API_DATA, else 001_CSS3Api (the folder holding Resources).</summary>
+		public static string dataPath
+		{
+			get
+			{
+				string env = Environment.GetEnvironmentVariable("CSS3API_DATA");
+				if (!string.IsNullOrEmpty(env)) return env;
+				string res = Resources.Folder;
+				return res != null ? Path.GetDirectoryName(res) : AppContext.BaseDirectory.TrimEnd('/');
+			}
+		}
+		public static string persistentDataPath
+		{
+			get { return Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.LocalApplicationData), "CyberScience"); }
+		}
+
+		public static void Quit() { Engine.QuitRequested = true; }
+		public static void OpenURL(string url) { Debug.Log("Application.OpenURL: " + url); }
+		public static void ExternalCall(string functionName, params object[] args) { Debug.Log("Application.ExternalCall: " + functionName); }
+		public static void ExternalEval(string script) { Debug.Log("Application.ExternalEval: " + script); }
+		public static void LoadLevel(string name) { loadedLevelName = name; Engine.RequestLoadLevel(); }
+		public static void CaptureScreenshot(string filename) { File.WriteAllBytes(filename, new Texture2D(Screen.width, Screen.height).EncodeToPNG()); }
+	}
+}

@@ -1,0 +1,72 @@
+// Stand-in for UnityEngine.ParticleSystem (Unity engine replacement): particles are kept as emitted or set; no simulation runs.
+using System;
+using System.Collections.Generic;
+
+namespace UnityEngine
+{
+	public class ParticleSystem : Component
+	{
+		public struct Particle
+		{
+			public Vector3 position { get; set; }
+			public Vector3 velocity { get; set; }
+			public Color32 color { get; set; }
+			public float size { get; set; }
+			public float lifetime { get; set; }
+			public float startLifetime { get; set; }
+			public float rotation { get; set; }
+			public float angularVelocity { get; set; }
+			public float randomValue { get; set; }
+		}
+
+		readonly List<Particle> m_particles = new List<Particle>();
+		bool m_playing = true;
+
+		public int particleCount { get { return m_particles.Count; } }
+		public bool isPlaying { get { return m_playing; } }
+		public bool isStopped { get { return !m_playing; } }
+		public bool loop { get; set; } = true;
+		public bool enableEmission { get; set; } = true;
+		public float emissionRate { get; set; } = 10f;
+		public float startLifetime { get; set; } = 5f;
+		public float startSpeed { get; set; } = 5f;
+		public float startSize { get; set; } = 1f;
+		public Color startColor { get; set; } = Color.white;
+		public float duration { get; set; } = 5f;
+		public float playbackSpeed { get; set; } = 1f;
+		public int maxParticles { get; set; } = 1000;
+
+		public void Emit(int count)
+		{
+			for (int i = 0; i < count && m_particles.Count < maxParticles; i++)
+			{
+				Particle p = new Particle();
+				p.position = transform.position; p.color = startColor; p.size = startSize; p.lifetime = p.startLifetime = startLifetime;
+				p.velocity = transform.forward * startSpeed;
+				m_particles.Add(p);
+			}
+		}
+		public void Emit(Vector3 position, Vector3 velocity, float size, float lifetime, Color32 color)
+		{
+			Particle p = new Particle();
+			p.position = position; p.velocity = velocity; p.size = size; p.lifetime = p.startLifetime = lifetime; p.color = color;
+			m_particles.Add(p);
+		}
+		public int GetParticles(Particle[] particles)
+		{
+			int n = Math.Min(particles.Length, m_particles.Count);
+			m_particles.CopyTo(0, particles, 0, n);
+			return n;
+		}
+		public void SetParticles(Particle[] particles, int size)
+		{
+			m_particles.Clear();
+			for (int i = 0; i < size && i < particles.Length; i++) m_particles.Add(particles[i]);
+		}
+		public void Clear() { m_particles.Clear(); }
+		public void Play() { m_playing = true; }
+		public void Stop() { m_playing = false; }
+		public void Pause() { m_playing = false; }
+		public void Simulate(float t) { }
+	}
+}

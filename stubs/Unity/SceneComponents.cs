@@ -1,0 +1,189 @@
+// Stand-ins for the UnityEngine scene components the scripts use that draw, sound or simulate
+// (Unity engine replacement): TextMesh, GUITexture, Skybox, Animation, Light, Font; they keep their settings and draw nothing.
+using System.Collections;
+using System.Collections.Generic;
+
+namespace UnityEngine
+{
+	public class Font : Object
+	{
+		public Material material { get; set; }
+		public int fontSize { get; set; }
+	}
+
+	public class TextMesh : Component
+	{
+		public string text { get; set; } = "";
+		public float characterSize { get; set; } = 1f;
+		public TextAnchor anchor { get; set; }
+		public TextAlignment alignment { get; set; }
+		public Font font { get; set; }
+		public int fontSize { get; set; }
+		public FontStyle fontStyle { get; set; }
+		public float offsetZ { get; set; }
+		public float lineSpacing { get; set; } = 1f;
+		public float tabSize { get; set; } = 4f;
+		public Color color { get; set; } = Color.white;
+		public bool richText { get; set; }
+	}
+	public enum TextAlignment { Left, Center, Right }
+
+	public class GUIElement : Behaviour
+	{
+		public bool HitTest(Vector3 screenPosition) { return false; }
+	}
+
+	public class GUITexture : GUIElement
+	{
+		public Texture texture { get; set; }
+		public Color color { get; set; } = new Color(0.5f, 0.5f, 0.5f, 0.5f);
+		public Rect pixelInset { get; set; }
+	}
+
+	public class GUIText : GUIElement
+	{
+		public string text { get; set; } = "";
+		public Material material { get; set; }
+		public Font font { get; set; }
+		public int fontSize { get; set; }
+		public Color color { get; set; } = Color.white;
+	}
+
+	public class Skybox : Behaviour
+	{
+		public Material material { get; set; }
+	}
+
+	public class Light : Behaviour
+	{
+		public Color color { get; set; } = Color.white;
+		public float intensity { get; set; } = 1f;
+		public float range { get; set; } = 10f;
+	}
+
+	public sealed class AnimationState
+	{
+		public string name { get; set; }
+		public float time { get; set; }
+		public float speed { get; set; } = 1f;
+		public float length { get; set; }
+		public float normalizedTime { get { return length > 0f ? time / length : 0f; } set { time = value * length; } }
+		public float weight { get; set; }
+		public bool enabled { get; set; }
+		public WrapMode wrapMode { get; set; }
+		public AnimationClip clip { get; set; }
+	}
+
+	public class AnimationClip : Object
+	{
+		public float length { get; set; }
+		public WrapMode wrapMode { get; set; }
+	}
+
+	// clips are named states; playing one only records that it plays
+	public class Animation : Behaviour, IEnumerable
+	{
+		readonly List<AnimationState> m_states = new List<AnimationState>();
+		public AnimationClip clip { get; set; }
+		public bool playAutomatically { get; set; } = true;
+		public WrapMode wrapMode { get; set; }
+		public bool isPlaying { get { return m_states.Exists(s => s.enabled); } }
+
+		public AnimationState this[string name]
+		{
+			get { return m_states.Find(s => s.name == name); }
+		}
+		public void AddClip(AnimationClip clip, string newName)
+		{
+			AnimationState s = new AnimationState();
+			s.name = newName; s.clip = clip; s.length = clip != null ? clip.length : 0f;
+			m_states.Add(s);
+		}
+		public int GetClipCount() { return m_states.Count; }
+		public IEnumerator GetEnumerator() { return m_states.GetEnumerator(); }
+		public bool IsPlaying(string name) { AnimationState s = this[name]; return s != null && s.enabled; }
+		public bool Play() { return m_states.Count > 0 && Play(m_states[0].name); }
+		public bool Play(string name)
+		{
+			AnimationState s = this[name];
+			if (s == null) return false;
+			foreach (AnimationState o in m_states) { o.enabled = false; o.weight = 0f; }
+			s.enabled = true; s.weight = 1f;
+			return true;
+		}
+		public void CrossFade(string name) { Play(name); }
+		public void CrossFade(string name, float fadeLength) { Play(name); }
+		public void Stop() { foreach (AnimationState s in m_states) { s.enabled = false; s.time = 0f; } }
+		public void Stop(string name) { AnimationState s = this[name]; if (s != null) { s.enabled = false; s.time = 0f; } }
+		public void Rewind() { foreach (AnimationState s in m_states) s.time = 0f; }
+		public void Rewind(string name) { AnimationState s = this[name]; if (s != null) s.time = 0f; }
+		public void Sample() { }
+	}
+
+	public struct Keyframe
+	{
+		public float time { get; set; }
+		public float value { get; set; }
+		public float inTangent { get; set; }
+		public float outTangent { get; set; }
+		public Keyframe(float time, float value) : this(time, value, 0f, 0f) { }
+		public Keyframe(float time, float value, float inTangent, float outTangent) { this.time = time; this.value = value; this.inTangent = inTangent; this.outTangent = outTangent; }
+	}
+
+	// Hermite curve through the keys, as Unity evaluates it
+	public class AnimationCurve
+	{
+		readonly List<Keyframe> m_keys = new List<Keyframe>();
+		public AnimationCurve() { }
+		public AnimationCurve(params Keyframe[] keys) { m_keys.AddRange(keys); m_keys.Sort((a, b) => a.time.CompareTo(b.time)); }
+		public Keyframe[] keys { get { return m_keys.ToArray(); } set { m_keys.Clear(); m_keys.AddRange(value); } }
+		public int length { get { return m_keys.Count; } }
+		public WrapMode preWrapMode { get; set; }
+		public WrapMode postWrapMode { get; set; }
+
+		public int AddKey(Keyframe key)
+		{
+			int i = 0;
+			while (i < m_keys.Count && m_keys[i].time < key.time) i++;
+			m_keys.Insert(i, key);
+			return i;
+		}
+		public int AddKey(float time, float value) { return AddKey(new Keyframe(time, value)); }
+
+		public float Evaluate(float t)
+		{
+			if (m_keys.Count == 0) return 0f;
+			if (t <= m_keys[0].time) return m_keys[0].value;
+			if (t >= m_keys[m_keys.Count - 1].time) return m_keys[m_keys.Count - 1].value;
+			int i = 1;
+			while (m_keys[i].time < t) i++;
+			Keyframe a = m_keys[i - 1], b = m_keys[i];
+			float dt = b.time - a.time, s = (t - a.time) / dt, s2 = s * s, s3 = s2 * s;
+			return (2f * s3 - 3f * s2 + 1f) * a.value + (s3 - 2f * s2 + s) * a.outTangent * dt + (-2f * s3 + 3f * s2) * b.value + (s3 - s2) * b.inTangent * dt;
+		}
+
+		public static AnimationCurve Linear(float timeStart, float valueStart, float timeEnd, float valueEnd)
+		{
+			float tangent = (valueEnd - valueStart) / (timeEnd - timeStart);
+			return new AnimationCurve(new Keyframe(timeStart, valueStart, 0f, tangent), new Keyframe(timeEnd, valueEnd, tangent, 0f));
+		}
+		public static AnimationCurve EaseInOut(float timeStart, float valueStart, float timeEnd, float valueEnd)
+		{
+			return new AnimationCurve(new Keyframe(timeStart, valueStart, 0f, 0f), new Keyframe(timeEnd, valueEnd, 0f, 0f));
+		}
+	}
+
+	public static class QualitySettings
+	{
+		static readonly string[] s_names = { "Fastest", "Fast", "Simple", "Good", "Beautiful", "Fantastic" };
+		public static int vSyncCount { get; set; } = 1;
+		public static string[] names { get { return (string[])s_names.Clone(); } }
+		static int s_level = 3;
+		public static int GetQualityLevel() { return s_level; }
+		public static void SetQualityLevel(int index) { s_level = index; }
+		public static void SetQualityLevel(int index, bool applyExpensiveChanges) { s_level = index; }
+		public static void IncreaseLevel() { s_level = Mathf.Min(s_level + 1, s_names.Length - 1); }
+		public static void DecreaseLevel() { s_level = Mathf.Max(s_level - 1, 0); }
+		public static int antiAliasing { get; set; }
+	}
+}

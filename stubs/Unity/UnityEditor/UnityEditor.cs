@@ -1,0 +1,4 @@
+// Stand-in for the UnityEditor namespace (Unity engine replacement): a built player has no editor, so it is empty.
+namespace UnityEditor
+{
+}

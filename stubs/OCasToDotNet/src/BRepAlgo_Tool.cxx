@@ -1,0 +1,7 @@
+// Replacement for OCasToDotNet: BRepAlgo.Tool (job B2). OCCT 7.6 keeps Deboucle3D in BRepOffset_Tool.
+#include "OCasToDotNet.hxx"
+#include <BRepOffset_Tool.hxx>
+#include <TopTools_MapOfShape.hxx>
+
+OCX void* BRepAlgo_Tool_Deboucle3D_0(void* S, void* Boundary)
+{ return SHAPE(BRepOffset_Tool::Deboucle3D(Obj<TopoDS_Shape>(S), Obj<TopTools_MapOfShape>(Boundary))); }

@@ -1,0 +1,15 @@
+// Replacement for OCasToDotNet: BRepPrimAPI.MakeSphere (job B1).
+#include "OCasToDotNet.hxx"
+#include <BRepPrimAPI_MakeSphere.hxx>
+
+template <class... A> static void* Make(A... a)
+{ return Guard<void*>(nullptr, [&] { return New(new BRepPrimAPI_MakeSphere(a...), "BRepPrimAPI.MakeSphere"); }); }
+
+OCX void* BRepPrimAPI_MakeSphere_Create_0(double R) { return Make(R); }
+OCX void* BRepPrimAPI_MakeSphere_Create_1(double R, double a) { return Make(R, a); }
+OCX void* BRepPrimAPI_MakeSphere_Create_2(double R, double a1, double a2) { return Make(R, a1, a2); }
+OCX void* BRepPrimAPI_MakeSphere_Create_3(double R, double a1, double a2, double a3) { return Make(R, a1, a2, a3); }
+OCX void* BRepPrimAPI_MakeSphere_Create_4(gp_Pnt* C, double R) { return Make(*C, R); }
+OCX void* BRepPrimAPI_MakeSphere_Create_8(gp_Ax2* A, double R) { return Make(*A, R); }
+OCX void* BRepPrimAPI_MakeSphere_Create_11(gp_Ax2* A, double R, double a1, double a2, double a3)
+{ return Make(*A, R, a1, a2, a3); }

@@ -1,0 +1,5 @@
+// Replacement for OCasToDotNet: ChFiKPart.ComputeData, the computer of fillet data on particular surfaces (job B15).
+#include "StepOcx.hxx"
+#include <ChFiKPart_ComputeData.hxx>
+
+OCX void* ChFiKPart_ComputeData_Create_4() { return New(new ChFiKPart_ComputeData(), "ChFiKPart.ComputeData"); }

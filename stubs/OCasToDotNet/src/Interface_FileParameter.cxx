@@ -1,0 +1,9 @@
+// Replacement for OCasToDotNet: Interface.FileParameter, a parameter read from a file (job B11).
+#include "StepOcx.hxx"
+#include <Interface_FileParameter.hxx>
+
+static Interface_FileParameter& P(void* h) { return Obj<Interface_FileParameter>(h); }
+OCX void* Interface_FileParameter_Create_0() { return New(new Interface_FileParameter(), "Interface.FileParameter"); }
+OCX void Interface_FileParameter_Init_2(void* h, const char* val, int typ) { Guard([&] { P(h).Init(val, (Interface_ParamType)typ); }); }
+OCX char* Interface_FileParameter_CValue_3(void* h) { return OcxString(Guard<const char*>(nullptr, [&] { return P(h).CValue(); })); }
+OCX int Interface_FileParameter_ParamType_4(void* h) { return Guard(0, [&] { return (int)P(h).ParamType(); }); }

@@ -1,0 +1,8 @@
+// Replacement for OCasToDotNet: StepBasic.ApplicationContext (job B5).
+#include "StepOcx.hxx"
+#include <StepBasic_ApplicationContext.hxx>
+#define C StepBasic_ApplicationContext
+
+X_NEW(C, 0)
+OCX void StepBasic_ApplicationContext_Init_1(void* h, void* a) { Guard([&] { H<C>(h)->Init(Opt<TCollection_HAsciiString>(a)); }); }
+X_GETH(C, Application, 3)

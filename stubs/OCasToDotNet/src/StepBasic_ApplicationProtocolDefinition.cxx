@@ -1,0 +1,17 @@
+// Replacement for OCasToDotNet: StepBasic.ApplicationProtocolDefinition (job B5).
+#include "StepOcx.hxx"
+#include <StepBasic_ApplicationContext.hxx>
+#include <StepBasic_RatioUnit.hxx>
+#include <StepBasic_ApplicationProtocolDefinition.hxx>
+#define C StepBasic_ApplicationProtocolDefinition
+
+X_NEW(C, 0)
+OCX void StepBasic_ApplicationProtocolDefinition_Init_1(void* h, void* st, void* schema, int year, void* app)
+{
+  Guard([&] { H<C>(h)->Init(Opt<TCollection_HAsciiString>(st), Opt<TCollection_HAsciiString>(schema), year,
+                            Opt<StepBasic_ApplicationContext>(app)); });
+}
+X_GETH(C, Status, 3)
+X_GETH(C, ApplicationInterpretedModelSchemaName, 5)
+X_GETV(int, C, ApplicationProtocolYear, 7)
+X_GETH(C, Application, 9)

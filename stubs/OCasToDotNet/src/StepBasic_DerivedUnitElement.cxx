@@ -1,0 +1,10 @@
+// Replacement for OCasToDotNet: StepBasic.DerivedUnitElement, a unit with its exponent (job B6).
+#include "StepOcx.hxx"
+#include <StepBasic_DerivedUnitElement.hxx>
+#include <StepBasic_NamedUnit.hxx>
+#define C StepBasic_DerivedUnitElement
+
+X_NEW(C, 0)
+OCX void StepBasic_DerivedUnitElement_Init_1(void* h, void* u, double e) { Guard([&] { H<C>(h)->Init(Opt<StepBasic_NamedUnit>(u), e); }); }
+X_GETH(C, Unit, 3)
+X_GETV(double, C, Exponent, 5)

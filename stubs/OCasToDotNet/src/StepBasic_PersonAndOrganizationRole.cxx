@@ -1,0 +1,8 @@
+// Replacement for OCasToDotNet: StepBasic.PersonAndOrganizationRole (job B5).
+#include "StepOcx.hxx"
+#include <StepBasic_PersonAndOrganizationRole.hxx>
+#define C StepBasic_PersonAndOrganizationRole
+
+X_NEW(C, 0)
+OCX void StepBasic_PersonAndOrganizationRole_Init_1(void* h, void* n) { Guard([&] { H<C>(h)->Init(Opt<TCollection_HAsciiString>(n)); }); }
+X_GETH(C, Name, 3)

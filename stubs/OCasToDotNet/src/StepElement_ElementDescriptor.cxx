@@ -1,0 +1,10 @@
+// Replacement for OCasToDotNet: StepElement.ElementDescriptor (job B10).
+#include "StepOcx.hxx"
+#include <StepElement_ElementDescriptor.hxx>
+#define C StepElement_ElementDescriptor
+
+X_NEW(C, 0)
+OCX void StepElement_ElementDescriptor_Init_1(void* h, int order, void* d)
+{ Guard([&] { H<C>(h)->Init((StepElement_ElementOrder)order, Opt<TCollection_HAsciiString>(d)); }); }
+X_GETV(int, C, TopologyOrder, 2)
+X_GETH(C, Description, 4)

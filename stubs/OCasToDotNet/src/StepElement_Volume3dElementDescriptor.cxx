@@ -1,0 +1,12 @@
+// Replacement for OCasToDotNet: StepElement.Volume3dElementDescriptor (job B10).
+#include "StepOcx.hxx"
+#include <StepElement_Volume3dElementDescriptor.hxx>
+#define C StepElement_Volume3dElementDescriptor
+
+X_NEW(C, 0)
+OCX void StepElement_Volume3dElementDescriptor_Init_1(void* h, int order, void* d, void* purpose, int shape)
+{
+  Guard([&] { H<C>(h)->Init((StepElement_ElementOrder)order, Opt<TCollection_HAsciiString>(d),
+                            Opt<StepElement_HArray1OfVolumeElementPurposeMember>(purpose), (StepElement_Volume3dElementShape)shape); });
+}
+X_GETV(int, C, Shape, 4)

@@ -1,0 +1,5 @@
+// Replacement for OCasToDotNet: StepFEA.FeaModel3d (job B10).
+#include "StepOcx.hxx"
+#include <StepFEA_FeaModel3d.hxx>
+
+X_NEW(StepFEA_FeaModel3d, 0)

@@ -1,0 +1,5 @@
+// Replacement for OCasToDotNet: StepFEA.SymmetricTensor42d, the select of a shell stiffness tensor (job B10).
+#include "StepOcx.hxx"
+#include <StepFEA_SymmetricTensor42d.hxx>
+
+X_SELECT(StepFEA_SymmetricTensor42d, "StepFEA.SymmetricTensor42d")

@@ -1,0 +1,10 @@
+// Replacement for OCasToDotNet: StepGeom.Ellipse (job B7).
+#include "StepOcx.hxx"
+#include <StepGeom_Ellipse.hxx>
+#define C StepGeom_Ellipse
+
+X_NEW(C, 0)
+OCX void StepGeom_Ellipse_Init_2(void* h, void* n, void* pos, double a, double b)
+{ Guard([&] { H<C>(h)->Init(Opt<TCollection_HAsciiString>(n), Obj<StepGeom_Axis2Placement>(pos), a, b); }); }
+X_GETV(double, C, SemiAxis1, 4)
+X_GETV(double, C, SemiAxis2, 6)

@@ -1,0 +1,12 @@
+// Replacement for OCasToDotNet: StepGeom.PointOnSurface (job B7).
+#include "StepOcx.hxx"
+#include <StepGeom_PointOnSurface.hxx>
+#include <StepGeom_Surface.hxx>
+#define C StepGeom_PointOnSurface
+
+X_NEW(C, 0)
+OCX void StepGeom_PointOnSurface_Init_2(void* h, void* n, void* s, double u, double v)
+{ Guard([&] { H<C>(h)->Init(Opt<TCollection_HAsciiString>(n), Opt<StepGeom_Surface>(s), u, v); }); }
+X_GETH(C, BasisSurface, 4)
+X_GETV(double, C, PointParameterU, 6)
+X_GETV(double, C, PointParameterV, 8)

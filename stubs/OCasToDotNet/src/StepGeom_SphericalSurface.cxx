@@ -1,0 +1,10 @@
+// Replacement for OCasToDotNet: StepGeom.SphericalSurface (job B7).
+#include "StepOcx.hxx"
+#include <StepGeom_SphericalSurface.hxx>
+#include <StepGeom_Axis2Placement3d.hxx>
+#define C StepGeom_SphericalSurface
+
+X_NEW(C, 0)
+OCX void StepGeom_SphericalSurface_Init_2(void* h, void* n, void* pos, double r)
+{ Guard([&] { H<C>(h)->Init(Opt<TCollection_HAsciiString>(n), Opt<StepGeom_Axis2Placement3d>(pos), r); }); }
+X_GETV(double, C, Radius, 4)

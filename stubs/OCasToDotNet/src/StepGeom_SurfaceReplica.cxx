@@ -1,0 +1,12 @@
+// Replacement for OCasToDotNet: StepGeom.SurfaceReplica (job B7).
+#include "StepOcx.hxx"
+#include <StepGeom_SurfaceReplica.hxx>
+#include <StepGeom_CartesianTransformationOperator3d.hxx>
+#define C StepGeom_SurfaceReplica
+
+X_NEW(C, 0)
+OCX void StepGeom_SurfaceReplica_Init_2(void* h, void* n, void* s, void* t)
+{
+  Guard([&] { H<C>(h)->Init(Opt<TCollection_HAsciiString>(n), Opt<StepGeom_Surface>(s), Opt<StepGeom_CartesianTransformationOperator3d>(t)); });
+}
+X_GETH(C, Transformation, 6)

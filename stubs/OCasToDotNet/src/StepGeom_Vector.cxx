@@ -1,0 +1,11 @@
+// Replacement for OCasToDotNet: StepGeom.Vector (job B7).
+#include "StepOcx.hxx"
+#include <StepGeom_Vector.hxx>
+#include <StepGeom_Direction.hxx>
+#define C StepGeom_Vector
+
+X_NEW(C, 0)
+OCX void StepGeom_Vector_Init_2(void* h, void* n, void* d, double m)
+{ Guard([&] { H<C>(h)->Init(Opt<TCollection_HAsciiString>(n), Opt<StepGeom_Direction>(d), m); }); }
+X_GETH(C, Orientation, 4)
+X_GETV(double, C, Magnitude, 6)

@@ -1,0 +1,13 @@
+// Replacement for OCasToDotNet: StepShape.BoxDomain (job B8).
+#include "StepOcx.hxx"
+#include <StepShape_BoxDomain.hxx>
+#include <StepGeom_CartesianPoint.hxx>
+#define C StepShape_BoxDomain
+
+X_NEW(C, 0)
+OCX void StepShape_BoxDomain_Init_1(void* h, void* corner, double x, double y, double z)
+{ Guard([&] { H<C>(h)->Init(Opt<StepGeom_CartesianPoint>(corner), x, y, z); }); }
+X_GETH(C, Corner, 3)
+X_GETV(double, C, Xlength, 5)
+X_GETV(double, C, Ylength, 7)
+X_GETV(double, C, Zlength, 9)

@@ -1,0 +1,10 @@
+// Replacement for OCasToDotNet: StepShape.GeometricSet (job B8).
+#include "StepOcx.hxx"
+#include <StepShape_GeometricSet.hxx>
+#define C StepShape_GeometricSet
+
+X_NEW(C, 0)
+OCX void StepShape_GeometricSet_Init_2(void* h, void* n, void* e)
+{ Guard([&] { H<C>(h)->Init(Opt<TCollection_HAsciiString>(n), Opt<StepShape_HArray1OfGeometricSetSelect>(e)); }); }
+// a set made without its elements is refused
+OCX int StepShape_GeometricSet_NbElements_6(void* h) { return Guard(0, [&] { return Must(H<C>(h)->Elements())->Length(); }); }

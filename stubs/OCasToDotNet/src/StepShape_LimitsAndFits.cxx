@@ -1,0 +1,13 @@
+// Replacement for OCasToDotNet: StepShape.LimitsAndFits (job B8).
+#include "StepOcx.hxx"
+#include <StepShape_LimitsAndFits.hxx>
+#define C StepShape_LimitsAndFits
+#define S(p) Opt<TCollection_HAsciiString>(p)
+
+X_NEW(C, 0)
+OCX void StepShape_LimitsAndFits_Init_1(void* h, void* form, void* zone, void* grade, void* source)
+{ Guard([&] { H<C>(h)->Init(S(form), S(zone), S(grade), S(source)); }); }
+X_GETH(C, FormVariance, 2)
+X_GETH(C, ZoneVariance, 4)
+X_GETH(C, Grade, 6)
+X_GETH(C, Source, 8)

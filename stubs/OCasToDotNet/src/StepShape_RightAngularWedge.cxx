@@ -1,0 +1,14 @@
+// Replacement for OCasToDotNet: StepShape.RightAngularWedge (job B8).
+#include "StepOcx.hxx"
+#include <StepShape_RightAngularWedge.hxx>
+#include <StepGeom_Axis2Placement3d.hxx>
+#define C StepShape_RightAngularWedge
+
+X_NEW(C, 0)
+OCX void StepShape_RightAngularWedge_Init_2(void* h, void* n, void* pos, double x, double y, double z, double ltx)
+{ Guard([&] { H<C>(h)->Init(Opt<TCollection_HAsciiString>(n), Opt<StepGeom_Axis2Placement3d>(pos), x, y, z, ltx); }); }
+X_GETH(C, Position, 4)
+X_GETV(double, C, X, 6)
+X_GETV(double, C, Y, 8)
+X_GETV(double, C, Z, 10)
+X_GETV(double, C, Ltx, 12)

@@ -1,0 +1,11 @@
+// Replacement for OCasToDotNet: StepVisual.ColourRgb (job B9).
+#include "StepOcx.hxx"
+#include <StepVisual_ColourRgb.hxx>
+#define C StepVisual_ColourRgb
+
+X_NEW(C, 0)
+OCX void StepVisual_ColourRgb_Init_2(void* h, void* n, double r, double g, double b)
+{ Guard([&] { H<C>(h)->Init(Opt<TCollection_HAsciiString>(n), r, g, b); }); }
+X_GETV(double, C, Red, 4)
+X_GETV(double, C, Green, 6)
+X_GETV(double, C, Blue, 8)

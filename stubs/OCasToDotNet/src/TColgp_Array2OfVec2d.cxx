@@ -1,0 +1,18 @@
+// Replacement for OCasToDotNet: TColgp.Array2OfVec2d (job B14).
+#include "OCasToDotNet.hxx"
+#include <TColgp_Array2OfVec2d.hxx>
+
+static TColgp_Array2OfVec2d& A(void* h) { return Obj<TColgp_Array2OfVec2d>(h); }
+template <class F> static gp_Vec2d Get(F f) { return Guard<gp_Vec2d>(gp_Vec2d(), [&] { return f(); }); }
+
+OCX void* TColgp_Array2OfVec2d_Create_0(int R1, int R2, int C1, int C2) { return Guard<void*>(nullptr, [&] { return New(new TColgp_Array2OfVec2d(R1, R2, C1, C2), "TColgp.Array2OfVec2d"); }); }
+OCX void TColgp_Array2OfVec2d_Init_3(void* h, gp_Vec2d* V) { Guard([&] { A(h).Init(*V); }); }
+OCX int TColgp_Array2OfVec2d_ColLength_6(void* h) { return Guard(0, [&] { return A(h).ColLength(); }); }
+OCX int TColgp_Array2OfVec2d_RowLength_7(void* h) { return Guard(0, [&] { return A(h).RowLength(); }); }
+OCX int TColgp_Array2OfVec2d_LowerCol_8(void* h) { return Guard(0, [&] { return A(h).LowerCol(); }); }
+OCX int TColgp_Array2OfVec2d_LowerRow_9(void* h) { return Guard(0, [&] { return A(h).LowerRow(); }); }
+OCX int TColgp_Array2OfVec2d_UpperCol_10(void* h) { return Guard(0, [&] { return A(h).UpperCol(); }); }
+OCX int TColgp_Array2OfVec2d_UpperRow_11(void* h) { return Guard(0, [&] { return A(h).UpperRow(); }); }
+OCX void TColgp_Array2OfVec2d_SetValue_12(void* h, int r, int c, gp_Vec2d* V) { Guard([&] { A(h).SetValue(r, c, *V); }); }
+OCX gp_Vec2d TColgp_Array2OfVec2d_Value_13(void* h, int r, int c) { return Get([&] { return A(h).Value(r, c); }); }
+OCX gp_Vec2d TColgp_Array2OfVec2d_ChangeValue_14(void* h, int r, int c) { return Get([&] { return A(h).Value(r, c); }); }

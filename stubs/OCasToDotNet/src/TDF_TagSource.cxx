@@ -1,0 +1,15 @@
+// Replacement for OCasToDotNet: TDF.TagSource, the attribute that hands out a label's new tags (job B16).
+// A tag source that is on no label is refused a new child (a null label).
+#include "StepOcx.hxx"
+#include <TDF_TagSource.hxx>
+#include <TDF_Label.hxx>
+#define C TDF_TagSource
+
+static void* Label(const TDF_Label& l) { return l.IsNull() ? nullptr : New(new TDF_Label(l), "TDF.Label"); }
+OCX void* TDF_TagSource_Set_1(void* L) { return TRANS(C::Set(Obj<TDF_Label>(L))); }
+OCX void* TDF_TagSource_NewChild_2(void* L) { return Guard<void*>(nullptr, [&] { return Label(C::NewChild(Obj<TDF_Label>(L))); }); }
+OCX void* TDF_TagSource_Create_3() { return TRANS(new C()); }
+OCX int TDF_TagSource_NewTag_4(void* h) { return Guard(0, [&] { return H<C>(h)->NewTag(); }); }
+OCX void* TDF_TagSource_NewChild_5(void* h) { return Guard<void*>(nullptr, [&] { return Label(H<C>(h)->NewChild()); }); }
+X_GETV(int, C, Get, 6)
+OCX void TDF_TagSource_Set_7(void* h, int T) { Guard([&] { H<C>(h)->Set(T); }); }

@@ -1,0 +1,17 @@
+// Replacement for OCasToDotNet: TopTools.ShapeSet (job B13).
+#include "OCasToDotNet.hxx"
+#include <TopTools_ShapeSet.hxx>
+
+static TopTools_ShapeSet& S(void* h) { return Obj<TopTools_ShapeSet>(h); }
+
+OCX void* TopTools_ShapeSet_Create_0() { return New(new TopTools_ShapeSet(), "TopTools.ShapeSet"); }
+OCX void TopTools_ShapeSet_SetFormatNb_2(void* h, int Nb) { Guard([&] { S(h).SetFormatNb(Nb); }); }
+OCX int TopTools_ShapeSet_FormatNb_3(void* h) { return Guard(0, [&] { return S(h).FormatNb(); }); }
+OCX void TopTools_ShapeSet_Clear_4(void* h) { Guard([&] { S(h).Clear(); }); }
+OCX int TopTools_ShapeSet_Add_5(void* h, void* s) { return Guard(0, [&] { return S(h).Add(Obj<TopoDS_Shape>(s)); }); }
+OCX void* TopTools_ShapeSet_Shape_6(void* h, int I) { return SHAPE(S(h).Shape(I)); }
+OCX int TopTools_ShapeSet_Index_7(void* h, void* s) { return Guard(0, [&] { return S(h).Index(Obj<TopoDS_Shape>(s)); }); }
+OCX void TopTools_ShapeSet_AddGeometry_19(void* h, void* s) { Guard([&] { S(h).AddGeometry(Obj<TopoDS_Shape>(s)); }); }
+OCX void TopTools_ShapeSet_AddShapes_26(void* h, void* S1, void* S2) { Guard([&] { S(h).AddShapes(Obj<TopoDS_Shape>(S1), Obj<TopoDS_Shape>(S2)); }); }
+OCX void TopTools_ShapeSet_Check_27(void* h, int T, void* s) { Guard([&] { S(h).Check((TopAbs_ShapeEnum)T, Obj<TopoDS_Shape>(s)); }); }
+OCX int TopTools_ShapeSet_NbShapes_28(void* h) { return Guard(0, [&] { return S(h).NbShapes(); }); }

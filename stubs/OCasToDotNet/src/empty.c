@@ -1,0 +1,1 @@
+/* Replacement for OCasToDotNet.dll: empty; its dependency libOCasToDotNet.so holds the entry points. */

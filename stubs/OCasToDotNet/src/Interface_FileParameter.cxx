@@ -4,6 +4,8 @@
 
 static Interface_FileParameter& P(void* h) { return Obj<Interface_FileParameter>(h); }
 OCX void* Interface_FileParameter_Create_0() { return New(new Interface_FileParameter(), "Interface.FileParameter"); }
-OCX void Interface_FileParameter_Init_2(void* h, const char* val, int typ) { Guard([&] { P(h).Init(val, (Interface_ParamType)typ); }); }
+// the string is copied (Init with a CString would keep the caller's pointer)
+OCX void Interface_FileParameter_Init_2(void* h, const char* val, int typ)
+{ Guard([&] { P(h).Init(TCollection_AsciiString(val), (Interface_ParamType)typ); }); }
 OCX char* Interface_FileParameter_CValue_3(void* h) { return OcxString(Guard<const char*>(nullptr, [&] { return P(h).CValue(); })); }
 OCX int Interface_FileParameter_ParamType_4(void* h) { return Guard(0, [&] { return (int)P(h).ParamType(); }); }

@@ -1,6 +1,5 @@
 // Replacement for OCasToDotNet: STEPConstruct.AP203Context, its defaults and roles (job B5).
 #include "StepOcx.hxx"
-#include <StepBasic_ApplicationContext.hxx>
 #include <StepBasic_Approval.hxx>
 #include <StepBasic_ApprovalRole.hxx>
 #include <StepBasic_DateAndTime.hxx>

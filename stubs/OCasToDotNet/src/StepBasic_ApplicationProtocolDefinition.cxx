@@ -1,7 +1,6 @@
 // Replacement for OCasToDotNet: StepBasic.ApplicationProtocolDefinition (job B5).
 #include "StepOcx.hxx"
 #include <StepBasic_ApplicationContext.hxx>
-#include <StepBasic_RatioUnit.hxx>
 #include <StepBasic_ApplicationProtocolDefinition.hxx>
 #define C StepBasic_ApplicationProtocolDefinition
 

@@ -1,7 +1,6 @@
 // Replacement for OCasToDotNet: StepBasic.Approval (job B5).
 #include "StepOcx.hxx"
 #include <StepBasic_ApprovalStatus.hxx>
-#include <StepBasic_Product.hxx>
 #include <StepBasic_Approval.hxx>
 #define C StepBasic_Approval
 

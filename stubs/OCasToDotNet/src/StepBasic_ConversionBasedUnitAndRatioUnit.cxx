@@ -1,6 +1,5 @@
 // Replacement for OCasToDotNet: StepBasic.ConversionBasedUnitAndRatioUnit (job B6).
 #include "StepOcx.hxx"
-#include <StepBasic_PlaneAngleUnit.hxx>
 #include <StepBasic_RatioUnit.hxx>
 #include <StepBasic_ConversionBasedUnitAndRatioUnit.hxx>
 #include <StepBasic_DimensionalExponents.hxx>

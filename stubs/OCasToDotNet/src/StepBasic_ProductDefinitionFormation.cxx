@@ -1,7 +1,6 @@
 // Replacement for OCasToDotNet: StepBasic.ProductDefinitionFormation (job B5).
 #include "StepOcx.hxx"
 #include <StepBasic_Product.hxx>
-#include <StepBasic_RatioUnit.hxx>
 #include <StepBasic_ProductDefinitionFormation.hxx>
 #define C StepBasic_ProductDefinitionFormation
 

@@ -1,7 +1,6 @@
 // Replacement for OCasToDotNet: StepBasic.SiUnitAndPlaneAngleUnit, an SI unit with its prefix (job B6).
 #include "StepOcx.hxx"
 #include <StepBasic_PlaneAngleUnit.hxx>
-#include <StepBasic_ProductDefinitionFormation.hxx>
 #include <StepBasic_SiUnitAndPlaneAngleUnit.hxx>
 #define C StepBasic_SiUnitAndPlaneAngleUnit
 

@@ -35,6 +35,9 @@ public class ConicGeometryTests
         Assert.IsType<Geom2d.TrimmedCurve>(new GCE2d.MakeSegment(ref a, ref b).Value());
         var x2d = gp.General.OX2d();
         Assert.IsType<Geom2d.Hyperbola>(new GCE2d.MakeHyperbola(ref x2d, 3, 2, true).Value());
+        var e2 = new gp.Elips2d(ref x2d, 5, 3, true);
+        Assert.Equal(new[] { 0.0, 3 }, Doubles.Of(ElCLib.General.Value(Math.PI / 2, e2)));
+        Assert.IsType<Geom2d.TrimmedCurve>(new GCE2d.MakeArcOfEllipse(e2, 0, Math.PI, true).Value());
 
         var pa = new Geom2d.CartesianPoint(ref a);
         var pb = new Geom2d.CartesianPoint(3, 4);
@@ -58,5 +61,7 @@ public class ConicGeometryTests
         Assert.Null(new GCE2d.MakeSegment(ref a, ref a).Value()); // confused points
         Assert.Null(new Geom.Direction(0, 0, 0).Copy()); // a null direction is refused
         Assert.Equal(0.0, new gp.Elips(ref ax, 2, 3).Area()); // major radius below the minor
+        var x2d = gp.General.OX2d();
+        Assert.Null(new GCE2d.MakeArcOfEllipse(new gp.Elips2d(ref x2d, 2, 3, true), 0, 1, true).Value()); // a 2d ellipse whose major radius is below the minor
     }
 }

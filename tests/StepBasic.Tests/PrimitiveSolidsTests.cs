@@ -29,8 +29,16 @@ public class PrimitiveSolidsTests
         Assert.IsType<TopoDS.Edge>(cone.MakeEmptyMeridianEdge(0));
         double side = System.Math.Sqrt(4.25); // the meridian runs from radius 1 up to 0.5 over a height of 2
         Assert.Equal(new[] { System.Math.Round(1 - 0.5 / side, 9), System.Math.Round(2 / side, 9) }, Doubles.Of(cone.MeridianValue(1)));
-        Assert.NotEqual(System.IntPtr.Zero, new MakeSphere(2).GetHandle());
-        Assert.NotEqual(System.IntPtr.Zero, new MakeCylinder(1, 3).GetHandle());
+
+        var sphere = new MakeSphere(2);
+        var ball = new BRepSweep.Tool(sphere.Solid());
+        Assert.Equal(TopAbs.ShapeEnum.SHELL, ball.Type(ball.Shape(2)));
+        Assert.IsType<TopoDS.Face>(ball.Shape(3)); // the one spherical face
+        Assert.Equal(new[] { 0.0, 2 }, Doubles.Of(sphere.Sphere().MeridianValue(System.Math.PI / 2))); // the pole
+        var cylinder = new MakeCylinder(1, 3);
+        var can = new BRepSweep.Tool(cylinder.Solid());
+        Assert.Equal(TopAbs.ShapeEnum.SOLID, can.Type(can.Shape(1)));
+        Assert.Equal(new[] { 1.0, 3 }, Doubles.Of(cylinder.Cylinder().MeridianValue(3))); // the meridian at height 3
     }
 
     [Fact]
@@ -39,5 +47,6 @@ public class PrimitiveSolidsTests
         Assert.Null(new MakeBox(0, 1, 1).Solid());
         Assert.Null(new MakeWedge(2, 2, 2, -1).Solid());
         Assert.Null(new BRepPrim.Cone(-1, 0.5, 2).MakeEmptyLateralFace());
+        Assert.Null(new MakeSphere(-1).Solid());
     }
 }

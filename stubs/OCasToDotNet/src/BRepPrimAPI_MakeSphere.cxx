@@ -13,3 +13,5 @@ OCX void* BRepPrimAPI_MakeSphere_Create_4(gp_Pnt* C, double R) { return Make(*C,
 OCX void* BRepPrimAPI_MakeSphere_Create_8(gp_Ax2* A, double R) { return Make(*A, R); }
 OCX void* BRepPrimAPI_MakeSphere_Create_11(gp_Ax2* A, double R, double a1, double a2, double a3)
 { return Make(*A, R, a1, a2, a3); }
+OCX void* BRepPrimAPI_MakeSphere_Sphere_13(void* h)
+{ return Guard<void*>(nullptr, [&] { return New(&Obj<BRepPrimAPI_MakeSphere>(h).Sphere(), "BRepPrim.Sphere"); }); }

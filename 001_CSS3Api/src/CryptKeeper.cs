@@ -190,9 +190,9 @@ public class CryptKeeper
         try
         {
         // Start decrypting.
-        int decryptedByteCount = cryptoStream.Read(plainTextBytes, 
-                                                   0, 
-                                                   plainTextBytes.Length);
+        int decryptedByteCount = cryptoStream.ReadAtLeast(plainTextBytes, 
+                                                   plainTextBytes.Length, 
+                                                   false);
         
         // Close both streams.
         memoryStream.Dispose();
@@ -360,9 +360,9 @@ public class CryptKeeper
         byte[] plainBytes = new byte[cipherBytes.Length];
         
         // Start decrypting.
-        int decryptedByteCount = cryptoStream.Read(plainBytes, 
-                                                   0, 
-                                                   plainBytes.Length);
+        int decryptedByteCount = cryptoStream.ReadAtLeast(plainBytes, 
+                                                   plainBytes.Length, 
+                                                   false);
         
         // Close both streams.
         memoryStream.Dispose();

@@ -15,6 +15,14 @@ public class DocumentFrameworkTests
         Assert.Equal(10, other.Get());
         Assert.Null(tags.NewChild()); // on no label: refused
 
+        // on a label of a data framework: the label's own tag source hands out its children
+        var root = new TDF.Label();
+        var onRoot = TDF.TagSource.Set(root);
+        Assert.NotNull(TDF.TagSource.NewChild(root));
+        Assert.NotNull(onRoot.NewChild());
+        Assert.Equal(2, onRoot.Get());
+        Assert.Equal(onRoot.Handle, TDF.TagSource.Set(root).Handle); // set once per label
+
         var attributes = new TDF.AttributeSequence();
         attributes.Append(tags);
         attributes.Append(other);
@@ -25,6 +33,15 @@ public class DocumentFrameworkTests
         var box = new BRepPrimAPI.MakeBox(1, 2, 3).Solid();
         var kept = new TNaming.RefShape(box);
         Assert.IsType<TopoDS.Solid>(kept.Shape());
+
+        // a copy of the box with all its sub-shapes, made into the shape given for the result
+        var copy = new BRepPrimAPI.MakeBox(1, 1, 1).Solid();
+        TNaming.CopyShape.CopyTool(box, new TColStd.IndexedDataMapOfTransientTransient(), copy);
+        var set = new TopTools.ShapeSet();
+        set.Add(box);
+        Assert.Equal(68, set.Add(copy)); // 34 shapes of the box, 34 of the copy
+        TNaming.CopyShape.CopyTool(box, null, copy); // no map: refused, the result stays the copy already in the set
+        Assert.Equal(68, set.Add(copy));
 
         Assert.NotEqual(System.IntPtr.Zero, new CDM.COutMessageDriver().Handle);
         Assert.NotEqual(System.IntPtr.Zero, new CDM.NullMessageDriver().Handle);

@@ -19,7 +19,13 @@ public class StepGeomTests
         Assert.Equal(0.0, p2.CoordinatesValue(3)); // a 2d point has no third coordinate: refused
 
         var d = new Direction();
-        d.Init(S("D"));
+        d.Init(S("D"), new TColStd.HArray1OfReal(1, 3, 0.5));
+        Assert.Equal(3, d.NbDirectionRatios());
+        Assert.Equal(0.5, d.DirectionRatiosValue(2));
+        Assert.Equal(0.0, d.DirectionRatiosValue(4)); // beyond its ratios: refused
+        var noRatios = new Direction();
+        noRatios.Init(S("none"));
+        Assert.Equal(0, noRatios.NbDirectionRatios()); // made without ratios: refused
         var v = new Vector();
         v.Init(S("V"), d, 5.0);
         Assert.Equal(d.Handle, v.Orientation().Handle);
@@ -35,8 +41,29 @@ public class StepGeomTests
         Assert.Equal(1.0, h.SemiImagAxis());
         Assert.Equal(0, position.CaseNum(p3)); // a point is no placement
 
+        var line = new Polyline();
+        line.Init(S("L"), new HArray1OfCartesianPoint(1, 4, p3));
+        Assert.Equal(4, line.NbPoints());
+        Assert.Equal(p3.Handle, line.PointsValue(4).Handle);
+        Assert.Null(line.PointsValue(5));
+
+        // a bicubic patch: 4 x 4 control points, two knots of multiplicity 4, all weights 1
+        var patch = new BSplineSurfaceWithKnotsAndRationalBSplineSurface();
+        patch.Init(S("B"), 3, 3, new HArray2OfCartesianPoint(1, 4, 1, 4, p3), BSplineSurfaceForm.bssfUnspecified,
+            StepData.Logical.LFalse, StepData.Logical.LFalse, StepData.Logical.LUnknown,
+            new TColStd.HArray1OfInteger(1, 2, 4), new TColStd.HArray1OfInteger(1, 2, 4),
+            new TColStd.HArray1OfReal(1, 2, 1.0), new TColStd.HArray1OfReal(1, 2, 1.0), KnotType.ktPiecewiseBezierKnots,
+            new TColStd.HArray2OfReal(1, 4, 1, 4, 1.0));
+        Assert.Equal(2, patch.NbUKnots());
+        Assert.Equal(4, patch.UMultiplicitiesValue(2));
+        Assert.Equal(KnotType.ktPiecewiseBezierKnots, patch.KnotSpec());
+        Assert.Equal(1.0, patch.WeightsDataValue(4, 4));
+        Assert.Equal(0.0, patch.WeightsDataValue(5, 1)); // no such weight: refused
+
+        var centre = new StepFEA.FeaAxis2Placement3d(); // an Axis2Placement3d
+        centre.Init(S("C"), p3, false, null, false, null, StepFEA.CoordinateSystemType.Cartesian, S("centre"));
         var sphere = new SphericalSurface();
-        sphere.Init(S("S"), null, 10);
+        sphere.Init(S("S"), centre, 10);
         var onSurface = new PointOnSurface();
         onSurface.Init(S("PS"), sphere, 0.5, 0.25);
         var pcurve = new Pcurve();

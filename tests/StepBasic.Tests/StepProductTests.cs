@@ -23,8 +23,10 @@ public class StepProductTests
         var v1 = new StepBasic.ProductDefinitionFormation();
         var v2 = new StepBasic.ProductDefinitionFormation();
         var id1 = S("A.1");
-        v1.Init(id1, S("first version"), null);
-        v2.Init(S("A.2"), S("second version"), null);
+        var product = new StepBasic.Product(S("A"), S("bracket"), S("mounting bracket"));
+        v1.Init(id1, S("first version"), product);
+        v2.Init(S("A.2"), S("second version"), product);
+        Assert.Equal(product.Handle, v2.OfProduct().Handle);
         var rel = new StepBasic.ProductDefinitionFormationRelationship();
         var name = S("revision");
         rel.Init(S("R1"), name, S("A.1 to A.2"), v1, v2);

@@ -42,9 +42,10 @@ public class StepShapeTests
 
         var size = new DimensionalSizeWithPath();
         var sizeName = S("diameter");
-        size.Init(null, sizeName, null);
+        var path = new StepRepr.ShapeAspect(S("bore path"), S("along the axis"), StepData.Logical.LFalse);
+        size.Init(new StepRepr.ShapeAspect(S("bore"), S("the hole"), StepData.Logical.LTrue), sizeName, path);
         Assert.Equal(sizeName.Handle, size.Name().Handle);
-        Assert.Null(size.Path());
+        Assert.Equal(path.Handle, size.Path().Handle);
 
         var fit = new LimitsAndFits();
         var grade = S("7");

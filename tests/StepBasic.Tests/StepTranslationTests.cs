@@ -3,16 +3,38 @@ using Xunit;
 
 public class StepTranslationTests
 {
+    static TCollection.HAsciiString S(string s) { return new TCollection.HAsciiString(s); }
+
     [Fact]
     public void ModelToolsWorkAndTranslationRefusesWhatIsNotThere()
     {
         XSDRAWSTEP.General.Init();
 
-        // StepToTopoDS without a face or shell to translate: no shape, error "Other"
-        var face = new StepToTopoDS.TranslateFace(null, null, null);
-        Assert.Equal(StepToTopoDS.TranslateFaceError.TranslateFaceOther, face.Error());
-        Assert.Null(face.Value());
-        Assert.Null(new StepToTopoDS.TranslateShell(null, null, null).Value());
+        // StepToTopoDS: faces on STEP spheres (their natural bounds) and a shell of two of them into shapes
+        var origin = new StepGeom.CartesianPoint();
+        origin.Init3D(S("origin"), 0, 0, 0);
+        var centre = new StepFEA.FeaAxis2Placement3d(); // an Axis2Placement3d
+        centre.Init(S("centre"), origin, false, null, false, null, StepFEA.CoordinateSystemType.Cartesian, S("c"));
+        var ball = new StepGeom.SphericalSurface();
+        ball.Init(S("ball"), centre, 5);
+        var big = new StepGeom.SphericalSurface();
+        big.Init(S("big"), centre, 8);
+        var face = new StepToTopoDS.TranslateFace(new StepShape.FaceSurface(S("f1"), ball, true), new StepToTopoDS.Tool(), new StepToTopoDS.NMTool());
+        Assert.Equal(StepToTopoDS.TranslateFaceError.TranslateFaceDone, face.Error());
+        Assert.IsType<TopoDS.Face>(face.Value());
+        var shells = new StepShape.ConnectedFaceSet(S("shell"), new StepShape.FaceSurface(S("f2"), ball, true), new StepShape.FaceSurface(S("f3"), big, false));
+        var shell = new StepToTopoDS.TranslateShell(shells, new StepToTopoDS.Tool(), new StepToTopoDS.NMTool());
+        Assert.Equal(StepToTopoDS.TranslateShellError.TranslateShellDone, shell.Error());
+        Assert.IsType<TopoDS.Shell>(shell.Value());
+        int faceShapes = new TopTools.ShapeSet().Add(face.Value());
+        Assert.Equal(2 * faceShapes + 1, new TopTools.ShapeSet().Add(shell.Value())); // two faces of their own, then the shell
+
+        // a sphere with no placement gives no surface: refused, no shape, error "Other"
+        var nowhere = new StepGeom.SphericalSurface();
+        nowhere.Init(S("nowhere"), null, 5);
+        var refused = new StepToTopoDS.TranslateFace(new StepShape.FaceSurface(S("f4"), nowhere, true), new StepToTopoDS.Tool(), new StepToTopoDS.NMTool());
+        Assert.Equal(StepToTopoDS.TranslateFaceError.TranslateFaceOther, refused.Error());
+        Assert.Null(refused.Value());
 
         var part = new STEPSelections.AssemblyComponent();
         var item = new StepGeom.CartesianPoint();

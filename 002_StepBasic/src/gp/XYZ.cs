@@ -8,5 +8,7 @@ namespace gp
         internal double x;
         internal double y;
         internal double z;
+
+        public XYZ(double x, double y, double z) { this.x = x; this.y = y; this.z = z; }
     }
 }

@@ -1,0 +1,5 @@
+// Replacement for OCasToDotNet: StepToTopoDS.NMTool, the non-manifold tool of StepToTopoDS's translators (job B11).
+#include "StepOcx.hxx"
+#include <StepToTopoDS_NMTool.hxx>
+
+OCX void* StepToTopoDS_NMTool_Create_0() { return New(new StepToTopoDS_NMTool(), "StepToTopoDS.NMTool"); }

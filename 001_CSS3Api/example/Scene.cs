@@ -1,0 +1,119 @@
+// The scene of the program (CS_Distribution), built in code as the engine would load it: the objects and components the
+// scripts find (by type, name, tag, GetComponent), the prefabs their public fields want, and blank art.
+// Left out: the superseded copies (UndoManager_old, VideoCaptureManager, DrawInitialAnnotationSquare, MouseSelection,
+// MainMenuGUI and its menus, PresenterGUISetup, MainMenuContainer_ForDebug, DebugGUIContainer, Tester).
+using System;
+using System.Collections.Generic;
+using System.Reflection;
+using CSToolManager;
+using cytaVio.zView;
+using UnityEngine;
+
+public static class Scene
+{
+	public static void Build()
+	{
+		// the camera orbits its focus (HandsFreeCamera_cs); Splash turns the camera control on
+		GameObject focus = Make("CameraFocus", null);
+		GameObject cam = Make("Main Camera", focus, typeof(Camera), typeof(MainCamera_setup), typeof(HandsFreeCamera_cs), typeof(DollyCamera_cs), typeof(SetCameraFocus_cs));
+		cam.tag = "MainCamera";
+		cam.transform.localPosition = new Vector3(0f, 0f, -10f);
+		Off(cam, typeof(HandsFreeCamera_cs));
+		Make("ThumbnailCamera", null, typeof(Camera), typeof(MakeThumbnail)).camera.enabled = false;
+
+		// one root: the tools broadcast StoreStateForUndo and the selection messages to transform.root; ToolTipManager sits on it
+		GameObject root = Make("CyberScience", null, typeof(GlobalVariables), typeof(StartupSequence), typeof(DownloadManager), typeof(GUIUtilities), typeof(ToolTipManager), typeof(UndoManager_v2), typeof(Fullscreen), typeof(CloseCS));
+		Make("Splash", root, typeof(Splash)).GetComponent<Splash>().ballTextures = new List<Texture2D>(Blanks(7));
+
+		GameObject upperRight = Make("UpperRightDock", root, typeof(DrawUpperRightDock), typeof(DrawLoginWindow), typeof(DrawLog), typeof(DrawQuit));
+		Off(upperRight, typeof(DrawUpperRightDock), typeof(DrawLoginWindow));
+		GameObject leftDock = Make("LeftDock", root, typeof(DrawLeftDock), typeof(DrawInfoWindow), typeof(DrawSessionManager), typeof(DrawPresenterGUI), typeof(DrawLoadContentSubmenu),
+			typeof(SaveSessionGUI), typeof(OpenSessionGUI), typeof(DrawCreateLink), typeof(DrawQuickView));
+		Off(leftDock, typeof(DrawLeftDock), typeof(DrawInfoWindow), typeof(DrawSessionManager), typeof(DrawQuickView));
+		Make("Session_Layer", root, typeof(SessionManager), typeof(WebSessionDirectory));
+
+		GameObject content = Make("Content", root, typeof(LoadContent), typeof(MultiModelManager), typeof(ManageSkybox), typeof(MultiModelGUI), typeof(NewSessionData), typeof(OpenSessionData),
+			typeof(UpdateManager), typeof(PresentationMananger), typeof(DrawLowerRightDock), typeof(TrashcanGUI), typeof(ManageNotifications_cs), typeof(Quality), typeof(SoftwareLanguage), typeof(TimeTracker));
+		content.GetComponent<PresentationMananger>().presentationSlide = Prefab("PresentationSlide", typeof(SlideData), typeof(SlideGUI));
+		content.GetComponent<ManageNotifications_cs>().standardWindow = Prefab("Notification", typeof(DisplayNotification_cs)).GetComponent<DisplayNotification_cs>();
+		content.GetComponent<ManageNotifications_cs>().closableWindow = Prefab("ClosableNotification", typeof(DisplayClosableNotification_cs)).GetComponent<DisplayClosableNotification_cs>();
+
+		GameObject tools = Make("Tools", root, typeof(ToolManager_v2), typeof(Peel_MouseInput), typeof(DoPeel_cs), typeof(DoStick_cs), typeof(DoExplode_cs), typeof(Implode_MouseInput),
+			typeof(Hide_MouseInput), typeof(UnhideActions), typeof(Home_click), typeof(ListByName_GUI), typeof(ManageSelection), typeof(RectSelect), typeof(SelectByTags),
+			typeof(ObjectLabel_2d), typeof(objectLabel_Edit));
+		Off(tools, typeof(objectLabel_Edit));
+		GameObject marks = Make("Marks", root, typeof(MarkManager), typeof(MarkManagerGUI), typeof(ColorPickerGUI), typeof(ColorPickerGUI), typeof(Mark_MouseInput));
+		Off(marks, typeof(Mark_MouseInput));
+		marks.GetComponent<MarkManager>().markGO = Prefab("Mark", typeof(Mark), typeof(TextMesh), typeof(MeshRenderer));
+		marks.GetComponent<MarkManager>().markStrokeGO = Prefab("MarkStroke", typeof(MeshRenderer));
+		GameObject annotations = Make("Annotations", root, typeof(AnnotationManager), typeof(AnnotationManagerGUI));
+		Off(annotations, typeof(AnnotationManagerGUI));
+		annotations.GetComponent<AnnotationManager>().annotationGO = Prefab("Annotation", typeof(Annotation), typeof(ColorPickerGUI));
+		GameObject video = Make("VideoCapture", root, typeof(VideoCaptureManager_v2), typeof(AudioInput), typeof(MovieCapture));
+		Off(video, typeof(VideoCaptureManager_v2));
+
+		// zSpace: the device, its stereo rig and the VR settings windows
+		GameObject zs = Make("zSCore", root, typeof(ZSCore), typeof(zSCore_Delegate), typeof(StereoSettingGUI), typeof(ThreeDMouse), typeof(StereoSettings), typeof(VRAutoAdjust), typeof(VRRatio));
+		Off(zs, typeof(StereoSettingGUI), typeof(ThreeDMouse), typeof(StereoSettings));
+		zs.GetComponent<ZSCore>().CurrentCamera = cam;
+		zs.GetComponent<ThreeDMouse>().pointerToUse = Prefab("Pointer3D", typeof(Pointer_3d), typeof(MeshRenderer));
+		Off(Make("CheckStereo", zs, typeof(GUITexture), typeof(CheckStereo)), typeof(CheckStereo));
+		GameObject rig = Make("ZSStereoRig", zs);
+		Make("ZSLeftCamera", rig, typeof(Camera)).camera.enabled = false;
+		Make("ZSRightCamera", rig, typeof(Camera)).camera.enabled = false;
+		GameObject zView = Make("ZView", root, typeof(ZView), typeof(ZViewControl));
+		Make("ZVCamera", zView, typeof(Camera), typeof(ZVCamera));
+		Make("ZVWindowPlane", zView, typeof(MeshRenderer));
+		Make("ZVDisplayPlane", zView, typeof(MeshRenderer));
+		zView.SetActive(false);
+		Make("zViewStarter", root, typeof(zViewStarter)).GetComponent<zViewStarter>().zViewRoot = zView;
+		Make("StylusSetup", root, typeof(cytaVio_StylusSetup)).GetComponent<cytaVio_StylusSetup>().stylusGO = Make("Stylus", root, typeof(MeshRenderer));
+	}
+
+	static GameObject Make(string name, GameObject parent, params Type[] components)
+	{
+		GameObject go = new GameObject(name, components);
+		Inspector(go);
+		if (parent != null)
+			go.transform.parent = parent.transform;
+		return go;
+	}
+
+	static GameObject Prefab(string name, params Type[] components)
+	{
+		return Engine.MakePrefab(Make(name, null, components));
+	}
+
+	static void Off(GameObject go, params Type[] types)
+	{
+		foreach (Type t in types)
+			((Behaviour)go.GetComponent(t)).enabled = false;
+	}
+
+	static Texture2D[] Blanks(int n)
+	{
+		Texture2D[] a = new Texture2D[n];
+		for (int i = 0; i < n; i++)
+			a[i] = new Texture2D(32, 32);
+		return a;
+	}
+
+	// what the editor would have assigned: each empty texture, skin, style, font and material field of the scripts gets a
+	// blank one, each curve the ease-in-out the scripts make for themselves
+	static void Inspector(GameObject go)
+	{
+		foreach (MonoBehaviour b in go.GetComponents<MonoBehaviour>())
+			foreach (FieldInfo f in b.GetType().GetFields(BindingFlags.Instance | BindingFlags.Public))
+			{
+				if (f.GetValue(b) != null)
+					continue;
+				Type t = f.FieldType;
+				if (t == typeof(Texture) || t == typeof(Texture2D)) f.SetValue(b, new Texture2D(32, 32));
+				else if (t == typeof(GUISkin)) f.SetValue(b, new GUISkin());
+				else if (t == typeof(GUIStyle)) f.SetValue(b, new GUIStyle());
+				else if (t == typeof(Font)) f.SetValue(b, new Font());
+				else if (t == typeof(Material)) f.SetValue(b, new Material(Shader.Find("Diffuse")));
+				else if (t == typeof(AnimationCurve)) f.SetValue(b, AnimationCurve.EaseInOut(0f, 0f, 1f, 1f));
+			}
+	}
+}

@@ -10,6 +10,7 @@ public class AudioInput : MonoBehaviour {
 
 
     void Awake() {
+        Initialize();
     }
 
     public void Initialize() {

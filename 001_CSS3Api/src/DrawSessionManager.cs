@@ -196,8 +196,8 @@ public class DrawSessionManager : MonoBehaviour
 	private IEnumerator PopOut()
 	{
 		//make sure the window is reset to the right size
-		this.sessionManagerGUIVars.desiredSize.y = 354f;
-		this.actualWindowRect.height = 354f;
+		this.sessionManagerGUIVars.desiredSize.y = 456f;
+		this.actualWindowRect.height = 456f;
 		//check to see if there's a loaded model
 		if(sessionManager.currentSession != null && CSDataManager.currentDataName != null)
 		{

@@ -45,7 +45,7 @@ public class Home_click : MonoBehaviour {
 	
 	private void HandleToolManagerV2ButtonAltClicked(CSToolManager.StandardToolButton button)
 	{
-
+		if(button.toolName == "home") ShowAltHome(button.GetAbsPos());
 	}
 	
 	/// <summary>

@@ -2,16 +2,21 @@ using System.Collections.Generic;
 using CSToolManager;
 using UnityEngine;
 
-//The implode tool: sends the picked parts (or all of them) back to their home positions
+//The tools that act on the picked parts: implode and stick send them back to their home positions (implode's
+//alt-click all of them), explode sends them out (fish-eye with 1 held), transparent and opaque fade them
 public class Implode_MouseInput : MonoBehaviour
 {
+	private static readonly string[] pickTools = { "implode", "stick", "explode", "transparent", "opaque" };
+	private string tool;
 	private DoStick_cs stickScript;
+	private DoExplode_cs explodeScript;
 	private ManageSelection selectionManager;
 	private ToolManager_v2 toolManagerV2;
 
 	void Awake()
 	{
 		stickScript = FindObjectOfType(typeof(DoStick_cs)) as DoStick_cs;
+		explodeScript = FindObjectOfType(typeof(DoExplode_cs)) as DoExplode_cs;
 		selectionManager = FindObjectOfType(typeof(ManageSelection)) as ManageSelection;
 		toolManagerV2 = FindObjectOfType(typeof(ToolManager_v2)) as ToolManager_v2;
 		if (toolManagerV2 != null)
@@ -25,13 +30,15 @@ public class Implode_MouseInput : MonoBehaviour
 
 	private void HandleToolManagerV2ButtonToggledOn(StandardToolButton button)
 	{
-		if (button.toolName == "implode")
-			enabled = true;
+		if (System.Array.IndexOf(pickTools, button.toolName) < 0)
+			return;
+		tool = button.toolName;
+		enabled = true;
 	}
 
 	private void HandleToolManagerV2ButtonToggledOff(StandardToolButton button)
 	{
-		if (button.toolName == "implode")
+		if (button.toolName == tool)
 			enabled = false;
 	}
 
@@ -50,7 +57,18 @@ public class Implode_MouseInput : MonoBehaviour
 		if (!enabled || selectionManager.selectedObjects.Count == 0)
 			return;
 		transform.root.BroadcastMessage("StoreStateForUndo", SendMessageOptions.DontRequireReceiver);
-		Implode(selectionManager.selectedObjects);
+		if (tool == "explode")
+		{
+			explodeScript.objectsToExplode.AddRange(selectionManager.selectedObjects);
+			explodeScript.Explode();
+		}
+		else if (tool == "transparent" || tool == "opaque")
+		{
+			foreach (Transform t in selectionManager.selectedObjects)
+				t.GetComponent<Appearance>().opacity = tool == "opaque" ? 1f : 0.5f;
+		}
+		else
+			Implode(selectionManager.selectedObjects);
 		selectionManager.DoneWithSelection();
 	}
 

@@ -83,7 +83,7 @@ namespace UnityEngine
 			s_objects.Clear(); s_behaviours.Clear(); s_coroutines.Clear(); s_destroy.Clear(); s_invokes.Clear();
 			Running = false; QuitRequested = false;
 			Time.s_time = 0f; Time.s_frameCount = 0;
-			Input.Reset(); GUI.Reset();
+			Input.Reset(); GUI.Reset(); Screen.SetResolution(1280, 720, false); PlayerPrefs.Reload();
 		}
 
 		internal static void RequestLoadLevel() { s_loadLevel = true; }

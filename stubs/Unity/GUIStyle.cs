@@ -7,6 +7,7 @@ namespace UnityEngine
 		public Color textColor { get; set; } = Color.black;
 	}
 
+	[System.Serializable]
 	public class GUIStyle
 	{
 		public string name { get; set; } = "";

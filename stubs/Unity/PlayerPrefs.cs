@@ -64,5 +64,6 @@ namespace UnityEngine
 		public static bool HasKey(string key) { return Values.ContainsKey(key); }
 		public static void DeleteKey(string key) { if (Values.Remove(key)) Save(); }
 		public static void DeleteAll() { Values.Clear(); Save(); }
+		internal static void Reload() { s_values = null; } // a new player run reads the file again
 	}
 }

@@ -131,6 +131,7 @@ namespace UnityEngine
 	}
 
 	// Hermite curve through the keys, as Unity evaluates it
+	[System.Serializable]
 	public class AnimationCurve
 	{
 		readonly List<Keyframe> m_keys = new List<Keyframe>();

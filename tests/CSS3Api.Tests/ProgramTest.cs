@@ -28,6 +28,11 @@ public abstract class ProgramTest : IDisposable
 		Environment.SetEnvironmentVariable("CSS3API_HOME", Path.Combine(temp, "home"));
 		Environment.SetEnvironmentVariable("CSS3API_PLAYERPREFS", Path.Combine(temp, "playerprefs.txt"));
 		Engine.Reset();
+		// what a new start of the program has fresh: the statics the last test left
+		MouseOverGUI.mouseOverGUI = false;
+		LogManager.lockLog = false;
+		LogManager.showLog = false;
+		LogManager.logList.Clear();
 		Scene.Build();
 	}
 

@@ -1,0 +1,232 @@
+using System.IO;
+using System.Linq;
+using System.Net;
+using System.Net.Http;
+using UnityEngine;
+using Xunit;
+
+// Jobs A5-A10, A12: the Session Manager (new, add to session, save, open, delete, share) and the Info window's updates,
+// logged in as the shipped teacher; web sessions go to the S3 stand-in, content comes from Resources and the distribution host.
+public class SessionTests : ProgramTest
+{
+	static readonly HttpClient http = new HttpClient(new HttpClientHandler { AllowAutoRedirect = false });
+	const string S3 = "http://127.0.0.1:18082/sessions/teacher/";
+
+	void LogIn()
+	{
+		Assert.True(Engine.RunUntil(() => Engine.FindControl("Demo Mode") >= 0, 10f));
+		Engine.Wait(1f);
+		Engine.Click(Engine.Controls.First(c => c.Kind == "TextField").Index); Engine.Type("teacher@example.com");
+		Engine.Click(Engine.Controls.First(c => c.Kind == "PasswordField").Index); Engine.Type("teacher");
+		Engine.Click(Engine.Controls.First(c => c.Kind == "Button" && c.Text == "Login").Index);
+		Assert.True(Engine.RunUntil(() => Engine.Controls.Any(c => c.Text == "Click here to start a new session"), 10f));
+	}
+
+	// the big button under a menu entry's description; the green ball of the left dock toggles the Session Manager
+	void Menu(string description) { Engine.Click(Engine.Controls.First(c => c.Text == description).Index + 1); Engine.Wait(1f); }
+	void Ball() { Engine.Click(Engine.Controls.First(c => c.Owner == "DrawLeftDock" && c.Kind == "Toggle" && c.Rect.width == 45).Index); Engine.Wait(1f); }
+	bool Loaded(int parts) { LoadContent load = Object.FindObjectOfType(typeof(LoadContent)) as LoadContent; return Engine.RunUntil(() => load.contentIsReady && CSModelManager.children.Count == parts && CSModelManager.children.Values.All(g => g.GetComponent<MoveMeTo_cs>() == null), 20f); }
+
+	// an Open Session item: its title label, the item's button (2 before it), its trash and share icons (same row, at the right)
+	GUIControl Item(string title) { return Engine.Controls.First(c => c.Kind == "Label" && c.Text == title); }
+	void OpenItem(string title) { Engine.Click(Item(title).Index - 2); }
+	void Icon(string title, float width) { GUIControl t = Item(title); Engine.Click(Engine.Controls.Last(c => c.Index < t.Index && c.Kind == "Button" && c.Rect.width == width).Index); Engine.Wait(1f); }
+
+	void NewHeart()
+	{
+		Menu("Click here to start a new session");
+		Engine.Click("Heart");
+		Assert.True(Loaded(6));
+	}
+
+	void OpenSessionList(bool logIn)
+	{
+		if (logIn) LogIn(); else Ball();
+		Menu("Click here to open a previously saved session");
+	}
+
+	// a saved session of data `data` with part `hidden` hidden
+	static string SessionXml(string name, string data, string hidden)
+	{
+		return "<?xml version=\"1.0\" encoding=\"utf-8\"?><CSSession><sessionName>" + name + "</sessionName><dataFileName>" + data
+			+ "</dataFileName><isPublic>true</isPublic><objectStates><CSObjectState><isActive>false</isActive><objectOpacity>1</objectOpacity><objName>"
+			+ hidden + "</objName><objectPosition>0,0,0</objectPosition><objectRotation>0,0,0,1</objectRotation></CSObjectState></objectStates></CSSession>";
+	}
+
+	void LocalSession(string file, string xml)
+	{
+		Directory.CreateDirectory(Path.Combine(temp, "home/Sessions"));
+		File.WriteAllText(Path.Combine(temp, "home/Sessions", file), xml);
+	}
+
+	// puts an object into the S3 stand-in as a browser form upload would
+	static void Upload(string key, string text)
+	{
+		MultipartFormDataContent form = new MultipartFormDataContent();
+		form.Add(new StringContent(key), "key");
+		form.Add(new StringContent(text), "file", "file");
+		Assert.Equal(HttpStatusCode.Created, http.PostAsync("http://127.0.0.1:18082/", form).Result.StatusCode);
+	}
+
+	static HttpResponseMessage Get(string url) { return http.GetAsync(url).Result; }
+
+	// A5: New Session, tiles switched to the list, searched: data and model loaded, the parts moved to their home positions
+	[Fact]
+	public void NewSessionFromTheSearchedListLoadsDataAndModelAtHome()
+	{
+		LogIn();
+		Menu("Click here to start a new session");
+		Assert.NotNull(Engine.Controls.FirstOrDefault(c => c.Kind == "Button" && c.Text == "Lungs")); // tiles
+		Engine.Click(Engine.Controls.First(c => c.Owner == "DrawSessionManager" && c.Kind == "Button" && c.Rect.width == 33f).Index); // to the list
+		Engine.Wait(1f);
+		Engine.Click(Engine.FindControl("Search"));
+		Engine.Type("lung");
+		Engine.Frame();
+		Assert.DoesNotContain(Engine.Controls, c => c.Text == "Heart");
+		Engine.Click(Item("Lungs").Index - 1);
+		Assert.True(Loaded(3));
+
+		Assert.Equal("Lungs", CSDataManager.currentDataName);
+		Assert.Equal(0, PlayerPrefs.GetInt("NewSession_TiledMenu", 1));
+		foreach (GameObject part in CSModelManager.children.Values)
+			Assert.True(Vector3.Distance(CSModelManager.modelRoot.transform.TransformPoint(part.GetComponent<OriginalPosition>().homePosition), part.transform.position) < 0.001f);
+		Assert.Equal("Trachea", CSModelManager.children["Trachea"].GetComponent<ObjectLabel>().defaultLabel);
+	}
+
+	// A6: Add To Session puts a second model beside the first; the multi-model buttons fade from one to the other
+	[Fact]
+	public void AddToSessionThenSwitchModelsFadesBetweenThem()
+	{
+		LogIn();
+		NewHeart();
+		Ball();
+		Menu("Click here to add another model to your current session");
+		Engine.Click("Lungs");
+		Assert.True(Loaded(3));
+		MultiModelManager models = Object.FindObjectOfType(typeof(MultiModelManager)) as MultiModelManager;
+		Assert.Equal(new[] { "Heart", "Lungs" }, models.modelStates.Keys.ToArray());
+		Assert.All(models.modelStates["Heart"].children.Values, g => Assert.False(g.active));
+
+		Engine.Click(Engine.Controls.First(c => c.Owner == "MultiModelGUI").Index); // the Heart's button
+		Assert.True(Engine.RunUntil(() => !models.transitionInProgress, 5f));
+		Engine.Wait(1f);
+		Assert.Equal("Heart", CSDataManager.currentDataName);
+		Assert.All(models.modelStates["Heart"].children.Values, g => Assert.True(g.active && g.GetComponent<Appearance>().opacity == 1f));
+		Assert.All(models.modelStates["Lungs"].children.Values, g => Assert.False(g.active));
+	}
+
+	// A7: Save Session writes the .csSession XML on disk and, on the web too, the object on S3 (recorded with set-content)
+	[Fact]
+	public void SaveSessionWritesTheFileAndTheS3Object()
+	{
+		LogIn();
+		NewHeart();
+		Ball();
+		Menu("Click here to save your current session");
+		Engine.Click(Engine.Controls.First(c => c.Owner == "DrawSessionManager" && c.Kind == "TextField").Index);
+		Engine.Type("My heart");
+		Assert.Equal("on", Engine.Controls.First(c => c.Text == "Save on the web too").Value);
+		Engine.Click(Engine.Controls.Last(c => c.Text == "Save Session").Index);
+		Assert.True(Engine.RunUntil(() => LogManager.logList.Any(l => l.owner == "SessionManager/OnUpdateWebSessionCompleted"), 5f));
+
+		CSSession local = CSSession.DeserializeStringToCSSession(File.ReadAllText(Path.Combine(temp, "home/Sessions/my_heart.csSession")));
+		Assert.Equal("Heart", local.dataFileName);
+		string key = (Object.FindObjectOfType(typeof(SessionManager)) as SessionManager).SyncKey;
+		CSSession web = CSSession.DeserializeStringToCSSession(Get(S3 + key + ".csSession").Content.ReadAsStringAsync().Result);
+		Assert.Equal("My heart", web.sessionName);
+		Assert.False(web.isLocal);
+	}
+
+	// A8: Open Session applies a local and a web session to the scene (data, model, the hidden part)
+	[Fact]
+	public void OpenSessionAppliesLocalAndWebSessions()
+	{
+		LocalSession("hidden_aorta.csSession", SessionXml("Hidden aorta", "Heart", "Aorta"));
+		Upload("sessions/teacher/heart-tour.csSession", SessionXml("Heart tour", "Lungs", "Trachea"));
+		OpenSessionList(true);
+		OpenItem("Hidden aorta");
+		Assert.True(Loaded(6));
+		Assert.False(CSModelManager.children["Aorta"].active);
+		Assert.True(CSModelManager.children["Left_Ventricle"].active);
+
+		OpenSessionList(false);
+		OpenItem("Heart tour");
+		Assert.True(Loaded(3));
+		Assert.Equal("Lungs", CSDataManager.currentDataName);
+		Assert.False(CSModelManager.children["Trachea"].active);
+	}
+
+	// what the session jobs refuse: adding the model already in the session, opening a web session missing on S3
+	[Fact]
+	public void AlreadyLoadedModelAndMissingWebSessionLeaveTheSceneAsItWas()
+	{
+		LogIn();
+		NewHeart();
+		Ball();
+		Menu("Click here to add another model to your current session");
+		Engine.Click("Heart");
+		Assert.True(Engine.RunUntil(() => LogManager.logList.Any(l => l.owner == "LoadContent/LoadContentFromDatafile_MultiModel"), 5f));
+		Engine.Wait(3f);
+		Assert.Equal(6, CSModelManager.children.Count);
+
+		OpenSessionList(false);
+		OpenItem("Heart tour"); // not uploaded
+		Assert.True(Engine.RunUntil(() => LogManager.logList.Any(l => l.owner == "SessionManager/OnGetWebSessionFailed"), 5f));
+		Assert.Equal("Heart", CSDataManager.currentDataName);
+		Assert.True(CSModelManager.children.Values.All(g => g.active));
+	}
+
+	// A9: the trash icon and "Delete Session" remove the local file and the S3 object
+	[Fact]
+	public void DeleteSessionRemovesTheFileAndTheS3Object()
+	{
+		LocalSession("hidden_aorta.csSession", SessionXml("Hidden aorta", "Heart", "Aorta"));
+		Upload("sessions/teacher/heart-tour.csSession", SessionXml("Heart tour", "Heart", "Aorta"));
+		OpenSessionList(true);
+		Icon("Hidden aorta", 19f);
+		Engine.Click("Delete Session");
+		Assert.False(File.Exists(Path.Combine(temp, "home/Sessions/hidden_aorta.csSession")));
+
+		Icon("Heart tour", 19f);
+		Engine.Click("Delete Session");
+		Assert.True(Engine.RunUntil(() => !Engine.Controls.Any(c => c.Text == "Heart tour"), 5f));
+		Assert.Equal(HttpStatusCode.NotFound, Get(S3 + "heart-tour.csSession").StatusCode);
+	}
+
+	// A10: the share icon of a public web session shows its long link; "Make Short Url" makes the short one, which leads to the session
+	[Fact]
+	public void CreateLinkShowsTheLongLinkAndMakesAShortOne()
+	{
+		OpenSessionList(true);
+		Icon("Heart tour", 20f);
+		string link = "http://127.0.0.1:18082/sessions/teacher/heart-tour.csSession";
+		Assert.Contains(Engine.Controls, c => c.Owner == "DrawCreateLink" && c.Text == PathManager.webPlayerURL + "?" + WWW.EscapeURL(link));
+
+		Engine.Click("Make Short Url");
+		Assert.True(Engine.RunUntil(() => Engine.Controls.Count(c => c.Owner == "DrawCreateLink" && c.Kind == "TextField") == 2, 5f));
+		string shortUrl = WWW.UnEscapeURL(Engine.Controls.Last(c => c.Owner == "DrawCreateLink" && c.Kind == "TextField").Text.Split('?')[1]);
+		Assert.Equal(link, Get(shortUrl).Headers.Location.ToString());
+		Assert.Contains(shortUrl, File.ReadAllText(Path.Combine(temp, "data/content-heart-tour.json"))); // set-content's store
+	}
+
+	// A12: Info window -> Updates lists the content missing on this computer and downloads it from the distribution host
+	[Fact]
+	public void UpdatesListMissingContentAndDownloadIt()
+	{
+		string home = Path.Combine(temp, "home");
+		Directory.CreateDirectory(Path.Combine(home, "cs_data"));
+		Directory.CreateDirectory(Path.Combine(home, "cs_models"));
+		File.WriteAllText(Path.Combine(home, "cs_data/Heart.1.0.csData"), "");
+		File.WriteAllText(Path.Combine(home, "cs_models/Heart.1.0.csModel"), "");
+		LogIn();
+		Engine.Click(Engine.Controls.First(c => c.Owner == "DrawLeftDock" && c.Kind == "Toggle" && c.Rect.width == 145).Index);
+		Engine.Wait(1f);
+		Menu("Click here to check for software and model updates");
+		Assert.Contains(Engine.Controls, c => c.Text == "There are 1 data files out of date and 1 model files out of date.");
+
+		Engine.Click("Download All Content");
+		Assert.True(Engine.RunUntil(() => Engine.Controls.Any(c => c.Text == "The download process is complete"), 5f));
+		Assert.Equal(Get("http://127.0.0.1:18083/cs_models/Lungs.1.0.csModel").Content.ReadAsByteArrayAsync().Result, File.ReadAllBytes(Path.Combine(home, "cs_models/Lungs.1.0.csModel")));
+		Assert.True(File.Exists(Path.Combine(home, "cs_data/Lungs.1.0.csData")));
+	}
+}

@@ -1,25 +1,14 @@
 using UnityEngine;
 
 //A notification window with a close button; it also closes when its lifespan is over (if it has one)
-public class DisplayClosableNotification_cs : MonoBehaviour
+public class DisplayClosableNotification_cs : DisplayNotification_cs
 {
-	public GUISkin skin;
-	public string displayText = string.Empty;
-	public float lifespan = 5f;
-	public bool dieOfOldAge = true;
-	public Vector2 myPos;
-	public Vector2 mySize = new Vector2(250f, 80f);
-
-	void Update()
+	void Awake()
 	{
-		if (!dieOfOldAge)
-			return;
-		lifespan -= Time.deltaTime;
-		if (lifespan <= 0f)
-			Close();
+		mySize = new Vector2(250f, 80f);
 	}
 
-	void OnGUI()
+	protected override void OnGUI()
 	{
 		if (skin != null)
 			GUI.skin = skin;
@@ -30,13 +19,5 @@ public class DisplayClosableNotification_cs : MonoBehaviour
 		if (GUI.Button(new Rect(r.x + r.width - 68f, r.y + r.height - 28f, 60f, 22f), "Close"))
 			Close();
 		MouseOverGUI.CheckRectangle(r);
-	}
-
-	void Close()
-	{
-		ManageNotifications_cs manager = FindObjectOfType(typeof(ManageNotifications_cs)) as ManageNotifications_cs;
-		if (manager != null)
-			manager.standardNotifications.Remove(transform);
-		Destroy(gameObject);
 	}
 }

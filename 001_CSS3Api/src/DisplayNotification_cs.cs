@@ -19,7 +19,7 @@ public class DisplayNotification_cs : MonoBehaviour
 			Close();
 	}
 
-	void OnGUI()
+	protected virtual void OnGUI()
 	{
 		if (skin != null)
 			GUI.skin = skin;
@@ -30,7 +30,7 @@ public class DisplayNotification_cs : MonoBehaviour
 		MouseOverGUI.CheckRectangle(r);
 	}
 
-	void Close()
+	protected void Close()
 	{
 		ManageNotifications_cs manager = FindObjectOfType(typeof(ManageNotifications_cs)) as ManageNotifications_cs;
 		if (manager != null)

@@ -14,7 +14,7 @@ public static class Program
 	{
 		Engine.LogWriter = new LogLines();
 		Engine.LoadScene = Scene.Build;
-		int level = Array.IndexOf(Environment.GetCommandLineArgs(), "-level"); // -level NAME: start on that level (a chemistry screen, Scene.cs)
+		int level = Array.IndexOf(Environment.GetCommandLineArgs(), "-level"); // -level NAME: start on that level (a chemistry screen or a terms tool, Scene.cs)
 		if (level > 0 && level + 1 < Environment.GetCommandLineArgs().Length) Application.LoadLevel(Environment.GetCommandLineArgs()[level + 1]);
 		else Scene.Build();
 		Console.WriteLine(Help);

@@ -13,6 +13,13 @@ public static class Scene
 {
 	public static void Build()
 	{
+		// the terms tools are scenes of their own (they take the development paths and the whole screen): only the tool,
+		// Application.LoadLevel("ImportExport") (label lists to and from text files) or "CSTermManager" (merge duplicate terms)
+		if (Application.loadedLevelName == "ImportExport" || Application.loadedLevelName == "CSTermManager")
+		{
+			Make(Application.loadedLevelName, null, Application.loadedLevelName == "ImportExport" ? typeof(ImportExport) : typeof(CSTermManager));
+			return;
+		}
 		// the camera orbits its focus (HandsFreeCamera_cs); Splash turns the camera control on
 		GameObject focus = Make("CameraFocus", null);
 		GameObject cam = Make("Main Camera", focus, typeof(Camera), typeof(MainCamera_setup), typeof(HandsFreeCamera_cs), typeof(DollyCamera_cs), typeof(SetCameraFocus_cs), typeof(ManageSkybox));
@@ -39,6 +46,8 @@ public static class Scene
 		content.GetComponent<PresentationMananger>().presentationSlide = Prefab("PresentationSlide", typeof(SlideData), typeof(SlideGUI));
 		content.GetComponent<ManageNotifications_cs>().standardWindow = Prefab("Notification", typeof(DisplayNotification_cs)).GetComponent<DisplayNotification_cs>();
 		content.GetComponent<ManageNotifications_cs>().closableWindow = Prefab("ClosableNotification", typeof(DisplayClosableNotification_cs)).GetComponent<DisplayClosableNotification_cs>();
+		// the lower-right dock's title bar is a button in its skin's own style (blank art of the dock's width)
+		content.GetComponent<DrawLowerRightDock>().rightDockSkin.customStyles = new GUIStyle[] { new GUIStyle { name = "animationTitle", fixedWidth = 200f, fixedHeight = 24f } };
 
 		GameObject tools = Make("Tools", root, typeof(ToolManager_v2), typeof(Peel_MouseInput), typeof(DoPeel_cs), typeof(DoStick_cs), typeof(DoExplode_cs), typeof(Implode_MouseInput),
 			typeof(Hide_MouseInput), typeof(UnhideActions), typeof(Home_click), typeof(ListByName_GUI), typeof(ManageSelection), typeof(RectSelect), typeof(SelectByTags),

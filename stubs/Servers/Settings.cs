@@ -6,6 +6,7 @@ public class Settings
     public int ApiPort { get; set; }
     public int S3Port { get; set; }
     public int DistributionPort { get; set; }
+    public int CsxPort { get; set; }
     public string Accounts { get; set; } = "";
     public string ContentFolder { get; set; } = "";
     public string S3Folder { get; set; } = "";

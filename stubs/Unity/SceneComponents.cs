@@ -61,15 +61,18 @@ namespace UnityEngine
 		public float range { get; set; } = 10f;
 	}
 
+	// its time runs (at its speed) while it is enabled
 	public sealed class AnimationState
 	{
+		float m_time, m_since;
+		bool m_enabled;
 		public string name { get; set; }
-		public float time { get; set; }
+		public float time { get { return m_enabled ? m_time + (Time.time - m_since) * speed : m_time; } set { m_time = value; m_since = Time.time; } }
 		public float speed { get; set; } = 1f;
 		public float length { get; set; }
 		public float normalizedTime { get { return length > 0f ? time / length : 0f; } set { time = value * length; } }
 		public float weight { get; set; }
-		public bool enabled { get; set; }
+		public bool enabled { get { return m_enabled; } set { time = time; m_enabled = value; } }
 		public WrapMode wrapMode { get; set; }
 		public AnimationClip clip { get; set; }
 	}
@@ -80,7 +83,7 @@ namespace UnityEngine
 		public WrapMode wrapMode { get; set; }
 	}
 
-	// clips are named states; playing one only records that it plays
+	// clips are named states; playing one enables its state (and stops the others)
 	public class Animation : Behaviour, IEnumerable
 	{
 		readonly List<AnimationState> m_states = new List<AnimationState>();

@@ -13,7 +13,10 @@ namespace UnityEngine
 {
 	public class WWW : IDisposable
 	{
-		static readonly HttpClient s_client = new HttpClient { Timeout = TimeSpan.FromSeconds(60) };
+		// as the engine on a machine that trusts the servers stand-in: the self-signed certificate of its https (CSX) listener
+		// is accepted from loopback hosts only; any other host's certificate is checked as usual
+		static readonly HttpClient s_client = new HttpClient(new HttpClientHandler { ServerCertificateCustomValidationCallback =
+			(request, certificate, chain, errors) => errors == System.Net.Security.SslPolicyErrors.None || request.RequestUri.IsLoopback }) { Timeout = TimeSpan.FromSeconds(60) };
 		static readonly List<WWW> s_pending = new List<WWW>();
 
 		readonly Task m_task;

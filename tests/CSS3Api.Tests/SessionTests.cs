@@ -137,9 +137,9 @@ public class SessionTests : ProgramTest
 		Assert.False(web.isLocal);
 	}
 
-	// A8: Open Session applies a local and a web session to the scene (data, model, the hidden part)
+	// A8: Open Session applies a local, a web and a CSX session (read over https from the CSX host) to the scene (data, model, the hidden part)
 	[Fact]
-	public void OpenSessionAppliesLocalAndWebSessions()
+	public void OpenSessionAppliesLocalWebAndCsxSessions()
 	{
 		LocalSession("hidden_aorta.csSession", SessionXml("Hidden aorta", "Heart", "Aorta"));
 		Upload("sessions/teacher/heart-tour.csSession", SessionXml("Heart tour", "Lungs", "Trachea"));
@@ -154,6 +154,13 @@ public class SessionTests : ProgramTest
 		Assert.True(Loaded(3));
 		Assert.Equal("Lungs", CSDataManager.currentDataName);
 		Assert.False(CSModelManager.children["Trachea"].active);
+
+		OpenSessionList(false);
+		Engine.Click("CSX Sessions");
+		OpenItem("Heart chambers");
+		Assert.True(Loaded(6));
+		Assert.False(CSModelManager.children["Pulmonary_Trunk"].active);
+		Assert.True(CSModelManager.children["Aorta"].active);
 	}
 
 	// what the session jobs refuse: adding the model already in the session, opening a web session missing on S3

@@ -1,0 +1,77 @@
+using System;
+using System.IO;
+using System.Linq;
+using UnityEngine;
+using Xunit;
+
+// A38: label lists and terms: the terms tools are scenes of their own (loaded as the engine loads a level); the label
+// editor's keys belong to the data setup, behind the licence
+public class TermsTests : ProgramTest, IDisposable
+{
+	static void Level(string name)
+	{
+		Engine.LoadScene = Scene.Build;
+		Application.LoadLevel(name);
+		Engine.Frames(2);
+	}
+
+	void IDisposable.Dispose()
+	{
+		Application.LoadLevel("CS_Distribution");
+		Engine.Frame();
+		Engine.LoadScene = null;
+		Dispose();
+	}
+
+	static string Log() { return string.Join("\n", Engine.Log.Where(l => l.Contains("Exception"))); }
+
+	// M+L (match the label list) and the key 9 that would open the label editor: without a licence neither runs
+	[Fact]
+	public void EditLabelsKeysAreRefusedWithoutALicence()
+	{
+		Assert.True(Engine.RunUntil(() => Engine.FindControl("Demo Mode") >= 0, 10f));
+		Engine.KeyDown(KeyCode.L);
+		Engine.Press(KeyCode.M);
+		Engine.KeyUp(KeyCode.L);
+		Engine.Press(KeyCode.Alpha9);
+		Assert.False(((EditLabels)UnityEngine.Object.FindObjectOfType(typeof(EditLabels))).enabled);
+		Assert.DoesNotContain(Engine.Log, l => l.Contains("loading virtools text file"));
+		Assert.DoesNotContain(Engine.Controls, c => c.Owner == "EditLabels" || c.Owner == "DataManger");
+	}
+
+	// the merge tool stops at the two terms labelled "Aorta" (6005, 6009); the duplicate is deleted and the list saved
+	[Fact]
+	public void TermManagerMergesDuplicatesIntoTheDataFolder()
+	{
+		Level("CSTermManager");
+		Assert.True(Engine.RunUntil(() => Engine.FindControl("Next") >= 0, 10f), Log());
+		Assert.Equal(new[] { "6005", "6009" }, Engine.Controls.Where(c => c.Text == "6005" || c.Text == "6009").Select(c => c.Text));
+		Engine.Click(Engine.Controls.Last(c => c.Text == "Delete").Index);
+		Assert.True(Engine.RunUntil(() => Engine.Controls.Any(c => c.Text == "Removed 1 terms"), 2f));
+		Engine.Click(Engine.Controls.Single(c => c.Kind == "Button").Index); // Save
+		string saved = File.ReadAllText(Path.Combine(temp, "home/cs_data/csTerms.xml"));
+		Assert.Contains("<frame>6005</frame>", saved);
+		Assert.DoesNotContain("<frame>6009</frame>", saved);
+	}
+
+	// export the terms missing from Arabic to the user's documents, fill one in, import it back into the data folder
+	[Fact]
+	public void ImportExportExportsAndImportsALabelList()
+	{
+		string data = Path.Combine(temp, "home/cs_data"), terms = Path.Combine(temp, "home/Documents/Cyber Science Terms");
+		Directory.CreateDirectory(data);
+		File.Copy(Path.Combine(Resources.Folder, "Data/csTerms.xml"), Path.Combine(data, "csTerms.xml")); // as the merge tool saved it
+		Level("ImportExport");
+		Engine.Click("Export any terms missing from Arabic to an Excel file");
+		string[] missing = File.ReadAllLines(Directory.GetFiles(Path.Combine(terms, "export"), "Arabic_MissingTerms_*.xls").Single());
+		Assert.Equal("Frame\tEnglish\tArabic", missing[0]);
+		Assert.Contains("4524\tClick here to start a new session\t", missing);
+		Assert.DoesNotContain(missing, l => l.StartsWith("6009")); // a duplicate of 6005 is left out
+		File.WriteAllText(Path.Combine(terms, "import/Arabic_done.txt"), "4524\tClick here to start a new session\tانقر هنا لبدء جلسة جديدة\n9999\tNone\tلا شيء\n");
+		Engine.Click("Import into Arabic from a text file");
+		Engine.Click("Arabic_done.txt");
+		Assert.Contains(Engine.Controls, c => c.Text.EndsWith("There were 1 modifications and 1 issues."));
+		Assert.Contains("انقر هنا لبدء جلسة جديدة", File.ReadAllText(Path.Combine(data, "csTerms.xml")));
+		Assert.Equal("", Log());
+	}
+}

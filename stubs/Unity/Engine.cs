@@ -59,7 +59,7 @@ namespace UnityEngine
 			RunCoroutines(true);
 			foreach (KeyValuePair<Object, float> d in s_destroy.ToArray())
 				if (d.Value <= Time.s_time + 1E-05f) { s_destroy.Remove(d); DestroyNow(d.Key); }
-			if (s_loadLevel) { s_loadLevel = false; Reset(); if (LoadScene != null) LoadScene(); }
+			if (s_loadLevel) { s_loadLevel = false; ClearScene(); if (LoadScene != null) LoadScene(); }
 		}
 
 		/// <summary>Runs n frames.</summary>
@@ -76,14 +76,21 @@ namespace UnityEngine
 			return true;
 		}
 
-		/// <summary>Clears the scene and the engine's state (time, input, controls).</summary>
+		/// <summary>Clears the scene and the engine's state (time, input, controls, screen, PlayerPrefs as in their file): a new run.</summary>
 		public static void Reset()
+		{
+			ClearScene();
+			QuitRequested = false;
+			Time.s_time = 0f; Time.s_frameCount = 0;
+			Input.Reset(); GUI.Reset(); Screen.SetResolution(1280, 720, false); PlayerPrefs.Reload();
+		}
+
+		// the scene only, as a level load clears it: time, input, screen and PlayerPrefs go on
+		static void ClearScene()
 		{
 			foreach (GameObject g in s_objects.ToArray()) if (!g.m_destroyed && g.transform.m_parent == null) DestroyNow(g);
 			s_objects.Clear(); s_behaviours.Clear(); s_coroutines.Clear(); s_destroy.Clear(); s_invokes.Clear();
-			Running = false; QuitRequested = false;
-			Time.s_time = 0f; Time.s_frameCount = 0;
-			Input.Reset(); GUI.Reset(); Screen.SetResolution(1280, 720, false); PlayerPrefs.Reload();
+			Running = false;
 		}
 
 		internal static void RequestLoadLevel() { s_loadLevel = true; }

@@ -48,11 +48,11 @@ public class Implode_MouseInput : MonoBehaviour
 			ImplodeAll();
 	}
 
-	public void ApplySinglePick() { ImplodeSelected(); }
-	public void ApplyRectangleSelect() { ImplodeSelected(); }
-	public void ApplySelectByTag() { ImplodeSelected(); }
+	public void ApplySinglePick() { ApplyToSelected(); }
+	public void ApplyRectangleSelect() { ApplyToSelected(); }
+	public void ApplySelectByTag() { ApplyToSelected(); }
 
-	void ImplodeSelected()
+	void ApplyToSelected()
 	{
 		if (!enabled || selectionManager.selectedObjects.Count == 0)
 			return;

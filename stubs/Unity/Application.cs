@@ -10,7 +10,9 @@ namespace UnityEngine
 		public static bool isWebPlayer { get { return false; } }
 		public static bool isPlaying { get { return true; } }
 		public static RuntimePlatform platform { get { return RuntimePlatform.OSXPlayer; } }
-		public static string loadedLevelName { get; private set; } = "CS_Distribution";
+		/// <summary>The player's first level, the one a new run starts on.</summary>
+		internal const string FirstLevel = "CS_Distribution";
+		public static string loadedLevelName { get; internal set; } = FirstLevel;
 		public static bool runInBackground { get; set; }
 		public static int targetFrameRate { get; set; }
 		public static string unityVersion { get { return "4.6.0f3"; } }

@@ -76,11 +76,11 @@ namespace UnityEngine
 			return true;
 		}
 
-		/// <summary>Clears the scene and the engine's state (time, input, controls, screen, PlayerPrefs as in their file): a new run.</summary>
+		/// <summary>Clears the scene and the engine's state (level, time, input, controls, screen, PlayerPrefs as in their file): a new run.</summary>
 		public static void Reset()
 		{
 			ClearScene();
-			QuitRequested = false;
+			QuitRequested = false; Application.loadedLevelName = Application.FirstLevel;
 			Time.s_time = 0f; Time.s_frameCount = 0;
 			Input.Reset(); GUI.Reset(); Screen.SetResolution(1280, 720, false); PlayerPrefs.Reload();
 		}

@@ -36,7 +36,7 @@ namespace UnityEngine
 		}
 		static Vector3 s_axisDelta;
 
-		internal static void Reset() { s_held.Clear(); s_down.Clear(); s_up.Clear(); s_queue.Clear(); s_scroll = s_scrollNext = 0f; }
+		internal static void Reset() { s_held.Clear(); s_down.Clear(); s_up.Clear(); s_queue.Clear(); s_scroll = s_scrollNext = 0f; s_mousePosition = s_lastMousePosition = s_axisDelta = Vector3.zero; }
 		internal static bool AnyDown(KeyCode k) { return s_down.Contains(k); }
 		internal static bool AnyUp(KeyCode k) { return s_up.Contains(k); }
 		internal static KeyCode FirstKeyDown() { foreach (KeyCode k in s_down) if (k < KeyCode.Mouse0) return k; return KeyCode.None; }

@@ -8,22 +8,6 @@ public class AccountTests : ProgramTest
 {
 	GlobalVariables Globals { get { return (GlobalVariables)Object.FindObjectOfType(typeof(GlobalVariables)); } }
 
-	static void Click(string owner, string text) { Engine.Click(Engine.Controls.First(c => c.Owner == owner && c.Text == text).Index); }
-
-	// runs the program until its login window is out, fills it in and clicks its Login button
-	static void LogIn(string password, params string[] toggles)
-	{
-		Assert.True(Engine.RunUntil(() => Engine.Controls.Any(c => c.Text == "Demo Mode"), 10f));
-		Engine.Wait(0.5f);
-		Engine.Click(Engine.Controls.First(c => c.Kind == "TextField" && c.Owner == "DrawLoginWindow").Index);
-		Engine.Type("teacher@example.com");
-		Engine.Click(Engine.Controls.First(c => c.Kind == "PasswordField").Index);
-		Engine.Type(password);
-		foreach (string t in toggles)
-			Click("DrawLoginWindow", t);
-		Click("DrawLoginWindow", "Login");
-	}
-
 	// A2: log in with "Remember Me" and "Always Log Me In"; the next start logs in by itself; "Log Out" clears it all
 	[Fact]
 	public void LogInIsRememberedAndLogOutClearsIt()

@@ -24,11 +24,7 @@ public class AnimationTests : ProgramTest
 	[Fact]
 	public void DockPlaysAndPausesClipsAndMorphsTheMesh()
 	{
-		Assert.True(Engine.RunUntil(() => Engine.FindControl("Demo Mode") >= 0, 10f));
-		Engine.Wait(1f);
-		Engine.Click(Engine.Controls.First(c => c.Kind == "TextField").Index); Engine.Type("teacher@example.com");
-		Engine.Click(Engine.Controls.First(c => c.Kind == "PasswordField").Index); Engine.Type("teacher");
-		Engine.Click(Engine.Controls.First(c => c.Kind == "Button" && c.Text == "Login").Index);
+		LogIn();
 		Assert.True(Engine.RunUntil(() => Engine.Controls.Any(c => c.Text == "Click here to start a new session"), 10f));
 
 		Open("Heart", 6);

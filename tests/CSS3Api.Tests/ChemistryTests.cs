@@ -5,34 +5,15 @@ using UnityEngine;
 using Xunit;
 
 // A25-A29: the chemistry screens, each a level of its own (the program's scene plus the screen), loaded as the engine loads a level
-public class ChemistryTests : ProgramTest, IDisposable
+public class ChemistryTests : ProgramTest
 {
-	static T Find<T>() where T : Component { return (T)UnityEngine.Object.FindObjectOfType(typeof(T)); }
-
-	static void Level(string name)
-	{
-		Engine.LoadScene = Scene.Build;
-		Application.LoadLevel(name);
-		Engine.Frames(2); // the level's first frame: Awake and Start
-	}
-
-	void IDisposable.Dispose()
-	{
-		Application.LoadLevel("CS_Distribution");
-		Engine.Frame();
-		Engine.LoadScene = null;
-		Dispose();
-	}
-
-	static string Log() { return string.Join("\n", Engine.Log.Where(l => l.Contains("Exception"))); }
-
 	// A25: group filters, All/None, a trend, hovering a block shows its value
 	[Fact]
 	public void PeriodicTableFiltersGroupsAndShowsTrends()
 	{
 		Level("PeriodicTable");
 		PtBlockManager[] blocks = UnityEngine.Object.FindObjectsOfType(typeof(PtBlockManager)).Cast<PtBlockManager>().ToArray();
-		Assert.True(blocks.Length >= 118, Log());
+		Assert.True(blocks.Length >= 118, ExceptionsLogged());
 		Engine.Click("None");
 		Engine.Click("Halogens");
 		Engine.Wait(1f);
@@ -53,7 +34,7 @@ public class ChemistryTests : ProgramTest, IDisposable
 		Engine.Click("Boiling Point"); // the same trend again: off
 		Assert.False(Find<ManagePeriodicTable>().IsTrendSelected());
 		Assert.Equal(-1f, chlorine.percent);
-		Assert.Equal("", Log());
+		Assert.Equal("", ExceptionsLogged());
 	}
 
 	// A28: the molecule's atoms and bonds built from its data (water: O, H1, H2; two single bonds 0.96 long)
@@ -68,7 +49,7 @@ public class ChemistryTests : ProgramTest, IDisposable
 		Assert.Equal(1, bond.bondCount);
 		Assert.Equal(0.957f, bond.length, 3);
 		Assert.False(bond.transform.Find("Bond2").gameObject.activeSelf);
-		Assert.Equal("", Log());
+		Assert.Equal("", ExceptionsLogged());
 	}
 
 	// A29: a cycle takes in CO2, a sunray arrives, O2 is given off; after 5 s the cycle makes way for a new one
@@ -86,7 +67,7 @@ public class ChemistryTests : ProgramTest, IDisposable
 		Assert.True(Engine.RunUntil(() => cycle == null, 6f));
 		Engine.Frame();
 		Assert.NotNull(Find<PhotsynthesisCycle>());
-		Assert.Equal("", Log());
+		Assert.Equal("", ExceptionsLogged());
 	}
 
 	// A27: after the shells are calculated, clicking the first electron of the energy map shows the 1s cloud; the X-Y cross
@@ -101,7 +82,7 @@ public class ChemistryTests : ProgramTest, IDisposable
 		string xml = File.ReadAllText(Path.Combine(Resources.Folder, "../Chemistry/Data/orbitalData.xml"));
 		File.WriteAllText(Path.Combine(temp, "orbitalData.xml"), xml.Substring(0, xml.IndexOf("</ParticleCloud>")) + "</ParticleCloud></ArrayOfParticleCloud>");
 		orbitals.orbitalData = (TextAsset)Resources.Load(Path.Combine(temp, "orbitalData"));
-		Assert.True(Engine.RunUntil(() => orbitals.shellsAreReady, 5f), Log());
+		Assert.True(Engine.RunUntil(() => orbitals.shellsAreReady, 5f), ExceptionsLogged());
 		Engine.Frame();
 		Vector2 dot = Find<OrbitalsGUI_Main>().dots[0].GetScreenPos();
 		Engine.MouseMove(dot.x + 3, Screen.height - dot.y - 3);
@@ -117,7 +98,7 @@ public class ChemistryTests : ProgramTest, IDisposable
 		Engine.Frame();
 		Assert.True(plane.enabled);
 		Assert.InRange(orbitals.particleSystem.particleCount, 1, whole - 1);
-		Assert.Equal("", Log());
+		Assert.Equal("", ExceptionsLogged());
 	}
 
 	// clicks hydrogen's square of the sandbox's mini periodic table (drawn, not a control: found from the Clear All button)
@@ -163,6 +144,6 @@ public class ChemistryTests : ProgramTest, IDisposable
 		Engine.Wait(1f);
 		Engine.Click("Clear All");
 		Assert.Empty(sandbox.currentAtoms);
-		Assert.Equal("", Log());
+		Assert.Equal("", ExceptionsLogged());
 	}
 }

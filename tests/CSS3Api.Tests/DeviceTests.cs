@@ -6,23 +6,12 @@ using Xunit;
 // A33-A36: video capture, zSpace stereo and VR settings, zView, the stylus
 public class DeviceTests : ProgramTest
 {
-	static T Find<T>() where T : Object { return (T)Object.FindObjectOfType(typeof(T)); }
-	static void Click(string owner, string text) { Engine.Click(Engine.Controls.First(c => c.Owner == owner && c.Text == text).Index); }
 	static GUIControl Control(string owner, string kind) { return Engine.Controls.First(c => c.Owner == owner && c.Kind == kind); }
-
-	void ToLoginWindow()
-	{
-		Assert.True(Engine.RunUntil(() => Engine.FindControl("Demo Mode") >= 0, 10f));
-		Engine.Wait(1f); // the window pops out
-	}
 
 	// logged in (the presenter's controls need a registered user): title -> settings -> Enable Video Capture -> presenter
 	void OpenVideoCapture()
 	{
-		ToLoginWindow();
-		Engine.Click(Control("DrawLoginWindow", "TextField").Index); Engine.Type("teacher@example.com");
-		Engine.Click(Control("DrawLoginWindow", "PasswordField").Index); Engine.Type("teacher");
-		Click("DrawLoginWindow", "Login");
+		LogIn();
 		Assert.True(Engine.RunUntil(() => Find<GlobalVariables>().userIsLoggedIn, 10f));
 		Engine.Click(Engine.Controls.First(c => c.Owner == "DrawLeftDock" && c.Kind == "Toggle" && c.Rect.width == 145).Index); Engine.Wait(1.5f);
 		Engine.Click(Engine.Controls.First(c => c.Owner == "DrawInfoWindow" && c.Rect.width == 25 && c.Rect.height == 24).Index); Engine.Wait(1.5f);
@@ -110,9 +99,8 @@ public class DeviceTests : ProgramTest
 	{
 		System.Environment.SetEnvironmentVariable("USERPROFILE", Path.Combine(temp, "profile"));
 		Screen.SetResolution(1024, 768, false);
-		Engine.LoadScene = Scene.Build;
 		try { Engine.Frames(3); }
-		finally { Engine.LoadScene = null; System.Environment.SetEnvironmentVariable("USERPROFILE", null); }
+		finally { System.Environment.SetEnvironmentVariable("USERPROFILE", null); }
 		Assert.Equal(((TextAsset)Resources.Load("VR/Cytavio_Settings_4_3")).text, File.ReadAllText(Path.Combine(temp, "profile\\cytaVio\\Settings.xml")));
 		Assert.Contains(LogManager.logList, l => l.owner == "VRRatio/Start" && l.disc.StartsWith("The scene has been restarted"));
 	}

@@ -1,7 +1,9 @@
 using System;
 using System.Diagnostics;
 using System.IO;
+using System.Linq;
 using UnityEngine;
+using Xunit;
 
 // Each test of the program: the servers stand-in on its shipped accounts and content, storing into a temp folder; the
 // program's folders and PlayerPrefs in temp too; a fresh engine with the program's scene built as the example builds it.
@@ -34,6 +36,41 @@ public abstract class ProgramTest : IDisposable
 		LogManager.showLog = false;
 		LogManager.logList.Clear();
 		Scene.Build();
+		Engine.LoadScene = Scene.Build; // a level load builds the scene again, as the example's Main has it
+	}
+
+	protected static T Find<T>() where T : UnityEngine.Object { return (T)UnityEngine.Object.FindObjectOfType(typeof(T)); }
+
+	protected static void Click(string owner, string text) { Engine.Click(Engine.Controls.First(c => c.Owner == owner && c.Text == text).Index); }
+
+	// the exceptions the scripts logged (the engine logs them rather than throw)
+	protected static string ExceptionsLogged() { return string.Join("\n", Engine.Log.Where(l => l.Contains("Exception"))); }
+
+	// runs the program until its login window is out
+	protected static void ToLoginWindow()
+	{
+		Assert.True(Engine.RunUntil(() => Engine.FindControl("Demo Mode") >= 0, 10f));
+		Engine.Wait(1f); // the window pops out
+	}
+
+	// from the start: fills in the login window as the shipped teacher (with this password), ticks its toggles, clicks Login
+	protected static void LogIn(string password = "teacher", params string[] toggles)
+	{
+		ToLoginWindow();
+		Engine.Click(Engine.Controls.First(c => c.Owner == "DrawLoginWindow" && c.Kind == "TextField").Index);
+		Engine.Type("teacher@example.com");
+		Engine.Click(Engine.Controls.First(c => c.Owner == "DrawLoginWindow" && c.Kind == "PasswordField").Index);
+		Engine.Type(password);
+		foreach (string t in toggles)
+			Click("DrawLoginWindow", t);
+		Click("DrawLoginWindow", "Login");
+	}
+
+	// loads a level as the engine does (a chemistry screen, a terms tool): its first frame runs Awake and Start
+	protected static void Level(string name)
+	{
+		Application.LoadLevel(name);
+		Engine.Frames(2);
 	}
 
 	public void Dispose()

@@ -12,19 +12,16 @@ public class SessionTests : ProgramTest
 	static readonly HttpClient http = new HttpClient(new HttpClientHandler { AllowAutoRedirect = false });
 	const string S3 = "http://127.0.0.1:18082/sessions/teacher/";
 
-	void LogIn()
+	void LogInToSessionManager()
 	{
-		Assert.True(Engine.RunUntil(() => Engine.FindControl("Demo Mode") >= 0, 10f));
-		Engine.Wait(1f);
-		Engine.Click(Engine.Controls.First(c => c.Kind == "TextField").Index); Engine.Type("teacher@example.com");
-		Engine.Click(Engine.Controls.First(c => c.Kind == "PasswordField").Index); Engine.Type("teacher");
-		Engine.Click(Engine.Controls.First(c => c.Kind == "Button" && c.Text == "Login").Index);
+		LogIn();
 		Assert.True(Engine.RunUntil(() => Engine.Controls.Any(c => c.Text == "Click here to start a new session"), 10f));
 	}
 
-	// the big button under a menu entry's description; the green ball of the left dock toggles the Session Manager
+	// the big button under a menu entry's description; the green ball of the left dock toggles the Session Manager (once its
+	// closing window has shrunk away)
 	void Menu(string description) { Engine.Click(Engine.Controls.First(c => c.Text == description).Index + 1); Engine.Wait(1f); }
-	void Ball() { Engine.Click(Engine.Controls.First(c => c.Owner == "DrawLeftDock" && c.Kind == "Toggle" && c.Rect.width == 45).Index); Engine.Wait(1f); }
+	void Ball() { Assert.True(Engine.RunUntil(() => !Find<DrawSessionManager>().enabled, 5f)); Engine.Click(Engine.Controls.First(c => c.Owner == "DrawLeftDock" && c.Kind == "Toggle" && c.Rect.width == 45).Index); Engine.Wait(1f); }
 	bool Loaded(int parts) { LoadContent load = Object.FindObjectOfType(typeof(LoadContent)) as LoadContent; return Engine.RunUntil(() => load.contentIsReady && CSModelManager.children.Count == parts && CSModelManager.children.Values.All(g => g.GetComponent<MoveMeTo_cs>() == null), 20f); }
 
 	// an Open Session item: its title label, the item's button (2 before it), its trash and share icons (same row, at the right)
@@ -41,7 +38,7 @@ public class SessionTests : ProgramTest
 
 	void OpenSessionList(bool logIn)
 	{
-		if (logIn) LogIn(); else Ball();
+		if (logIn) LogInToSessionManager(); else Ball();
 		Menu("Click here to open a previously saved session");
 	}
 
@@ -74,7 +71,7 @@ public class SessionTests : ProgramTest
 	[Fact]
 	public void NewSessionFromTheSearchedListLoadsDataAndModelAtHome()
 	{
-		LogIn();
+		LogInToSessionManager();
 		Menu("Click here to start a new session");
 		Assert.NotNull(Engine.Controls.FirstOrDefault(c => c.Kind == "Button" && c.Text == "Lungs")); // tiles
 		Engine.Click(Engine.Controls.First(c => c.Owner == "DrawSessionManager" && c.Kind == "Button" && c.Rect.width == 33f).Index); // to the list
@@ -97,7 +94,7 @@ public class SessionTests : ProgramTest
 	[Fact]
 	public void AddToSessionThenSwitchModelsFadesBetweenThem()
 	{
-		LogIn();
+		LogInToSessionManager();
 		NewHeart();
 		Ball();
 		Menu("Click here to add another model to your current session");
@@ -119,7 +116,7 @@ public class SessionTests : ProgramTest
 	[Fact]
 	public void SaveSessionWritesTheFileAndTheS3Object()
 	{
-		LogIn();
+		LogInToSessionManager();
 		NewHeart();
 		Ball();
 		Menu("Click here to save your current session");
@@ -167,7 +164,7 @@ public class SessionTests : ProgramTest
 	[Fact]
 	public void AlreadyLoadedModelAndMissingWebSessionLeaveTheSceneAsItWas()
 	{
-		LogIn();
+		LogInToSessionManager();
 		NewHeart();
 		Ball();
 		Menu("Click here to add another model to your current session");
@@ -225,7 +222,7 @@ public class SessionTests : ProgramTest
 		Directory.CreateDirectory(Path.Combine(home, "cs_models"));
 		File.WriteAllText(Path.Combine(home, "cs_data/Heart.1.0.csData"), "");
 		File.WriteAllText(Path.Combine(home, "cs_models/Heart.1.0.csModel"), "");
-		LogIn();
+		LogInToSessionManager();
 		Engine.Click(Engine.Controls.First(c => c.Owner == "DrawLeftDock" && c.Kind == "Toggle" && c.Rect.width == 145).Index);
 		Engine.Wait(1f);
 		Menu("Click here to check for software and model updates");

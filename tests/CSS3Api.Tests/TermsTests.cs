@@ -6,25 +6,8 @@ using Xunit;
 
 // A38: label lists and terms: the terms tools are scenes of their own (loaded as the engine loads a level); the label
 // editor's keys belong to the data setup, behind the licence
-public class TermsTests : ProgramTest, IDisposable
+public class TermsTests : ProgramTest
 {
-	static void Level(string name)
-	{
-		Engine.LoadScene = Scene.Build;
-		Application.LoadLevel(name);
-		Engine.Frames(2);
-	}
-
-	void IDisposable.Dispose()
-	{
-		Application.LoadLevel("CS_Distribution");
-		Engine.Frame();
-		Engine.LoadScene = null;
-		Dispose();
-	}
-
-	static string Log() { return string.Join("\n", Engine.Log.Where(l => l.Contains("Exception"))); }
-
 	// M+L (match the label list) and the key 9 that would open the label editor: without a licence neither runs
 	[Fact]
 	public void EditLabelsKeysAreRefusedWithoutALicence()
@@ -44,7 +27,7 @@ public class TermsTests : ProgramTest, IDisposable
 	public void TermManagerMergesDuplicatesIntoTheDataFolder()
 	{
 		Level("CSTermManager");
-		Assert.True(Engine.RunUntil(() => Engine.FindControl("Next") >= 0, 10f), Log());
+		Assert.True(Engine.RunUntil(() => Engine.FindControl("Next") >= 0, 10f), ExceptionsLogged());
 		Assert.Equal(new[] { "6005", "6009" }, Engine.Controls.Where(c => c.Text == "6005" || c.Text == "6009").Select(c => c.Text));
 		Engine.Click(Engine.Controls.Last(c => c.Text == "Delete").Index);
 		Assert.True(Engine.RunUntil(() => Engine.Controls.Any(c => c.Text == "Removed 1 terms"), 2f));
@@ -72,6 +55,6 @@ public class TermsTests : ProgramTest, IDisposable
 		Engine.Click("Arabic_done.txt");
 		Assert.Contains(Engine.Controls, c => c.Text.EndsWith("There were 1 modifications and 1 issues."));
 		Assert.Contains("انقر هنا لبدء جلسة جديدة", File.ReadAllText(Path.Combine(data, "csTerms.xml")));
-		Assert.Equal("", Log());
+		Assert.Equal("", ExceptionsLogged());
 	}
 }

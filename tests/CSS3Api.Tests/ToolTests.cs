@@ -17,13 +17,7 @@ public class ToolTests : ProgramTest
 
 	void OpenHeart()
 	{
-		Assert.True(Engine.RunUntil(() => Engine.FindControl("Demo Mode") >= 0, 10f));
-		Engine.Wait(1f);
-		Engine.Click(Engine.Controls.First(c => c.Kind == "TextField").Index);
-		Engine.Type("teacher@example.com");
-		Engine.Click(Engine.Controls.First(c => c.Kind == "PasswordField").Index);
-		Engine.Type("teacher");
-		Engine.Click(Engine.Controls.First(c => c.Kind == "Button" && c.Text == "Login").Index);
+		LogIn();
 		Assert.True(Engine.RunUntil(() => Engine.Controls.Any(c => c.Text == "Click here to start a new session"), 10f));
 		Engine.Click(Engine.Controls.First(c => c.Text == "Click here to start a new session").Index + 1);
 		Assert.True(Engine.RunUntil(() => Engine.FindControl("Heart") >= 0, 10f));

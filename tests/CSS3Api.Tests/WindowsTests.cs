@@ -6,21 +6,12 @@ using Xunit;
 
 public class WindowsTests : ProgramTest
 {
-	static void Click(string owner, string text) { Engine.Click(Engine.Controls.First(c => c.Owner == owner && c.Text == text).Index); }
-
-	// runs the program until its docks are out
-	static void Start()
-	{
-		Assert.True(Engine.RunUntil(() => Engine.Controls.Any(c => c.Text == "Demo Mode"), 10f));
-		Engine.Wait(0.5f);
-	}
-
 	// A30: the upper-right dock's log icon opens the log; "Save Log" asks for a file name and writes the log as XML;
 	// the fullscreen icon leaves full screen; Esc asks to quit and "Yes" quits
 	[Fact]
 	public void LogIsSavedAndEscAsksToQuit()
 	{
-		Start();
+		ToLoginWindow();
 		GUIControl[] icons = Engine.Controls.Where(c => c.Owner == "DrawUpperRightDock" && c.Text == "[]").ToArray();
 		Engine.Click(icons[0].Index);
 		Engine.Wait(0.5f);
@@ -47,7 +38,7 @@ public class WindowsTests : ProgramTest
 	[Fact]
 	public void CloseButtonInFullScreenQuits()
 	{
-		Start();
+		ToLoginWindow();
 		Engine.Click(Engine.Controls.Single(c => c.Owner == "CloseCS").Index);
 		Assert.True(Engine.QuitRequested);
 	}
@@ -57,7 +48,7 @@ public class WindowsTests : ProgramTest
 	[Fact]
 	public void InfoWindowShowsTheChosenLanguageAndQuality()
 	{
-		Start();
+		ToLoginWindow();
 		Engine.Click(Engine.Controls.First(c => c.Owner == "DrawLeftDock" && c.Kind == "Toggle" && c.Rect.width == 145).Index);
 		Engine.Wait(0.5f);
 		Engine.Click(Engine.Controls.First(c => c.Owner == "DrawInfoWindow" && c.Kind == "Button" && c.Rect.width == 25).Index);
@@ -90,7 +81,7 @@ public class WindowsTests : ProgramTest
 	[Fact]
 	public void NotificationsCloseWhenTimedOrClicked()
 	{
-		Start();
+		ToLoginWindow();
 		ManageNotifications_cs notifications = (ManageNotifications_cs)Object.FindObjectOfType(typeof(ManageNotifications_cs));
 		notifications.AddStandardNotification("Saved", 2f);
 		notifications.AddClosableNotification("Read me", -1f);

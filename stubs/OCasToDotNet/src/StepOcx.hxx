@@ -18,6 +18,11 @@ template <class T> Handle(T) Opt(void* p) { return p == nullptr ? Handle(T)() : 
 // accessor giving a handle / a value
 #define X_GETH(C, M, N) OCX void* X_NAME(C, M, N)(void* h) { return TRANS(H<C>(h)->M()); }
 #define X_GETV(R, C, M, N) OCX R X_NAME(C, M, N)(void* h) { return Guard<R>(R(), [&] { return (R)H<C>(h)->M(); }); }
+// setter taking a handle (the caller may leave it null) / a value (an int for a bool or an enum, cast to T)
+#define X_SETH(T, C, M, N) OCX void X_NAME(C, M, N)(void* h, void* v) { Guard([&] { H<C>(h)->M(Opt<T>(v)); }); }
+#define X_SETV(R, T, C, M, N) OCX void X_NAME(C, M, N)(void* h, R v) { Guard([&] { H<C>(h)->M((T)v); }); }
+// accessor of a select type (a plain object) giving a handle
+#define X_SGETH(C, M, N) OCX void* X_NAME(C, M, N)(void* h) { return TRANS(Obj<C>(h).M()); }
 // CaseNum of a select type (a plain object)
 #define X_SELECT(C, Name) \
   OCX void* X_NAME(C, Create, 0)() { return New(new C(), Name); } \

@@ -4,7 +4,7 @@ public class GlobalVariables : MonoBehaviour
 {
 	public enum PlayerPlatform { develop, standalone, standalone_develop, web, web_develop, cybercom }
 
-	public PlayerPlatform platform = PlayerPlatform.develop;
+	public PlayerPlatform platform = PlayerPlatform.standalone;
 	public bool validLicenseExists;
 	public bool userIsLoggedIn;
 	public bool demoMode;
@@ -33,7 +33,7 @@ public class GlobalVariables : MonoBehaviour
 	//A registered user is logged in or runs on a licensed computer; everybody else is a guest
 	public string GetUserType()
 	{
-		if (userIsLoggedIn || validLicenseExists || platform == PlayerPlatform.develop)
+		if (userIsLoggedIn || validLicenseExists)
 			return "Registered";
 		return "Guest";
 	}

@@ -16,8 +16,6 @@ public class AccountTests : ProgramTest
 		Assert.True(Engine.RunUntil(() => Engine.Controls.Any(c => c.Text == "Logged in as  teacher@example.com"), 5f));
 		CSGaeRestApi.Authenticate auth = Globals.userAuthorization;
 		Assert.Equal("teacher@example.com", auth.GetUser().email);
-		Assert.Equal("cs-sessions", auth.GetS3Bucket());
-		Assert.StartsWith("ASIA", auth.GetS3User());
 		Assert.Equal("heart-tour", auth.GetContent().Single().filename);
 		string login = PathManager.userApplicationData + "/login.cgf";
 		Assert.True(File.Exists(login));

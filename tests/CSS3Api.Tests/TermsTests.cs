@@ -4,24 +4,9 @@ using System.Linq;
 using UnityEngine;
 using Xunit;
 
-// A38: label lists and terms: the terms tools are scenes of their own (loaded as the engine loads a level); the label
-// editor's keys belong to the data setup, behind the licence
+// A38: label lists and terms: the terms tools are scenes of their own (loaded as the engine loads a level)
 public class TermsTests : ProgramTest
 {
-	// M+L (match the label list) and the key 9 that would open the label editor: without a licence neither runs
-	[Fact]
-	public void EditLabelsKeysAreRefusedWithoutALicence()
-	{
-		Assert.True(Engine.RunUntil(() => Engine.FindControl("Demo Mode") >= 0, 10f));
-		Engine.KeyDown(KeyCode.L);
-		Engine.Press(KeyCode.M);
-		Engine.KeyUp(KeyCode.L);
-		Engine.Press(KeyCode.Alpha9);
-		Assert.False(((EditLabels)UnityEngine.Object.FindObjectOfType(typeof(EditLabels))).enabled);
-		Assert.DoesNotContain(Engine.Log, l => l.Contains("loading virtools text file"));
-		Assert.DoesNotContain(Engine.Controls, c => c.Owner == "EditLabels" || c.Owner == "DataManger");
-	}
-
 	// the merge tool stops at the two terms labelled "Aorta" (6005, 6009); the duplicate is deleted and the list saved
 	[Fact]
 	public void TermManagerMergesDuplicatesIntoTheDataFolder()

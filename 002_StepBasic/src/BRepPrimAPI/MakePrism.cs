@@ -26,7 +26,7 @@ namespace BRepPrimAPI
 	using Edge = TopoDS.Edge;
 	using TopoDS_Vertex = TopoDS.Vertex;
 	using ListOfShape = TopTools.ListOfShape;
-	using ShapeList = TopTools.ListOfShape;
+//	using ShapeList = TopTools.ShapeList;
 	using Prism = BRepSweep.Prism;
 
 	[System.Security.SuppressUnmanagedCodeSecurity]

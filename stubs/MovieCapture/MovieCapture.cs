@@ -7,25 +7,22 @@ using UnityEngine;
 
 public class MovieCapture : MonoBehaviour
 {
-	public string _autoFilenamePrefix = "MovieCapture";
-	public string _autoFilenameExtension = "avi";
 	public string _pathToSaveFiles = "";
 	public int _audioDeviceIndex = -1;
-	public int _frameRate = 30;
 
+	string _autoFilenamePrefix = "MovieCapture";
+	string _autoFilenameExtension = "avi";
+	int _frameRate = 30;
 	StreamWriter _writer;
 	int _frames;
 	float _startTime;
-
-	public string LastFilePath { get; private set; }
-	public bool IsCapturing() { return _writer != null; }
 
 	public void StartCapture()
 	{
 		if (_writer != null) return;
 		string name = string.Format("{0}_{1:yyyy-MM-dd_HH-mm-ss}_{2}x{3}.{4}", _autoFilenamePrefix, DateTime.Now, Screen.width, Screen.height, _autoFilenameExtension);
-		LastFilePath = Path.Combine(string.IsNullOrEmpty(_pathToSaveFiles) ? "." : _pathToSaveFiles, name);
-		_writer = new StreamWriter(LastFilePath);
+		string path = Path.Combine(string.IsNullOrEmpty(_pathToSaveFiles) ? "." : _pathToSaveFiles, name);
+		_writer = new StreamWriter(path);
 		_writer.WriteLine("capture " + Screen.width + "x" + Screen.height + " @" + _frameRate);
 		_writer.WriteLine("audio " + (_audioDeviceIndex >= 0 && _audioDeviceIndex < AVProMovieCapture.GetNumAVIAudioInputDevices() ? "device " + _audioDeviceIndex : "none"));
 		_frames = 0;

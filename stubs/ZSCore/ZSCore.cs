@@ -44,9 +44,7 @@ public class ZSCore : MonoBehaviour
 	public void SetFarClip(float farClip) { _farClip = farClip; }
 	public float GetFarClip() { return _farClip; }
 	public void SetMouseEmulationEnabled(bool isEnabled) { _mouseEmulationEnabled = isEnabled; }
-	public bool IsMouseEmulationEnabled() { return _mouseEmulationEnabled; }
 	public void SetTrackerTargetEnabled(TrackerTargetType trackerTargetType, bool isEnabled) { _trackerEnabled[trackerTargetType] = isEnabled; }
-	public bool IsTrackerTargetEnabled(TrackerTargetType trackerTargetType) { bool e; return !_trackerEnabled.TryGetValue(trackerTargetType, out e) || e; }
 
 	public Vector2 GetDisplaySize() { return new Vector2(0.521f, 0.293f); }
 	public Vector2 GetDisplayResolution() { return new Vector2(1920f, 1080f); }

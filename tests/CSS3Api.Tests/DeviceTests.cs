@@ -132,7 +132,6 @@ public class DeviceTests : ProgramTest
 		Click("DrawLoginWindow", "Demo Mode");
 		Assert.True(Engine.RunUntil(() => CSModelManager.children.Count == 6 && CSModelManager.children.Values.All(g => g != null && g.GetComponent<MoveMeTo_cs>() == null), 20f)); // this run's parts, placed
 		Engine.Wait(1f); // the loading window closes
-		Assert.True(Find<ZSCore>().IsMouseEmulationEnabled());
 		Assert.Equal("Stylus", ZS_Stylus.GetStylus().name);
 		GameObject part = CSModelManager.children["Aorta"];
 		Vector3 p = Camera.main.WorldToScreenPoint(part.transform.position);

@@ -8,7 +8,7 @@ namespace cytaVio.zView
 	/// </summary>
 	public class ZVCamera : MonoBehaviour
 	{
-		public int overlaySize;
+		private int overlaySize;
 
 		public void SetOverlay(int size)
 		{

@@ -12,4 +12,6 @@ OCX void StepFEA_FeaAxis2Placement3d_Init_1(void* h, void* n, void* loc, int has
                             hasRef != 0, Opt<StepGeom_Direction>(ref), (StepFEA_CoordinateSystemType)type, Opt<TCollection_HAsciiString>(d)); });
 }
 X_GETV(int, C, SystemType, 2)
+X_SETV(int, StepFEA_CoordinateSystemType, C, SetSystemType, 3)
 X_GETH(C, Description, 4)
+X_SETH(TCollection_HAsciiString, C, SetDescription, 5)

@@ -14,5 +14,10 @@ OCX void StepFEA_FeaModel_Init_1(void* h, void* n, void* items, void* ctx, void*
                             Opt<TColStd_HArray1OfAsciiString>(codes), S(d), S(type)); });
 }
 X_GETH(C, CreatingSoftware, 2)
+X_SETH(TCollection_HAsciiString, C, SetCreatingSoftware, 3)
+X_GETH(C, IntendedAnalysisCode, 4)
+X_SETH(TColStd_HArray1OfAsciiString, C, SetIntendedAnalysisCode, 5)
 X_GETH(C, Description, 6)
+X_SETH(TCollection_HAsciiString, C, SetDescription, 7)
 X_GETH(C, AnalysisType, 8)
+X_SETH(TCollection_HAsciiString, C, SetAnalysisType, 9)

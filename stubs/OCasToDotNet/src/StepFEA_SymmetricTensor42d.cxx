@@ -3,3 +3,4 @@
 #include <StepFEA_SymmetricTensor42d.hxx>
 
 X_SELECT(StepFEA_SymmetricTensor42d, "StepFEA.SymmetricTensor42d")
+X_SGETH(StepFEA_SymmetricTensor42d, AnisotropicSymmetricTensor42d, 2)

@@ -1,0 +1,5 @@
+// Replacement for OCasToDotNet: StepFEA.FeaMaterialPropertyRepresentation (job B10).
+#include "StepOcx.hxx"
+#include <StepFEA_FeaMaterialPropertyRepresentation.hxx>
+
+X_NEW(StepFEA_FeaMaterialPropertyRepresentation, 0)

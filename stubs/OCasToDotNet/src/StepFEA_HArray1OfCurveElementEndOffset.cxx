@@ -1,0 +1,11 @@
+// Replacement for OCasToDotNet: StepFEA.HArray1OfCurveElementEndOffset, an array of end offsets of a curve element (job B10).
+#include "StepOcx.hxx"
+#include <StepFEA_HArray1OfCurveElementEndOffset.hxx>
+#define C StepFEA_HArray1OfCurveElementEndOffset
+
+OCX void* StepFEA_HArray1OfCurveElementEndOffset_Create_0(int Low, int Up) { return TRANS(new C(Low, Up)); }
+X_GETV(int, C, Length, 3)
+X_GETV(int, C, Lower, 4)
+X_GETV(int, C, Upper, 5)
+OCX void* StepFEA_HArray1OfCurveElementEndOffset_Array1_9(void* h) { return Guard<void*>(nullptr, [&] { return New(&H<C>(h)->ChangeArray1(), "StepFEA.Array1OfCurveElementEndOffset"); }); }
+OCX void* StepFEA_HArray1OfCurveElementEndOffset_ChangeArray1_10(void* h) { return Guard<void*>(nullptr, [&] { return New(&H<C>(h)->ChangeArray1(), "StepFEA.Array1OfCurveElementEndOffset"); }); }

@@ -1,0 +1,9 @@
+// Replacement for OCasToDotNet: StepAP203.HArray1OfCertifiedItem, the items a certification is given to (job B14).
+#include "StepOcx.hxx"
+#include <StepAP203_HArray1OfCertifiedItem.hxx>
+#define C StepAP203_HArray1OfCertifiedItem
+
+OCX void* StepAP203_HArray1OfCertifiedItem_Create_0(int Low, int Up) { return TRANS(new C(Low, Up)); }
+X_GETV(int, C, Length, 3)
+X_GETV(int, C, Lower, 4)
+X_GETV(int, C, Upper, 5)

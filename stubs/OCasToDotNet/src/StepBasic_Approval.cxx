@@ -9,3 +9,5 @@ OCX void StepBasic_Approval_Init_1(void* h, void* st, void* lv)
 { Guard([&] { H<C>(h)->Init(Opt<StepBasic_ApprovalStatus>(st), Opt<TCollection_HAsciiString>(lv)); }); }
 X_GETH(C, Status, 3)
 X_GETH(C, Level, 5)
+X_SETH(StepBasic_ApprovalStatus, C, SetStatus, 2)
+X_SETH(TCollection_HAsciiString, C, SetLevel, 4)

@@ -13,3 +13,7 @@ OCX void StepBasic_ConversionBasedUnitAndRatioUnit_Init_2(void* h, void* dims, v
                             Opt<StepBasic_MeasureWithUnit>(factor)); });
 }
 X_GETH(C, RatioUnit, 4)
+// the dimensions alone: the Init of StepBasic_NamedUnit, which the conversion-based one hides
+OCX void StepBasic_ConversionBasedUnitAndRatioUnit_Init_1(void* h, void* dims)
+{ Guard([&] { H<C>(h)->StepBasic_NamedUnit::Init(Opt<StepBasic_DimensionalExponents>(dims)); }); }
+X_SETH(StepBasic_RatioUnit, C, SetRatioUnit, 3)

@@ -5,7 +5,8 @@
 
 X_NEW(C, 0)
 OCX void StepBasic_DerivedUnit_Init_1(void* h, void* e) { Guard([&] { H<C>(h)->Init(H<StepBasic_HArray1OfDerivedUnitElement>(e)); }); }
+OCX void StepBasic_DerivedUnit_SetElements_2(void* h, void* e) { Guard([&] { H<C>(h)->SetElements(H<StepBasic_HArray1OfDerivedUnitElement>(e)); }); }
 X_GETH(C, Elements, 3)
-X_GETV(int, C, NbElements, 4)
-// the element through the array, so that a number out of its range is refused (Standard_OutOfRange)
-OCX void* StepBasic_DerivedUnit_ElementsValue_5(void* h, int num) { return TRANS(H<C>(h)->Elements()->Value(num)); }
+// through the array (refused while there is none, not dereferenced), so that a number out of its range is refused too
+OCX int StepBasic_DerivedUnit_NbElements_4(void* h) { return Guard(0, [&] { return Must(H<C>(h)->Elements())->Length(); }); }
+OCX void* StepBasic_DerivedUnit_ElementsValue_5(void* h, int num) { return TRANS(Must(H<C>(h)->Elements())->Value(num)); }

@@ -10,3 +10,6 @@ OCX void StepBasic_ProductDefinitionFormation_Init_1(void* h, void* id, void* d,
 X_GETH(C, Id, 3)
 X_GETH(C, Description, 5)
 X_GETH(C, OfProduct, 7)
+X_SETH(TCollection_HAsciiString, C, SetId, 2)
+X_SETH(TCollection_HAsciiString, C, SetDescription, 4)
+X_SETH(StepBasic_Product, C, SetOfProduct, 6)

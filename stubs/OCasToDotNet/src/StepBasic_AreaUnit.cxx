@@ -1,0 +1,5 @@
+// Replacement for OCasToDotNet: StepBasic.AreaUnit, a named unit of area (job B6).
+#include "StepOcx.hxx"
+#include <StepBasic_AreaUnit.hxx>
+
+X_NEW(StepBasic_AreaUnit, 0)

@@ -1,0 +1,5 @@
+// Replacement for OCasToDotNet: StepBasic.DesignContext, the product definition context of a design (job B5).
+#include "StepOcx.hxx"
+#include <StepBasic_DesignContext.hxx>
+
+X_NEW(StepBasic_DesignContext, 0)

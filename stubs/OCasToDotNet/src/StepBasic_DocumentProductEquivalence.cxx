@@ -1,0 +1,5 @@
+// Replacement for OCasToDotNet: StepBasic.DocumentProductEquivalence, a document standing for a product (job B5).
+#include "StepOcx.hxx"
+#include <StepBasic_DocumentProductEquivalence.hxx>
+
+X_NEW(StepBasic_DocumentProductEquivalence, 0)

@@ -1,0 +1,12 @@
+// Replacement for OCasToDotNet: StepBasic.HArray1OfUncertaintyMeasureWithUnit, the uncertainties of a context (job B14).
+#include "StepOcx.hxx"
+#include <StepBasic_HArray1OfUncertaintyMeasureWithUnit.hxx>
+#define C StepBasic_HArray1OfUncertaintyMeasureWithUnit
+
+OCX void* StepBasic_HArray1OfUncertaintyMeasureWithUnit_Create_0(int Low, int Up) { return TRANS(new C(Low, Up)); }
+X_GETV(int, C, Length, 3)
+X_GETV(int, C, Lower, 4)
+X_GETV(int, C, Upper, 5)
+// the array inside, which lives as long as this one
+OCX void* StepBasic_HArray1OfUncertaintyMeasureWithUnit_Array1_9(void* h) { return Guard<void*>(nullptr, [&] { return New(&H<C>(h)->ChangeArray1(), "StepBasic.Array1OfUncertaintyMeasureWithUnit"); }); }
+OCX void* StepBasic_HArray1OfUncertaintyMeasureWithUnit_ChangeArray1_10(void* h) { return Guard<void*>(nullptr, [&] { return New(&H<C>(h)->ChangeArray1(), "StepBasic.Array1OfUncertaintyMeasureWithUnit"); }); }

@@ -1,0 +1,5 @@
+// Replacement for OCasToDotNet: StepBasic.MassUnit, a named unit of mass (job B6).
+#include "StepOcx.hxx"
+#include <StepBasic_MassUnit.hxx>
+
+X_NEW(StepBasic_MassUnit, 0)

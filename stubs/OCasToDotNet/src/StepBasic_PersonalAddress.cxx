@@ -1,0 +1,23 @@
+// Replacement for OCasToDotNet: StepBasic.PersonalAddress, an address with the people living there (job B5).
+#include "StepOcx.hxx"
+#include <StepBasic_PersonalAddress.hxx>
+#include <StepBasic_HArray1OfPerson.hxx>
+#define C StepBasic_PersonalAddress
+// the twelve optional fields of an address, each a flag and a string
+#define F(i) int has##i, void* s##i
+#define A(i) has##i != 0, Opt<TCollection_HAsciiString>(s##i)
+#define FIELDS F(1), F(2), F(3), F(4), F(5), F(6), F(7), F(8), F(9), F(10), F(11), F(12)
+#define ARGS A(1), A(2), A(3), A(4), A(5), A(6), A(7), A(8), A(9), A(10), A(11), A(12)
+
+X_NEW(C, 0)
+// the fields alone: the Init of StepBasic_Address, which this one hides
+OCX void StepBasic_PersonalAddress_Init_1(void* h, FIELDS) { Guard([&] { H<C>(h)->StepBasic_Address::Init(ARGS); }); }
+OCX void StepBasic_PersonalAddress_Init_2(void* h, FIELDS, void* l, void* d)
+{ Guard([&] { H<C>(h)->Init(ARGS, Opt<StepBasic_HArray1OfPerson>(l), Opt<TCollection_HAsciiString>(d)); }); }
+X_SETH(StepBasic_HArray1OfPerson, C, SetPeople, 3)
+X_GETH(C, People, 4)
+// through the array (refused while there is none, not dereferenced), so that a number out of its range is refused too
+OCX void* StepBasic_PersonalAddress_PeopleValue_5(void* h, int num) { return TRANS(Must(H<C>(h)->People())->Value(num)); }
+OCX int StepBasic_PersonalAddress_NbPeople_6(void* h) { return Guard(0, [&] { return Must(H<C>(h)->People())->Length(); }); }
+X_SETH(TCollection_HAsciiString, C, SetDescription, 7)
+X_GETH(C, Description, 8)

@@ -1,0 +1,5 @@
+// Replacement for OCasToDotNet: StepBasic.PlaneAngleMeasureWithUnit, an angle with its unit (job B6).
+#include "StepOcx.hxx"
+#include <StepBasic_PlaneAngleMeasureWithUnit.hxx>
+
+X_NEW(StepBasic_PlaneAngleMeasureWithUnit, 0)

@@ -1,0 +1,5 @@
+// Replacement for OCasToDotNet: StepBasic.ProductType, the product-related category of a product (job B5).
+#include "StepOcx.hxx"
+#include <StepBasic_ProductType.hxx>
+
+X_NEW(StepBasic_ProductType, 0)

@@ -1,0 +1,5 @@
+// Replacement for OCasToDotNet: StepBasic.RatioMeasureWithUnit, a ratio with its unit (job B6).
+#include "StepOcx.hxx"
+#include <StepBasic_RatioMeasureWithUnit.hxx>
+
+X_NEW(StepBasic_RatioMeasureWithUnit, 0)

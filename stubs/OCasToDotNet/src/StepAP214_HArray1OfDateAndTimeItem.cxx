@@ -1,0 +1,12 @@
+// Replacement for OCasToDotNet: StepAP214.HArray1OfDateAndTimeItem, the items of an assignment (job B5).
+#include "StepOcx.hxx"
+#include <StepAP214_HArray1OfDateAndTimeItem.hxx>
+#define C StepAP214_HArray1OfDateAndTimeItem
+
+OCX void* StepAP214_HArray1OfDateAndTimeItem_Create_0(int Low, int Up) { return TRANS(new C(Low, Up)); }
+X_GETV(int, C, Length, 3)
+X_GETV(int, C, Lower, 4)
+X_GETV(int, C, Upper, 5)
+// the array the handle holds, handed out in place (const and not)
+OCX void* StepAP214_HArray1OfDateAndTimeItem_Array1_9(void* h) { return Guard<void*>(nullptr, [&] { return New(&H<C>(h)->ChangeArray1(), "StepAP214.Array1OfDateAndTimeItem"); }); }
+OCX void* StepAP214_HArray1OfDateAndTimeItem_ChangeArray1_10(void* h) { return Guard<void*>(nullptr, [&] { return New(&H<C>(h)->ChangeArray1(), "StepAP214.Array1OfDateAndTimeItem"); }); }

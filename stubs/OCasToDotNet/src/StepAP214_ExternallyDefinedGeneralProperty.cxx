@@ -9,8 +9,12 @@ X_NEW(C, 0)
 OCX void StepAP214_ExternallyDefinedGeneralProperty_Init_1(void* h, void* id, void* name, int hasDescription, void* description, void* itemId, void* source)
 {
   Guard([&] {
-    H<C>(h)->Init(Opt<TCollection_HAsciiString>(id), Opt<TCollection_HAsciiString>(name), hasDescription != 0, Opt<TCollection_HAsciiString>(description),
-                  Obj<StepBasic_SourceItem>(itemId), Opt<StepBasic_ExternalSource>(source));
+    Handle(C) p = H<C>(h);
+    const StepBasic_SourceItem& itemIdent = Obj<StepBasic_SourceItem>(itemId);
+    // OCCT 7.6 makes the property without the externally defined item its Init fills (and would crash): give it one first
+    if (p->ExternallyDefinedItem().IsNull()) p->SetExternallyDefinedItem(new StepBasic_ExternallyDefinedItem());
+    p->Init(Opt<TCollection_HAsciiString>(id), Opt<TCollection_HAsciiString>(name), hasDescription != 0, Opt<TCollection_HAsciiString>(description),
+            itemIdent, Opt<StepBasic_ExternalSource>(source));
   });
 }
 X_GETH(C, ExternallyDefinedItem, 2)

@@ -10,3 +10,7 @@ OCX void StepVisual_CameraModelD3_Init_2(void* h, void* n, void* ax, void* vol)
 { Guard([&] { H<C>(h)->Init(Opt<TCollection_HAsciiString>(n), Opt<StepGeom_Axis2Placement3d>(ax), Opt<StepVisual_ViewVolume>(vol)); }); }
 X_GETH(C, ViewReferenceSystem, 4)
 X_GETH(C, PerspectiveOfVolume, 6)
+// the camera named only (the Init of StepRepr_RepresentationItem)
+OCX void StepVisual_CameraModelD3_Init_1(void* h, void* n) { Guard([&] { H<C>(h)->StepRepr_RepresentationItem::Init(Opt<TCollection_HAsciiString>(n)); }); }
+X_SETH(StepGeom_Axis2Placement3d, C, SetViewReferenceSystem, 3)
+X_SETH(StepVisual_ViewVolume, C, SetPerspectiveOfVolume, 5)

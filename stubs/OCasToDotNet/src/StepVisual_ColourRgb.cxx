@@ -9,3 +9,8 @@ OCX void StepVisual_ColourRgb_Init_2(void* h, void* n, double r, double g, doubl
 X_GETV(double, C, Red, 4)
 X_GETV(double, C, Green, 6)
 X_GETV(double, C, Blue, 8)
+// the colour named only (the Init of StepVisual_ColourSpecification)
+OCX void StepVisual_ColourRgb_Init_1(void* h, void* n) { Guard([&] { H<C>(h)->StepVisual_ColourSpecification::Init(Opt<TCollection_HAsciiString>(n)); }); }
+X_SETV(double, double, C, SetRed, 3)
+X_SETV(double, double, C, SetGreen, 5)
+X_SETV(double, double, C, SetBlue, 7)

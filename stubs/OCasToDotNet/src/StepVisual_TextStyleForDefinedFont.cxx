@@ -6,4 +6,5 @@
 
 X_NEW(C, 0)
 OCX void StepVisual_TextStyleForDefinedFont_Init_1(void* h, void* c) { Guard([&] { H<C>(h)->Init(Opt<StepVisual_Colour>(c)); }); }
+X_SETH(StepVisual_Colour, C, SetTextColour, 2)
 X_GETH(C, TextColour, 3)

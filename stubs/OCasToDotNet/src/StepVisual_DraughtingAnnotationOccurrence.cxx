@@ -1,0 +1,5 @@
+// Replacement for OCasToDotNet: StepVisual.DraughtingAnnotationOccurrence, an annotation occurrence of a drawing (job B9).
+#include "StepOcx.hxx"
+#include <StepVisual_DraughtingAnnotationOccurrence.hxx>
+
+X_NEW(StepVisual_DraughtingAnnotationOccurrence, 0)

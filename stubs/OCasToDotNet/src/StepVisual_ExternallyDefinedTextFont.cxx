@@ -1,0 +1,5 @@
+// Replacement for OCasToDotNet: StepVisual.ExternallyDefinedTextFont, a text font defined outside the file (job B9).
+#include "StepOcx.hxx"
+#include <StepVisual_ExternallyDefinedTextFont.hxx>
+
+X_NEW(StepVisual_ExternallyDefinedTextFont, 0)

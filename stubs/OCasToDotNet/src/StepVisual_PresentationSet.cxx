@@ -1,0 +1,5 @@
+// Replacement for OCasToDotNet: StepVisual.PresentationSet, a set of presentations (job B9).
+#include "StepOcx.hxx"
+#include <StepVisual_PresentationSet.hxx>
+
+X_NEW(StepVisual_PresentationSet, 0)

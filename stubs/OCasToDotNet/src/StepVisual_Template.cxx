@@ -1,0 +1,5 @@
+// Replacement for OCasToDotNet: StepVisual.Template, a template representation (job B9).
+#include "StepOcx.hxx"
+#include <StepVisual_Template.hxx>
+
+X_NEW(StepVisual_Template, 0)

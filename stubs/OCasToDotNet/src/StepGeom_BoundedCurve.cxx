@@ -1,0 +1,5 @@
+// Replacement for OCasToDotNet: StepGeom.BoundedCurve (job B7).
+#include "StepOcx.hxx"
+#include <StepGeom_BoundedCurve.hxx>
+
+X_NEW(StepGeom_BoundedCurve, 0)

@@ -1,0 +1,5 @@
+// Replacement for OCasToDotNet: StepGeom.CartesianTransformationOperator2d (job B7).
+#include "StepOcx.hxx"
+#include <StepGeom_CartesianTransformationOperator2d.hxx>
+
+X_NEW(StepGeom_CartesianTransformationOperator2d, 0)

@@ -1,0 +1,5 @@
+// Replacement for OCasToDotNet: StepGeom.OuterBoundaryCurve, the outer boundary of a surface (job B7).
+#include "StepOcx.hxx"
+#include <StepGeom_OuterBoundaryCurve.hxx>
+
+X_NEW(StepGeom_OuterBoundaryCurve, 0)

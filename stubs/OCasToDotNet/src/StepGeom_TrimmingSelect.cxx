@@ -6,7 +6,9 @@
 #define C StepGeom_TrimmingSelect
 
 X_SELECT(C, "StepGeom.TrimmingSelect")
-X_SGETH(C, NewMember, 2)
+// a StepGeom_TrimmingMember, which the wrappers have no class for: handed out as the StepData.SelectMember it is
+OCX void* StepGeom_TrimmingSelect_NewMember_2(void* h)
+{ return Guard<void*>(nullptr, [&] { return OcxRegister(OcxTransient(Obj<C>(h).NewMember()), "StepData.SelectMember"); }); }
 OCX int StepGeom_TrimmingSelect_CaseMem_3(void* h, void* ent) { return Guard(0, [&] { return Obj<C>(h).CaseMem(Opt<StepData_SelectMember>(ent)); }); }
 X_SGETH(C, CartesianPoint, 4)
 OCX void StepGeom_TrimmingSelect_SetParameterValue_5(void* h, double v) { Guard([&] { Obj<C>(h).SetParameterValue(v); }); }

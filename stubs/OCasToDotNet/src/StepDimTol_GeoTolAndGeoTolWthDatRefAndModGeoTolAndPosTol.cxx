@@ -15,6 +15,9 @@ OCX void StepDimTol_GeoTolAndGeoTolWthDatRefAndModGeoTolAndPosTol_Init_1(void* h
                             Opt<StepRepr_ShapeAspect>(sa), Opt<StepDimTol_GeometricToleranceWithDatumReference>(gtwdr),
                             Opt<StepDimTol_ModifiedGeometricTolerance>(mgt)); });
 }
+X_SETH(StepDimTol_GeometricToleranceWithDatumReference, C, SetGeometricToleranceWithDatumReference, 2)
 X_GETH(C, GetGeometricToleranceWithDatumReference, 3)
+X_SETH(StepDimTol_ModifiedGeometricTolerance, C, SetModifiedGeometricTolerance, 4)
 X_GETH(C, GetModifiedGeometricTolerance, 5)
+X_SETH(StepDimTol_PositionTolerance, C, SetPositionTolerance, 6)
 X_GETH(C, GetPositionTolerance, 7)

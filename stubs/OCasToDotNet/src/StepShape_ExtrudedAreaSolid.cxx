@@ -12,3 +12,7 @@ OCX void StepShape_ExtrudedAreaSolid_Init_2(void* h, void* n, void* area, void* 
 }
 X_GETH(C, ExtrudedDirection, 4)
 X_GETV(double, C, Depth, 6)
+OCX void StepShape_ExtrudedAreaSolid_Init_1(void* h, void* n, void* area)
+{ Guard([&] { H<C>(h)->StepShape_SweptAreaSolid::Init(Opt<TCollection_HAsciiString>(n), Opt<StepGeom_CurveBoundedSurface>(area)); }); }
+X_SETH(StepGeom_Direction, C, SetExtrudedDirection, 3)
+X_SETV(double, double, C, SetDepth, 5)

@@ -1,0 +1,5 @@
+// Replacement for OCasToDotNet: StepShape.CsgShapeRepresentation, a shape representation by constructive solid geometry (job B8).
+#include "StepOcx.hxx"
+#include <StepShape_CsgShapeRepresentation.hxx>
+
+X_NEW(StepShape_CsgShapeRepresentation, 0)

@@ -1,0 +1,5 @@
+// Replacement for OCasToDotNet: StepShape.GeometricCurveSet, a geometric set of curves and points (job B8).
+#include "StepOcx.hxx"
+#include <StepShape_GeometricCurveSet.hxx>
+
+X_NEW(StepShape_GeometricCurveSet, 0)

@@ -1,0 +1,5 @@
+// Replacement for OCasToDotNet: StepRepr.CompositeShapeAspect, a shape aspect made of others (job B5).
+#include "StepOcx.hxx"
+#include <StepRepr_CompositeShapeAspect.hxx>
+
+X_NEW(StepRepr_CompositeShapeAspect, 0)

@@ -1,0 +1,5 @@
+// Replacement for OCasToDotNet: StepRepr.Extension, a derived shape aspect extending another (job B5).
+#include "StepOcx.hxx"
+#include <StepRepr_Extension.hxx>
+
+X_NEW(StepRepr_Extension, 0)

@@ -1,0 +1,5 @@
+// Replacement for OCasToDotNet: StepRepr.MaterialProperty, a property of a material (job B5).
+#include "StepOcx.hxx"
+#include <StepRepr_MaterialProperty.hxx>
+
+X_NEW(StepRepr_MaterialProperty, 0)

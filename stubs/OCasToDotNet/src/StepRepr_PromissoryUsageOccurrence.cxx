@@ -1,0 +1,5 @@
+// Replacement for OCasToDotNet: StepRepr.PromissoryUsageOccurrence, a promised usage of a product in an assembly (job B5).
+#include "StepOcx.hxx"
+#include <StepRepr_PromissoryUsageOccurrence.hxx>
+
+X_NEW(StepRepr_PromissoryUsageOccurrence, 0)

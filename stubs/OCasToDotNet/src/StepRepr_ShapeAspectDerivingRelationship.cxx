@@ -1,0 +1,5 @@
+// Replacement for OCasToDotNet: StepRepr.ShapeAspectDerivingRelationship, a shape aspect derived from another (job B5).
+#include "StepOcx.hxx"
+#include <StepRepr_ShapeAspectDerivingRelationship.hxx>
+
+X_NEW(StepRepr_ShapeAspectDerivingRelationship, 0)

@@ -1,0 +1,5 @@
+// Replacement for OCasToDotNet: StepRepr.ShapeRepresentationRelationshipWithTransformation, two shape representations related by a transformation (job B5).
+#include "StepOcx.hxx"
+#include <StepRepr_ShapeRepresentationRelationshipWithTransformation.hxx>
+
+X_NEW(StepRepr_ShapeRepresentationRelationshipWithTransformation, 0)

@@ -1,0 +1,5 @@
+// Replacement for OCasToDotNet: StepRepr.StructuralResponsePropertyDefinitionRepresentation, the representation of a structural response property (job B5).
+#include "StepOcx.hxx"
+#include <StepRepr_StructuralResponsePropertyDefinitionRepresentation.hxx>
+
+X_NEW(StepRepr_StructuralResponsePropertyDefinitionRepresentation, 0)

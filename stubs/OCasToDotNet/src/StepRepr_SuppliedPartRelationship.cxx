@@ -1,0 +1,5 @@
+// Replacement for OCasToDotNet: StepRepr.SuppliedPartRelationship, a relationship of a part to the one supplied (job B5).
+#include "StepOcx.hxx"
+#include <StepRepr_SuppliedPartRelationship.hxx>
+
+X_NEW(StepRepr_SuppliedPartRelationship, 0)

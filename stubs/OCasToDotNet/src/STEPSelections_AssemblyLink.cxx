@@ -13,3 +13,6 @@ OCX void* STEPSelections_AssemblyLink_Create_1(void* nauo, void* item, void* par
 X_GETH(C, GetNAUO, 2)
 X_GETH(C, GetItem, 3)
 X_GETH(C, GetComponent, 4)
+X_SETH(StepRepr_NextAssemblyUsageOccurrence, C, SetNAUO, 5)
+X_SETH(Standard_Transient, C, SetItem, 6)
+X_SETH(STEPSelections_AssemblyComponent, C, SetComponent, 7)

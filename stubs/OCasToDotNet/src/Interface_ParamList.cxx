@@ -15,3 +15,14 @@ OCX void* Interface_ParamList_Value_5(void* h, int i)
     return OcxRegister(&H<C>(h)->ChangeValue(i), "Interface.FileParameter");
   });
 }
+X_GETV(int, C, Lower, 2)
+X_GETV(int, C, Upper, 3)
+// a parameter past the end is added, as OCCT does (the ones before stay where they are)
+OCX void* Interface_ParamList_ChangeValue_6(void* h, int i)
+{
+  return Guard<void*>(nullptr, [&] {
+    if (i < 1) throw Standard_OutOfRange("Interface_ParamList");
+    return OcxRegister(&H<C>(h)->ChangeValue(i), "Interface.FileParameter");
+  });
+}
+OCX void Interface_ParamList_Clear_7(void* h) { Guard([&] { H<C>(h)->Clear(); }); }

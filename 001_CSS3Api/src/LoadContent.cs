@@ -358,7 +358,7 @@ public class LoadContent : MonoBehaviour {
 					child.transform.position = UnityEngine.Random.insideUnitSphere * 50.0f;
 					MoveMeTo_cs mover = child.AddComponent<MoveMeTo_cs>();
 					mover.approxTime = UnityEngine.Random.Range(0.0f, 0.5f);
-					mover.finalPos = op.homePosition;
+					mover.finalPos = CSModelManager.modelRoot.transform.TransformPoint(op.homePosition);
 				}
 				child.active = true;
 			}
@@ -382,7 +382,7 @@ public class LoadContent : MonoBehaviour {
 					child.transform.position = UnityEngine.Random.insideUnitSphere * 50.0f;
 					MoveMeTo_cs mover = child.AddComponent<MoveMeTo_cs>();
 					mover.approxTime = UnityEngine.Random.Range(0.0f, 0.5f);
-					mover.finalPos = op.homePosition;
+					mover.finalPos = CSModelManager.modelRoot.transform.TransformPoint(op.homePosition);
 				}
 				child.active = true;
 			}

@@ -29,6 +29,9 @@ public class SessionTests : ProgramTest
 	void OpenItem(string title) { Engine.Click(Item(title).Index - 2); }
 	void Icon(string title, float width) { GUIControl t = Item(title); Engine.Click(Engine.Controls.Last(c => c.Index < t.Index && c.Kind == "Button" && c.Rect.width == width).Index); Engine.Wait(1f); }
 
+	// the parts that the opened session doesn't place (all but `placed`) are at their home positions
+	static void OthersAtHome(string placed) { Assert.All(CSModelManager.children.Values.Where(g => g.name != placed), g => Assert.True(Vector3.Distance(CSModelManager.modelRoot.transform.TransformPoint(g.GetComponent<OriginalPosition>().homePosition), g.transform.position) < 0.001f, g.name)); }
+
 	void NewHeart()
 	{
 		Menu("Click here to start a new session");
@@ -134,7 +137,7 @@ public class SessionTests : ProgramTest
 		Assert.False(web.isLocal);
 	}
 
-	// A8: Open Session applies a local, a web and a CSX session (read over https from the CSX host) to the scene (data, model, the hidden part)
+	// A8: Open Session applies a local, a web and a CSX session (read over https from the CSX host) to the scene (data, model, the hidden part, the others at home)
 	[Fact]
 	public void OpenSessionAppliesLocalWebAndCsxSessions()
 	{
@@ -145,12 +148,14 @@ public class SessionTests : ProgramTest
 		Assert.True(Loaded(6));
 		Assert.False(CSModelManager.children["Aorta"].active);
 		Assert.True(CSModelManager.children["Left_Ventricle"].active);
+		OthersAtHome("Aorta");
 
 		OpenSessionList(false);
 		OpenItem("Heart tour");
 		Assert.True(Loaded(3));
 		Assert.Equal("Lungs", CSDataManager.currentDataName);
 		Assert.False(CSModelManager.children["Trachea"].active);
+		OthersAtHome("Trachea");
 
 		OpenSessionList(false);
 		Engine.Click("CSX Sessions");
@@ -158,6 +163,7 @@ public class SessionTests : ProgramTest
 		Assert.True(Loaded(6));
 		Assert.False(CSModelManager.children["Pulmonary_Trunk"].active);
 		Assert.True(CSModelManager.children["Aorta"].active);
+		OthersAtHome("Pulmonary_Trunk");
 	}
 
 	// what the session jobs refuse: adding the model already in the session, opening a web session missing on S3

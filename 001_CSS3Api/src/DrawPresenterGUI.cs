@@ -240,7 +240,7 @@ public class DrawPresenterGUI : MonoBehaviour
 	public void PlaySlideShow()
 	{
 		playBtnState = true;
-		StartCoroutine(PlaySlideshow());
+		StartCoroutine(PlaySlideshow(Mathf.Max(pm.lastSelectedSlide, 0)));
 	}
 	
 	public void EndSlideShow()
@@ -286,10 +286,10 @@ public class DrawPresenterGUI : MonoBehaviour
 		}
 	} // END ConfirmClearSlides().
 	
-	IEnumerator PlaySlideshow()
+	IEnumerator PlaySlideshow(int firstSlide = 0)
 	{
 		float chrono = 0f;
-		pm.RequestFocus(pm.slides[0]);
+		pm.RequestFocus(pm.slides[firstSlide]);
 		yield return null;
 		
 		while(playBtnState)

@@ -82,7 +82,7 @@ public class AccountTests : ProgramTest
 	}
 
 	// A11: the program started with a session file (its path, or +session NAME from the sessions folder) and +slide N
-	// opens that session at the start without the login window, asks for that slide, and plays the slides (from the first)
+	// opens that session at the start without the login window and plays its slides from that slide (from the first without)
 	[Fact]
 	public void SessionOnTheCommandLineOpensAtStart()
 	{
@@ -93,20 +93,21 @@ public class AccountTests : ProgramTest
 
 		string controls = Example("+session", "tour.csSession", "+slide", "2");
 		Assert.Contains("Label \"Requesting slide: 1\"", controls);
+		Assert.Contains("Toggle \"2/3\" = off", controls);
 		Assert.DoesNotContain("Demo Mode", controls);
 		controls = Example(temp + "/x.csSession");
 		Assert.Contains("Label \"Heart loaded with 6 objects\"", controls);
-		Assert.Contains("/3\" = off", controls);
+		Assert.Contains("Toggle \"1/3\" = off", controls);
 	}
 
-	// the example program started with these arguments: the controls it shows with its log window open 10 s after the start
+	// the example program started with these arguments: the controls it shows with its log window open 7 s after the start
 	static string Example(params string[] args)
 	{
 		ProcessStartInfo start = new ProcessStartInfo("dotnet", new[] { Path.Combine(System.AppContext.BaseDirectory, "CSS3Api.Example.dll") }.Concat(args));
 		start.RedirectStandardInput = start.RedirectStandardOutput = true;
 		using (Process example = Process.Start(start))
 		{
-			example.StandardInput.Write("wait 10\nclick []\nwait 1\nlist\nquit\n");
+			example.StandardInput.Write("wait 6\nclick []\nwait 1\nlist\nquit\n");
 			example.StandardInput.Close();
 			string output = example.StandardOutput.ReadToEnd();
 			example.WaitForExit();

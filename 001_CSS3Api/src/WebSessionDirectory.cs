@@ -254,6 +254,8 @@ public class WebSessionDirectory : MonoBehaviour
 			yield return null;
 		if (setModel.ErrorWasThrown)
 			_gaeError = setModel.ErrorMessage;
+		else
+			view.docid = setModel.GetResponse().data.docid;
 	}
 
 	//adds the sessions of the user's folder in the bucket that the content list doesn't know

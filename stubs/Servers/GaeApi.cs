@@ -1,4 +1,5 @@
 // Stand-in for the back end's REST API (the Google App Engine service at gaeURL): sign-in with the accounts of accounts.json,
+// answering the user's content as the store holds it (the account's items and the records set-content wrote for the user),
 // a licence server that always refuses (get/permission, checkout), set-content storing what it is sent, and short links.
 using System.Security.Cryptography;
 using System.Text;
@@ -24,6 +25,13 @@ public static class GaeApi
             if (account == null)
                 return Results.Json(new { status = "401", msg = "Invalid password" }, Plain);
             var session = Guid.NewGuid().ToString("N");
+            var content = account["csContentView"]!.AsArray().Select(v => v!.DeepClone()).ToList();
+            foreach (var record in Directory.GetFiles(s.StoreFolder, "*.json").Select(f => JsonNode.Parse(File.ReadAllText(f))!)
+                         .Where(r => (string?)r["userid"] == (string?)account["user"]!["uid"]).OrderBy(r => (string?)r["creation_date"]))
+            {
+                var i = content.FindIndex(v => (string?)v["docid"] == (string?)record["docid"]);
+                if (i >= 0) content[i] = record; else content.Add(record);
+            }
             return Results.Json(new
             {
                 status = "200", msg = "", sessionid = session, s3bucket = (string?)account["s3bucket"],
@@ -37,7 +45,7 @@ public static class GaeApi
                         SecretAccessKey = Guid.NewGuid().ToString("N"), SessionToken = Guid.NewGuid().ToString("N") + session
                     }
                 },
-                data = new { user = account["user"], csContentView = account["csContentView"], csGroupView = account["csGroupView"] }
+                data = new { user = account["user"], csContentView = content, csGroupView = account["csGroupView"] }
             }, Plain);
         });
 
@@ -53,9 +61,6 @@ public static class GaeApi
             content.Remove("sessionid");
             if (string.IsNullOrEmpty((string?)content["docid"]))
                 content["docid"] = Guid.NewGuid().ToString("N");
-            if (string.IsNullOrEmpty((string?)content["shorturl"]))
-                content["shorturl"] = Shorten(s, links, "http" + ((bool?)content["ssl"] == true ? "s" : "") + "://" + content["fqdn"]
-                    + "/" + ((string?)content["s3url"])?.Trim('/') + "/" + content["filename"] + "." + ((string?)content["extension"])?.TrimStart('.'));
             File.WriteAllText(Path.Combine(s.StoreFolder, Path.GetFileName((string)content["docid"]!) + ".json"), content.ToJsonString());
             return Results.Json(new { status = "200", msg = "", data = content }, Plain);
         });

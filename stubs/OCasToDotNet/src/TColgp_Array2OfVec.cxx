@@ -6,6 +6,9 @@ static TColgp_Array2OfVec& A(void* h) { return Obj<TColgp_Array2OfVec>(h); }
 template <class F> static gp_Vec Get(F f) { return Guard<gp_Vec>(gp_Vec(), [&] { return f(); }); }
 
 OCX void* TColgp_Array2OfVec_Create_0(int R1, int R2, int C1, int C2) { return Guard<void*>(nullptr, [&] { return New(new TColgp_Array2OfVec(R1, R2, C1, C2), "TColgp.Array2OfVec"); }); }
+// a copy of the C array that Item begins (the caller's memory is pinned only during the call)
+OCX void* TColgp_Array2OfVec_Create_2(gp_Vec* Item, int R1, int R2, int C1, int C2) { return Guard<void*>(nullptr, [&] { return New(new TColgp_Array2OfVec(TColgp_Array2OfVec(*Item, R1, R2, C1, C2)), "TColgp.Array2OfVec"); }); }
+OCX void TColgp_Array2OfVec_Destroy_4(void* h) { Guard([&] { A(h).Resize(A(h).LowerRow(), A(h).LowerRow(), A(h).LowerCol(), A(h).LowerCol(), false); }); }
 OCX void TColgp_Array2OfVec_Init_3(void* h, gp_Vec* V) { Guard([&] { A(h).Init(*V); }); }
 OCX int TColgp_Array2OfVec_ColLength_6(void* h) { return Guard(0, [&] { return A(h).ColLength(); }); }
 OCX int TColgp_Array2OfVec_RowLength_7(void* h) { return Guard(0, [&] { return A(h).RowLength(); }); }

@@ -6,6 +6,9 @@ static TColgp_Array2OfVec2d& A(void* h) { return Obj<TColgp_Array2OfVec2d>(h); }
 template <class F> static gp_Vec2d Get(F f) { return Guard<gp_Vec2d>(gp_Vec2d(), [&] { return f(); }); }
 
 OCX void* TColgp_Array2OfVec2d_Create_0(int R1, int R2, int C1, int C2) { return Guard<void*>(nullptr, [&] { return New(new TColgp_Array2OfVec2d(R1, R2, C1, C2), "TColgp.Array2OfVec2d"); }); }
+// a copy of the C array that Item begins (the caller's memory is pinned only during the call)
+OCX void* TColgp_Array2OfVec2d_Create_2(gp_Vec2d* Item, int R1, int R2, int C1, int C2) { return Guard<void*>(nullptr, [&] { return New(new TColgp_Array2OfVec2d(TColgp_Array2OfVec2d(*Item, R1, R2, C1, C2)), "TColgp.Array2OfVec2d"); }); }
+OCX void TColgp_Array2OfVec2d_Destroy_4(void* h) { Guard([&] { A(h).Resize(A(h).LowerRow(), A(h).LowerRow(), A(h).LowerCol(), A(h).LowerCol(), false); }); }
 OCX void TColgp_Array2OfVec2d_Init_3(void* h, gp_Vec2d* V) { Guard([&] { A(h).Init(*V); }); }
 OCX int TColgp_Array2OfVec2d_ColLength_6(void* h) { return Guard(0, [&] { return A(h).ColLength(); }); }
 OCX int TColgp_Array2OfVec2d_RowLength_7(void* h) { return Guard(0, [&] { return A(h).RowLength(); }); }

@@ -5,6 +5,7 @@
 #include <IGESAppli_NodalResults.hxx>
 #include <IGESAppli_HArray1OfNode.hxx>
 #include <IGESDimen_GeneralNote.hxx>
+#include <IGESAppli_Node.hxx>
 #include <TColStd_HArray1OfInteger.hxx>
 #include <TColStd_HArray2OfReal.hxx>
 
@@ -31,3 +32,6 @@ OCX int IGESAppli_NodalResults_NbData_6(void* h) { return Guard(0, [&] { return 
 OCX int IGESAppli_NodalResults_NbNodes_7(void* h) { return Guard(0, [&] { return R(h).NbNodes(); }); }
 OCX int IGESAppli_NodalResults_NodeIdentifier_8(void* h, int i) { return Guard(0, [&] { return R(h).NodeIdentifier(i); }); }
 OCX double IGESAppli_NodalResults_Data_10(void* h, int n, int d) { return Guard(0.0, [&] { return R(h).Data(n, d); }); }
+OCX void IGESAppli_NodalResults_SetFormNumber_2(void* h, int form) { Guard([&] { H<IGESAppli_NodalResults>(h)->SetFormNumber(form); }); }
+OCX void* IGESAppli_NodalResults_Note_3(void* h) { return TRANS(R(h).Note()); }
+OCX void* IGESAppli_NodalResults_Node_9(void* h, int i) { return TRANS(R(h).Node(i)); }

@@ -1,0 +1,5 @@
+// Replacement for OCasToDotNet: IGESSolid.ToolEllipsoid, the tool that reads, writes and checks an IGES ellipsoid (job B12).
+#include "OCasToDotNet.hxx"
+#include <IGESSolid_ToolEllipsoid.hxx>
+
+OCX void* IGESSolid_ToolEllipsoid_Create_0() { return New(new IGESSolid_ToolEllipsoid(), "IGESSolid.ToolEllipsoid"); }

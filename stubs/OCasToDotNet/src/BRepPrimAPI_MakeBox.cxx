@@ -22,3 +22,4 @@ OCX void* BRepPrimAPI_MakeBox_FrontFace_10(void* h) { return SHAPE(Box(h).FrontF
 OCX void* BRepPrimAPI_MakeBox_LeftFace_11(void* h) { return SHAPE(Box(h).LeftFace()); }
 OCX void* BRepPrimAPI_MakeBox_RightFace_12(void* h) { return SHAPE(Box(h).RightFace()); }
 OCX void* BRepPrimAPI_MakeBox_TopFace_13(void* h) { return SHAPE(Box(h).TopFace()); }
+OCX void* BRepPrimAPI_MakeBox_Wedge_4(void* h) { return Guard<void*>(nullptr, [&] { return New(&Box(h).Wedge(), "BRepPrim.Wedge"); }); }

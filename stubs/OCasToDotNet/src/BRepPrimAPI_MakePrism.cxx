@@ -19,3 +19,7 @@ OCX void* BRepPrimAPI_MakePrism_FirstShape_4(void* h) { return SHAPE(Prism(h).Fi
 OCX void* BRepPrimAPI_MakePrism_LastShape_5(void* h) { return SHAPE(Prism(h).LastShape()); }
 OCX void* BRepPrimAPI_MakePrism_FirstShape_7(void* h, void* S) { return SHAPE(Prism(h).FirstShape(Obj<TopoDS_Shape>(S))); }
 OCX void* BRepPrimAPI_MakePrism_LastShape_8(void* h, void* S) { return SHAPE(Prism(h).LastShape(Obj<TopoDS_Shape>(S))); }
+OCX void* BRepPrimAPI_MakePrism_Prism_2(void* h)
+{ return Guard<void*>(nullptr, [&] { return New(const_cast<BRepSweep_Prism*>(&Prism(h).Prism()), "BRepSweep.Prism"); }); }
+OCX void* BRepPrimAPI_MakePrism_Generated_6(void* h, void* S)
+{ return Guard<void*>(nullptr, [&] { return New(new TopTools_ListOfShape(Prism(h).Generated(Obj<TopoDS_Shape>(S))), "TopTools.ListOfShape"); }); }

@@ -16,3 +16,4 @@ OCX void* BRepPrimAPI_MakeWedge_Create_3(gp_Ax2* A, double dx, double dy, double
 OCX void BRepPrimAPI_MakeWedge_Build_5(void* h) { Guard([&] { Wedge(h).Build(); }); }
 OCX void* BRepPrimAPI_MakeWedge_Shell_6(void* h) { return SHAPE(Wedge(h).Shell()); }
 OCX void* BRepPrimAPI_MakeWedge_Solid_7(void* h) { return SHAPE(Wedge(h).Solid()); }
+OCX void* BRepPrimAPI_MakeWedge_Wedge_4(void* h) { return Guard<void*>(nullptr, [&] { return New(&Wedge(h).Wedge(), "BRepPrim.Wedge"); }); }

@@ -2,6 +2,11 @@
 #include "OCasToDotNet.hxx"
 #include <BRepPrim_Builder.hxx>
 #include <TopoDS.hxx>
+#include <gp_Pln.hxx>
+#include <gp_Lin.hxx>
+#include <gp_Circ.hxx>
+#include <gp_Lin2d.hxx>
+#include <gp_Circ2d.hxx>
 
 static BRepPrim_Builder& B(void* h) { return Obj<BRepPrim_Builder>(h); }
 
@@ -31,3 +36,12 @@ OCX void BRepPrim_Builder_CompleteEdge_20(void* h, void* E) { Guard([&] { B(h).C
 OCX void BRepPrim_Builder_CompleteWire_21(void* h, void* W) { Guard([&] { B(h).CompleteWire(Sh<TopoDS_Wire>(W)); }); }
 OCX void BRepPrim_Builder_CompleteFace_22(void* h, void* F) { Guard([&] { B(h).CompleteFace(Sh<TopoDS_Face>(F)); }); }
 OCX void BRepPrim_Builder_CompleteShell_23(void* h, void* S) { Guard([&] { B(h).CompleteShell(Sh<TopoDS_Shell>(S)); }); }
+OCX void BRepPrim_Builder_MakeFace_4(void* h, void* F, void* P) { Guard([&] { B(h).MakeFace(Sh<TopoDS_Face>(F), Obj<gp_Pln>(P)); }); }
+OCX void BRepPrim_Builder_MakeEdge_7(void* h, void* E, void* L) { Guard([&] { B(h).MakeEdge(Sh<TopoDS_Edge>(E), Obj<gp_Lin>(L)); }); }
+OCX void BRepPrim_Builder_MakeEdge_8(void* h, void* E, void* C) { Guard([&] { B(h).MakeEdge(Sh<TopoDS_Edge>(E), Obj<gp_Circ>(C)); }); }
+OCX void BRepPrim_Builder_SetPCurve_9(void* h, void* E, void* F, void* L)
+{ Guard([&] { B(h).SetPCurve(Sh<TopoDS_Edge>(E), TopoDS::Face(Obj<TopoDS_Shape>(F)), Obj<gp_Lin2d>(L)); }); }
+OCX void BRepPrim_Builder_SetPCurve_10(void* h, void* E, void* F, void* L1, void* L2)
+{ Guard([&] { B(h).SetPCurve(Sh<TopoDS_Edge>(E), TopoDS::Face(Obj<TopoDS_Shape>(F)), Obj<gp_Lin2d>(L1), Obj<gp_Lin2d>(L2)); }); }
+OCX void BRepPrim_Builder_SetPCurve_11(void* h, void* E, void* F, void* C)
+{ Guard([&] { B(h).SetPCurve(Sh<TopoDS_Edge>(E), TopoDS::Face(Obj<TopoDS_Shape>(F)), Obj<gp_Circ2d>(C)); }); }

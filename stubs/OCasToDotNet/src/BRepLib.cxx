@@ -27,3 +27,7 @@ OCX void BRepLib_SameParameter_12(void* S, double Tol, int forced) { Guard([&] {
 OCX void BRepLib_UpdateTolerances_13(void* S, int verify) { Guard([&] { BRepLib::UpdateTolerances(Obj<TopoDS_Shape>(S), verify != 0); }); }
 OCX int BRepLib_OrientClosedSolid_14(void* S) { return Guard(0, [&] { return (int)BRepLib::OrientClosedSolid(Sh<TopoDS_Solid>(S)); }); }
 OCX void BRepLib_EncodeRegularity_15(void* S, double TolAng) { Guard([&] { BRepLib::EncodeRegularity(Obj<TopoDS_Shape>(S), TolAng); }); }
+OCX void BRepLib_EncodeRegularity_16(void* E, void* F1, void* F2, double TolAng)
+{ Guard([&] { BRepLib::EncodeRegularity(Sh<TopoDS_Edge>(E), TopoDS::Face(Obj<TopoDS_Shape>(F1)), TopoDS::Face(Obj<TopoDS_Shape>(F2)), TolAng); }); }
+OCX void BRepLib_SortFaces_17(void* S, void* LF) { Guard([&] { BRepLib::SortFaces(Obj<TopoDS_Shape>(S), Obj<TopTools_ListOfShape>(LF)); }); }
+OCX void BRepLib_ReverseSortFaces_18(void* S, void* LF) { Guard([&] { BRepLib::ReverseSortFaces(Obj<TopoDS_Shape>(S), Obj<TopTools_ListOfShape>(LF)); }); }

@@ -38,6 +38,14 @@ OCX void* BRepLib_MakeFace_Create_13(void* S, double u1, double u2, double v1, d
 OCX void* BRepLib_MakeFace_Create_14(void* w, int OnlyPlane) { return Make([&] { return new BRepLib_MakeFace(W(w), OnlyPlane != 0); }); }
 OCX void* BRepLib_MakeFace_Create_15(void* P, void* w, int Inside)
 { return Make([&] { return new BRepLib_MakeFace(Obj<gp_Pln>(P), W(w), Inside != 0); }); }
+OCX void* BRepLib_MakeFace_Create_16(void* C, void* w, int Inside)
+{ return Make([&] { return new BRepLib_MakeFace(Obj<gp_Cylinder>(C), W(w), Inside != 0); }); }
+OCX void* BRepLib_MakeFace_Create_17(void* C, void* w, int Inside)
+{ return Make([&] { return new BRepLib_MakeFace(Obj<gp_Cone>(C), W(w), Inside != 0); }); }
+OCX void* BRepLib_MakeFace_Create_18(void* S, void* w, int Inside)
+{ return Make([&] { return new BRepLib_MakeFace(Obj<gp_Sphere>(S), W(w), Inside != 0); }); }
+OCX void* BRepLib_MakeFace_Create_19(void* C, void* w, int Inside)
+{ return Make([&] { return new BRepLib_MakeFace(Obj<gp_Torus>(C), W(w), Inside != 0); }); }
 OCX void* BRepLib_MakeFace_Create_20(void* S, void* w, int Inside)
 { return Make([&] { return new BRepLib_MakeFace(H<Geom_Surface>(S), W(w), Inside != 0); }); }
 OCX void* BRepLib_MakeFace_Create_21(void* f, void* w) { return Make([&] { return new BRepLib_MakeFace(F(f), W(w)); }); }

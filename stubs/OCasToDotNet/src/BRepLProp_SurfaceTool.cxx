@@ -16,3 +16,4 @@ OCX gp_Vec BRepLProp_SurfaceTool_DN_3(void* s, double U, double V, int IU, int I
 OCX int BRepLProp_SurfaceTool_Continuity_4(void* s) { return Guard(0, [&] { return BRepLProp_SurfaceTool::Continuity(S(s)); }); }
 OCX void BRepLProp_SurfaceTool_Bounds_5(void* s, double* U1, double* V1, double* U2, double* V2)
 { Guard([&] { BRepLProp_SurfaceTool::Bounds(S(s), *U1, *V1, *U2, *V2); }); }
+OCX void* BRepLProp_SurfaceTool_Create_6() { return New(new BRepLProp_SurfaceTool(), "BRepLProp.SurfaceTool"); }

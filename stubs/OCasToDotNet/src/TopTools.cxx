@@ -1,0 +1,5 @@
+// Replacement for OCasToDotNet: TopTools (TopTools.General, job B13).
+#include "OCasToDotNet.hxx"
+#include <TopTools.hxx>
+
+OCX void TopTools_Dummy_1(int I) { Guard([&] { TopTools::Dummy(I); }); }

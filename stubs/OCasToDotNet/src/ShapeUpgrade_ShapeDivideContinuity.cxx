@@ -10,3 +10,5 @@ OCX void* ShapeUpgrade_ShapeDivideContinuity_Create_1(void* S)
 OCX void ShapeUpgrade_ShapeDivideContinuity_SetTolerance_2(void* h, double t) { Guard([&] { D(h).SetTolerance(t); }); }
 OCX void ShapeUpgrade_ShapeDivideContinuity_SetBoundaryCriterion_4(void* h, int c) { Guard([&] { D(h).SetBoundaryCriterion((GeomAbs_Shape)c); }); }
 OCX void ShapeUpgrade_ShapeDivideContinuity_SetSurfaceCriterion_6(void* h, int c) { Guard([&] { D(h).SetSurfaceCriterion((GeomAbs_Shape)c); }); }
+OCX void ShapeUpgrade_ShapeDivideContinuity_SetTolerance2d_3(void* h, double t) { Guard([&] { D(h).SetTolerance2d(t); }); }
+OCX void ShapeUpgrade_ShapeDivideContinuity_SetPCurveCriterion_5(void* h, int c) { Guard([&] { D(h).SetPCurveCriterion((GeomAbs_Shape)c); }); }

@@ -11,6 +11,8 @@ static Handle(Standard_Failure) F(void* h) { return H<Standard_Failure>(h); }
 
 OCX void* Standard_Failure_Create_0() { return OcxTransient(new Standard_Failure()); }
 OCX void* Standard_Failure_Create_1(const char* s) { return OcxTransient(new Standard_Failure(s)); }
+// Destroy was the body of the destructor: it releases the message
+OCX void Standard_Failure_Destroy_2(void* h) { Guard([&] { F(h)->SetMessageString(nullptr); }); }
 OCX char* Standard_Failure_GetMessageString_4(void* h) { return OcxString(Guard<const char*>(nullptr, [&] { return F(h)->GetMessageString(); })); }
 OCX void Standard_Failure_SetMessageString_5(void* h, const char* s) { Guard([&] { F(h)->SetMessageString(s); }); }
 OCX void Standard_Failure_Reraise_6(void* h) { Guard([&] { F(h)->Reraise(); }); }

@@ -1,4 +1,5 @@
-// Job B12: IGES entities (IGESSolid) made with Init and read back; nodal results; IGESToBRep refusing a surface that is not there.
+// Job B12: IGES entities (IGESSolid) made with Init and read back; nodal results; IGESToBRep refusing a surface that is not there
+// and translating an IGES plane into a face.
 using Xunit;
 
 public class IgesTests
@@ -36,5 +37,6 @@ public class IgesTests
 
         var surfaces = new IGESToBRep.TopoSurface(1e-4, 1e-4, 1e-6, true, false, false);
         Assert.Null(surfaces.TransferTopoSurface(null));
+        Assert.IsType<TopoDS.Face>(surfaces.TransferTopoSurface(new IGESGeom.Plane(0, 0, 1, 2))); // the plane z = 2
     }
 }

@@ -1,4 +1,5 @@
-// Job B17: Standard.Failure made with a message and read back; a refusal of OCCT is kept as the failure caught.
+// Job B17: Standard.Failure made with a message and read back; a refusal of OCCT is kept as the failure caught,
+// with its message (its type when it has none), past a later call on its null result.
 using Xunit;
 
 public class ErrorsTests
@@ -21,5 +22,9 @@ public class ErrorsTests
         Assert.Equal("raised", Standard.Failure.Caught().GetMessageString());
         new Standard.Failure("again").Reraise();
         Assert.Equal("again", Standard.Failure.Caught().GetMessageString());
+
+        var sphere = new BRepPrimAPI.MakeSphere(-1); // refused by OCCT with a failure that has no message of its own
+        Assert.Null(sphere.Solid()); // a call on the null result does not replace the cause
+        Assert.Equal("Standard_ConstructionError", Standard.Failure.Caught().GetMessageString());
     }
 }

@@ -27,9 +27,13 @@ char* OcxString(const char* s);
 
 template <class T> void* New(T* p, const char* name) { return OcxRegister(p, name); }
 
+// the refusal of a null handle: the caller's own null, or the null result of a failure before,
+// which it does not replace as the failure caught
+DEFINE_STANDARD_EXCEPTION(OcxNullHandle, Standard_NullObject)
+
 template <class T> T& Obj(void* p)
 {
-  if (p == nullptr) throw Standard_NullObject("null handle");
+  if (p == nullptr) throw OcxNullHandle("null handle");
   return *static_cast<T*>(p);
 }
 

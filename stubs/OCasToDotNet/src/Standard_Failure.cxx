@@ -1,11 +1,17 @@
 // Replacement for OCasToDotNet: Standard.Failure (job B17). An OCCT exception cannot cross into
 // .NET, so Raise, Reraise and Jump end in the library's catch, and Caught (which OCCT 7.6 no longer
-// has) answers the last failure caught there.
+// has) answers the last failure caught there; a null handle refused after it does not replace it.
 #include "OCasToDotNet.hxx"
 
 static thread_local Handle(Standard_Failure) theCaught;
 
-void OcxCaught(const Standard_Failure& e) { theCaught = new Standard_Failure(e); }
+// a failure with no message of its own is read by its type, as OCCT prints it
+void OcxCaught(const Standard_Failure& e)
+{
+  if (!theCaught.IsNull() && e.IsKind(STANDARD_TYPE(OcxNullHandle))) return;
+  theCaught = new Standard_Failure(e);
+  if (*e.GetMessageString() == '\0') theCaught->SetMessageString(e.DynamicType()->Name());
+}
 
 static Handle(Standard_Failure) F(void* h) { return H<Standard_Failure>(h); }
 

@@ -57,6 +57,7 @@ public static class Scene
 		GameObject marks = Make("Marks", root, typeof(MarkManager), typeof(MarkManagerGUI), typeof(ColorPickerGUI), typeof(ColorPickerGUI), typeof(Mark_MouseInput));
 		Off(marks, typeof(Mark_MouseInput));
 		marks.GetComponent<MarkManager>().markGO = Prefab("Mark", typeof(Mark), typeof(TextMesh), typeof(MeshRenderer));
+		marks.GetComponent<MarkManager>().markGO.tag = "Mark"; // the mark tool, peel and the selection tell marks from parts by it
 		marks.GetComponent<MarkManager>().markStrokeGO = Prefab("MarkStroke", typeof(MeshRenderer));
 		GameObject annotations = Make("Annotations", root, typeof(AnnotationManager), typeof(AnnotationManagerGUI));
 		Off(annotations, typeof(AnnotationManagerGUI));

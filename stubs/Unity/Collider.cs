@@ -50,6 +50,15 @@ namespace UnityEngine
 		public Vector3 center { get; set; }
 		public Vector3 size { get; set; } = Vector3.one;
 		internal override Bounds LocalBounds { get { return new Bounds(center, size); } }
+
+		// added to an object, the box fits the object's mesh or text, as the engine's does
+		internal void Fit()
+		{
+			Mesh m = renderer != null ? renderer.BoundsMesh : null;
+			TextMesh t = GetComponent<TextMesh>();
+			Bounds b = m != null ? m.bounds : t != null ? t.LocalBounds : new Bounds(center, size);
+			center = b.center; size = b.size;
+		}
 	}
 
 	public class SphereCollider : Collider

@@ -500,7 +500,7 @@ namespace UnityEngine
 				foreach (FieldInfo f in t.GetFields(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.DeclaredOnly))
 				{
 					if (!builtin && !Serialized(f)) continue;
-					f.SetValue(dst, Remap(f.GetValue(src), map, !builtin));
+					f.SetValue(dst, Remap(f.GetValue(src), map, true)); // a clone's arrays and lists are its own
 				}
 		}
 

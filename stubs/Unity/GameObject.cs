@@ -59,6 +59,7 @@ namespace UnityEngine
 				if (GetComponent(rc.m_Type0) == null) AddComponent(rc.m_Type0);
 			Component c = (Component)Activator.CreateInstance(type, true);
 			AttachComponent(c);
+			if (c is BoxCollider) ((BoxCollider)c).Fit();
 			if (c is Behaviour) Engine.Sync((Behaviour)c);
 			return c;
 		}

@@ -25,6 +25,20 @@ namespace UnityEngine
 		public float tabSize { get; set; } = 4f;
 		public Color color { get; set; } = Color.white;
 		public bool richText { get; set; }
+
+		// the text's extent in its own plane, set by its anchor: 0.1 unit a font pixel at characterSize 1 (font size 0: 13),
+		// characters 0.55 of that wide and lines 1.25 high, as the stand-in's GUIStyle measures text
+		internal Bounds LocalBounds
+		{
+			get
+			{
+				string[] lines = text.Split('\n');
+				float em = (fontSize > 0 ? fontSize : 13) * 0.1f * characterSize, w = 0f, h = lines.Length * 1.25f * em;
+				foreach (string l in lines) w = Mathf.Max(w, l.Length * 0.55f * em);
+				int a = (int)anchor;
+				return new Bounds(new Vector3((1 - a % 3) * w / 2f, (a / 3 - 1) * h / 2f, 0f), new Vector3(w, h, 0f));
+			}
+		}
 	}
 	public enum TextAlignment { Left, Center, Right }
 

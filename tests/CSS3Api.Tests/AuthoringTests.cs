@@ -54,6 +54,22 @@ public class AuthoringTests : ProgramTest
 		Engine.MouseMove(spectrum.x + 60f, 720f - (spectrum.y + 60f));
 		Engine.MouseClick(0);
 		Assert.NotEqual(before, mark.markData.getMarkColor());
+		// a second part marked next: its own mark, born in the first colour (the picker closed first)
+		Engine.Click(Engine.Controls.Last(c => c.Owner == "MarkManagerGUI" && c.Kind == "Button").Index);
+		Point("Left_Atrium");
+		Engine.MouseClick(0);
+		Engine.Wait(1f);
+		Assert.Equal(2, marks.currentMarks.Count);
+		Assert.Equal(before, marks.currentMarks[1].markData.getMarkColor());
+		Assert.NotEqual(mark.renderer.material.color, marks.currentMarks[1].renderer.material.color);
+		// a click on the first mark (where it lies off the parts) edits it
+		BoxCollider box = (BoxCollider)mark.collider;
+		Vector3 on = Camera.main.WorldToScreenPoint(mark.transform.TransformPoint(box.center + new Vector3(box.size.x / 4f, 0f, 0f)));
+		Engine.MouseMove(on.x, on.y);
+		Engine.Frame();
+		Engine.MouseClick(0);
+		Assert.Equal(2, marks.currentMarks.Count);
+		Assert.Equal("Left ventricle", Engine.Controls.First(c => c.Owner == "MarkManagerGUI" && c.Kind == "TextArea").Text);
 		// alt-click: clear all marks
 		Engine.KeyDown(KeyCode.LeftAlt);
 		Engine.Click("mark");

@@ -52,21 +52,24 @@ public class ChemistryTests : ProgramTest
 		Assert.Equal("", ExceptionsLogged());
 	}
 
-	// A29: a cycle takes in CO2, a sunray arrives, O2 is given off; after 5 s the cycle makes way for a new one
+	// A29: a cycle takes in CO2, a sunray arrives, one O2 is given off; after 5 s the cycle makes way for a new one, which does the same
 	[Fact]
 	public void PhotosynthesisCycleEmitsCO2SunrayAndO2()
 	{
 		Level("Photosynthesis");
-		PhotsynthesisCycle cycle = Find<PhotsynthesisCycle>();
-		ParticleSystem co2 = cycle.transform.Find("CO2").particleSystem, sunray = cycle.transform.Find("Sunray").particleSystem, o2 = cycle.transform.Find("O2").particleSystem;
-		Assert.True(Engine.RunUntil(() => co2.particleCount == 1, 6f));
-		Assert.True(Engine.RunUntil(() => sunray.particleCount == 1, 3f));
-		Assert.True(Engine.RunUntil(() => o2.particleCount == 1, 3f));
-		Engine.Frame();
-		Assert.Equal(0, co2.particleCount + sunray.particleCount);
-		Assert.True(Engine.RunUntil(() => cycle == null, 6f));
-		Engine.Frame();
-		Assert.NotNull(Find<PhotsynthesisCycle>());
+		for (int n = 0; n < 2; n++)
+		{
+			PhotsynthesisCycle cycle = Find<PhotsynthesisCycle>();
+			ParticleSystem co2 = cycle.transform.Find("CO2").particleSystem, sunray = cycle.transform.Find("Sunray").particleSystem, o2 = cycle.transform.Find("O2").particleSystem;
+			Assert.True(Engine.RunUntil(() => co2.particleCount == 1, 6f));
+			Assert.True(Engine.RunUntil(() => sunray.particleCount == 1, 3f));
+			Assert.True(Engine.RunUntil(() => sunray.particleCount == 0, 3f));
+			Engine.Frame();
+			Assert.Equal(new[] { 0, 1 }, new[] { co2.particleCount, o2.particleCount });
+			Assert.True(Engine.RunUntil(() => cycle == null, 6f));
+			Engine.Frame();
+			Assert.NotNull(Find<PhotsynthesisCycle>());
+		}
 		Assert.Equal("", ExceptionsLogged());
 	}
 

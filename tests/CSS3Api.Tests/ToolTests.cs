@@ -137,7 +137,7 @@ public class ToolTests : ProgramTest
 		Assert.Equal(new[] { "Aorta" }, Selection.selectedObjects.Select(t => t.name));
 	}
 
-	// A15 (and A18's trash can): peel drags a part away (the can highlights while it is over it), stick sends it home,
+	// A15 (and A18's trash can): peel drags a (marked) part away (the can highlights while it is over it), stick sends it home,
 	// explode sends a part to its explode position (far out, fish-eye, with 1 held), implode's alt-click brings all home
 	[Fact]
 	public void PeelStickExplodeAndImplodeMovePartsAndBack()
@@ -145,7 +145,11 @@ public class ToolTests : ProgramTest
 		OpenHeart();
 		TrashcanGUI can = UnityEngine.Object.FindObjectOfType(typeof(TrashcanGUI)) as TrashcanGUI;
 		System.Reflection.FieldInfo high = typeof(TrashcanGUI).GetField("highlightTrashcan", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance);
+		Engine.Click("mark"); // a mark on the part: peel drags the part (from beside the mark, which ends at the point marked)
+		ClickPart("Left_Ventricle");
+		Engine.Click("peel");
 		MouseTo("Left_Ventricle");
+		Engine.MouseMove(Input.mousePosition.x + 10f, Input.mousePosition.y);
 		Engine.MouseDown(0);
 		Engine.Frame();
 		for (int i = 1; i <= 6; i++) { Engine.MouseMove(650 + 100 * i, 347 - 50 * i); Engine.Frame(); }

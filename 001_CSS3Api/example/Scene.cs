@@ -77,7 +77,8 @@ public static class Scene
 
 		// zSpace: the device, its stereo rig and the VR settings windows
 		GameObject zs = Make("zSCore", root, typeof(ZSCore), typeof(zSCore_Delegate), typeof(StereoSettingGUI), typeof(ThreeDMouse), typeof(StereoSettings), typeof(VRAutoAdjust), typeof(VRRatio));
-		Off(zs, typeof(StereoSettingGUI), typeof(ThreeDMouse)); // StereoSettings turns itself off at Start unless VR is on
+		Off(zs, typeof(StereoSettingGUI), typeof(ThreeDMouse));
+		zs.GetComponent<StereoSettings>().turnOnVrAtStart = true; // as the zSpace program's scene has it: VR on at Start
 		zs.GetComponent<ZSCore>().CurrentCamera = cam;
 		zs.GetComponent<ThreeDMouse>().pointerToUse = Prefab("Pointer3D", typeof(Pointer_3d), typeof(MeshRenderer));
 		Off(Make("CheckStereo", zs, typeof(GUITexture), typeof(CheckStereo)), typeof(CheckStereo));

@@ -280,7 +280,7 @@ public class DrawPresenterGUI : MonoBehaviour
 		
 		while(clearBtnState)
 		{
-			yield return null;
+			yield return new WaitForEndOfFrame(); // after OnGUI, so that "Yes" sees the click first
 			if(Input.GetMouseButtonUp(0))
 				clearBtnState = false;
 		}

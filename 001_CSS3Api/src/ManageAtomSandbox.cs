@@ -234,7 +234,7 @@ public class ManageAtomSandbox : MonoBehaviour {
 		Quaternion focusedFocusQuat = focus.rotation;
 		Quaternion focusedCamQuat = cam.localRotation;
 		
-		previouslySelected.rigidbody.isKinematic = false;
+		if (previouslySelected != null) previouslySelected.rigidbody.isKinematic = false; // deleted while in focus
 		
 		
 		while (passedTime <= focusTime) {

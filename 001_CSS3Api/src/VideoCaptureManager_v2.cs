@@ -242,7 +242,7 @@ public class VideoCaptureManager_v2 : MonoBehaviour
 		
 		if(GUI.Button(new Rect(pos.x+100, pos.y + 4, 31, 25), new GUIContent(folderIcon, "videoFolder"), iconButtonStyle))
 		{
-			System.Diagnostics.Process.Start(folderPath);
+			System.Diagnostics.Process.Start(new System.Diagnostics.ProcessStartInfo(folderPath) { UseShellExecute = true }); // a folder opens through the shell
 		}
 		
 		GUI.skin = tempSkin;

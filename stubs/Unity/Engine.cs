@@ -337,7 +337,7 @@ namespace UnityEngine
 		{
 			while (!c.m_done)
 			{
-				if (c.m_stack.Count == 0) { c.m_done = true; return; }
+				if (c.m_stack.Count == 0) { c.m_done = true; Continue(c); return; }
 				IEnumerator top = c.m_stack.Peek();
 				bool more;
 				try { more = top.MoveNext(); }
@@ -351,6 +351,12 @@ namespace UnityEngine
 				if (y is WaitForSeconds) c.m_resumeTime = Time.s_time + ((WaitForSeconds)y).m_Seconds;
 				return;
 			}
+		}
+
+		// as the engine's: a coroutine that waits on this one (yield return StartCoroutine(...)) goes on as it ends, in that frame
+		static void Continue(Coroutine c)
+		{
+			foreach (Coroutine w in s_coroutines.ToArray()) if (w.m_wait == (object)c && !w.m_done) Step(w);
 		}
 
 		static bool Ready(Coroutine c, bool endOfFrame)

@@ -113,7 +113,8 @@ public class ChemistryTests : ProgramTest
 		Engine.Wait(1f);
 	}
 
-	// A26: an atom from the mini table; electrons, isotopes and decay change ion, isotope and element; delete; clear all
+	// A26: an atom from the mini table; electrons, isotopes and decay change ion, isotope and element; delete (the other
+	// atom comes back into view); clear all
 	[Fact]
 	public void AtomicSandboxChangesAtomElementAndIsotope()
 	{
@@ -121,8 +122,13 @@ public class ChemistryTests : ProgramTest
 		Engine.Wait(1f);
 		ManageAtomSandbox sandbox = Find<ManageAtomSandbox>();
 		AddHydrogen();
-		ManageNucleus atom = sandbox.currentAtoms.Single();
-		Assert.Equal(new[] { "2", "1", "H", "Hydrogen" }, Engine.Controls.Where(c => c.Owner == "AtomicSandboxGUI" && c.Kind == "Label").Take(4).Select(c => c.Text));
+		Engine.Click("Done");
+		Engine.Wait(1f);
+		ManageNucleus other = sandbox.currentAtoms.Single();
+		AddHydrogen();
+		ManageNucleus atom = sandbox.currentAtoms.Last();
+		GUIControl[] tag = Engine.Controls.Where(c => c.Owner == "AtomicSandboxGUI" && c.Kind == "Label").Take(4).ToArray();
+		Assert.Equal(new[] { "2", "1", "H", "Hydrogen" }, tag.Select(c => c.Text));
 		Engine.Click(Engine.Controls.Where(c => c.Kind == "RepeatButton").ElementAt(3).Index); // electrons +1
 		Assert.Equal(-1, atom.ionization);
 		Assert.Contains(Engine.Controls, c => c.Text == "1-");
@@ -133,15 +139,18 @@ public class ChemistryTests : ProgramTest
 		Engine.Click(Engine.Controls.Single(c => c.Kind == "Button" && c.Rect.width == 48).Index); // tritium: beta decay
 		Engine.Wait(3f);
 		Assert.Equal(new[] { 2, 1, 2 }, new[] { atom.protonCount, atom.neutronCount, atom.electronCount });
+		Assert.Equal("", ExceptionsLogged()); // the electron's fade-out ends before it goes (here: the log keeps its last 2000 lines)
 		Assert.Contains(Engine.Controls, c => c.Text == "He");
 		Engine.Click(Engine.Controls.Where(c => c.Kind == "RepeatButton").ElementAt(4).Index); // protons +1
 		Assert.Contains(Engine.Controls, c => c.Text == "Lithium");
-		Engine.Click("Delete this Atom");
-		Engine.Frame();
-		Assert.Empty(sandbox.currentAtoms);
+		ClickOnScreen(Engine.Controls[Engine.FindControl("Delete this Atom")]);
+		Assert.Same(other, sandbox.currentAtoms.Single());
 		Assert.True(atom == null);
-
 		Engine.Wait(1f);
+		Vector3 seen = MainCamera.current.WorldToScreenPoint(other.transform.position);
+		Assert.Same(sandbox.transform, other.transform.parent);
+		Assert.True(seen.z > 0f && new Rect(0f, 0f, Screen.width, Screen.height).Contains(seen), seen.ToString());
+
 		AddHydrogen();
 		Engine.Click("Done");
 		Engine.Wait(1f);

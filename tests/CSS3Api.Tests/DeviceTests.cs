@@ -23,7 +23,8 @@ public class DeviceTests : ProgramTest
 
 	string Capture() { return Directory.GetFiles(Path.Combine(temp, "home/Documents/Cyber Science Videos")).Single(); }
 
-	// A33: record -> 3-2-1 -> recording with the microphone -> stop: the capture file in Cyber Science Videos
+	// A33: record -> 3-2-1 -> recording with the microphone -> stop: the capture file in Cyber Science Videos, whose folder the
+	// folder button opens
 	[Fact]
 	public void RecordCountsDownAndCapturesIntoCyberScienceVideos()
 	{
@@ -33,6 +34,10 @@ public class DeviceTests : ProgramTest
 		Assert.True(Engine.RunUntil(() => Engine.FindControl("stopRecord") >= 0, 3f));
 		Engine.Wait(1f);
 		Click("DrawLeftDock", "stopRecord");
+		Click("DrawLeftDock", "videoFolder"); // the desktop's opener (stubs/Desktop) is asked to open the folder
+		string opened = Path.Combine(temp, "home/opened.txt");
+		Assert.True(System.Threading.SpinWait.SpinUntil(() => File.Exists(opened) && File.ReadAllText(opened).EndsWith("\n"), 5000), ExceptionsLogged());
+		Assert.Equal(Path.GetDirectoryName(Capture()) + "/", File.ReadAllText(opened).TrimEnd('\n'));
 		string[] file = File.ReadAllLines(Capture());
 		Assert.Equal(new[] { "capture 1024x768 @30", "audio device 0" }, file.Take(2));
 		Assert.StartsWith("frames ", file[2]);
@@ -54,19 +59,18 @@ public class DeviceTests : ProgramTest
 		Assert.Contains(LogManager.logList, l => l.type == "Warning" && l.owner == "VideoCaptureManager_v2");
 	}
 
-	// A34: VR on from an earlier run: the VR Settings windows; F7 swaps the eyes; the stereo level and effect sliders; VR off
+	// A34: VR on from a fresh start (the scene's StereoSettings turns it on): the VR Settings window; F7 swaps the eyes; the
+	// stereo level slider; VR off
 	[Fact]
 	public void VRSettingsSwapEyesSetStereoLevelAndTurnVROff()
 	{
-		PlayerPrefs.SetInt("stereoSettingsEnabled", 1);
 		ToLoginWindow();
 		ZSCore core = Find<ZSCore>();
 		Assert.True(core.IsStereoEnabled());
+		Assert.Contains(Engine.Controls, c => c.Owner == "StereoSettings" && c.Text == "VR Settings");
 		Assert.Equal("ZSLeftCamera", MainCamera.current.name);
 		Engine.Press(KeyCode.F7); Engine.Frames(2);
 		Assert.True(core.AreEyesSwapped());
-		Engine.Slide(Control("StereoSettingGUI", "HorizontalSlider").Index, 0.5f);
-		Assert.Equal(0.5f, PlayerPrefs.GetFloat("vrEffect"));
 		Engine.Slide(Control("StereoSettings", "HorizontalSlider").Index, 0.25f);
 		Assert.Equal(0.015f, core.GetInterPupillaryDistance(), 4);
 		Assert.Equal(0.25f, PlayerPrefs.GetFloat("stereoLevel"));
@@ -76,11 +80,13 @@ public class DeviceTests : ProgramTest
 	}
 
 	// A34: the Check Stereo wizard (nothing on screen opens it: the VR window's settings button is disabled; the delegate's
-	// DoCheckEyes is its entry): the logo seen only by the right eye means the eyes are swapped, and that is stored
+	// DoCheckEyes is its entry): the logo seen only by the right eye means the eyes are swapped, and that is stored.
+	// It belongs with the delegate's VR window: the StereoSettings window (on at start) would hold the eyes to its own F7 swap
 	[Fact]
 	public void CheckStereoSwapsEyesSeenTheWrongWayRound()
 	{
 		ToLoginWindow();
+		Find<StereoSettings>().TurnOffVrWindow();
 		Find<zSCore_Delegate>().DoCheckEyes(); Engine.Frame();
 		Click("CheckStereo", "Next");
 		Click("CheckStereo", "Skip this step");

@@ -94,11 +94,7 @@ public class PresentationTests : ProgramTest
 		Engine.Click("playSlides");
 		// clear
 		Engine.Click("clearSlides");
-		// the confirm closes on any left mouse-up (DrawPresenterGUI.ConfirmClearSlides) before its "Yes" sees it; an IMGUI
-		// button takes any mouse button, so "Yes" is clicked with the right one
-		Rect yes = Engine.Controls[Engine.FindControl("Yes")].Rect;
-		Engine.MouseMove(yes.center.x, 720f - yes.center.y);
-		Engine.MouseClick(1);
+		ClickOnScreen(Engine.Controls[Engine.FindControl("Yes")]);
 		Engine.Wait(1f);
 		Assert.Empty(pm.slides);
 	}

@@ -26,6 +26,8 @@ public abstract class ProgramTest : IDisposable
 		start.RedirectStandardOutput = true;
 		servers = Process.Start(start);
 		servers.StandardOutput.ReadLine(); // "Servers: ..." once they listen
+		string desktop = Path.GetFullPath(Path.Combine(shipped, "../Desktop")); // the desktop's opener, for Process.Start of a folder
+		if (!Environment.GetEnvironmentVariable("PATH").StartsWith(desktop)) Environment.SetEnvironmentVariable("PATH", desktop + ":" + Environment.GetEnvironmentVariable("PATH"));
 
 		Environment.SetEnvironmentVariable("CSS3API_HOME", Path.Combine(temp, "home"));
 		Environment.SetEnvironmentVariable("CSS3API_PLAYERPREFS", Path.Combine(temp, "playerprefs.txt"));
@@ -42,6 +44,14 @@ public abstract class ProgramTest : IDisposable
 	protected static T Find<T>() where T : UnityEngine.Object { return (T)UnityEngine.Object.FindObjectOfType(typeof(T)); }
 
 	protected static void Click(string owner, string text) { Engine.Click(Engine.Controls.First(c => c.Owner == owner && c.Text == text).Index); }
+
+	// as a user clicks a control by its place: it lies on the screen, the mouse goes there and clicks
+	protected static void ClickOnScreen(GUIControl c)
+	{
+		Assert.True(new Rect(0f, 0f, Screen.width, Screen.height).Contains(c.Rect.center), c + " lies off the screen");
+		Engine.MouseMove(c.Rect.center.x, Screen.height - c.Rect.center.y);
+		Engine.MouseClick(0);
+	}
 
 	// the exceptions the scripts logged (the engine logs them rather than throw)
 	protected static string ExceptionsLogged() { return string.Join("\n", Engine.Log.Where(l => l.Contains("Exception"))); }

@@ -24,7 +24,8 @@ public static class Scene
 		GameObject focus = Make("CameraFocus", null);
 		GameObject cam = Make("Main Camera", focus, typeof(Camera), typeof(MainCamera_setup), typeof(HandsFreeCamera_cs), typeof(DollyCamera_cs), typeof(SetCameraFocus_cs), typeof(ManageSkybox));
 		cam.tag = "MainCamera";
-		cam.transform.localPosition = new Vector3(0f, 0f, -10f);
+		// the periodic table (25 x 13, its blocks up to 10.5 tall toward the camera) is seen from further back
+		cam.transform.localPosition = new Vector3(0f, 0f, Application.loadedLevelName == "PeriodicTable" ? -30f : -10f);
 		Off(cam, typeof(HandsFreeCamera_cs));
 		MakeThumbnail thumbs = Make("ThumbnailCamera", null, typeof(Camera), typeof(MakeThumbnail)).GetComponent<MakeThumbnail>();
 		thumbs.camera.enabled = false;

@@ -21,9 +21,10 @@ namespace UnityEngine
 
 	public static class GUILayout
 	{
-		class Group { public Rect area; public bool horizontal; public float cursor, extent; public bool pushedOffset; public GUILayoutOption[] options; public int kind; }
+		// fit: a column in a row, as wide as its content (the engine gives a row's room to its flexible spaces first)
+		class Group { public Rect area; public bool horizontal, fit; public float cursor, extent; public bool pushedOffset; public GUILayoutOption[] options; public int kind; }
 
-		const float Spacing = 4f;
+		const float Spacing = 0f; // the blank skins' styles have no margins
 		static readonly Stack<Group> s_stack = new Stack<Group>();
 		static Group s_root;
 		internal static Rect s_lastRect;
@@ -43,12 +44,16 @@ namespace UnityEngine
 			return dflt;
 		}
 
+		// an entry's width (or height): its Width, held between its MinWidth and MaxWidth
+		static float Size(GUILayoutOption[] options, string kind, float v)
+		{
+			return Mathf.Max(Opt(options, "min" + kind, 0f), Mathf.Min(Opt(options, kind, v), Opt(options, "max" + kind, float.MaxValue)));
+		}
+
 		internal static Rect Next(float w, float h, GUILayoutOption[] options)
 		{
 			Group g = Top;
-			w = Opt(options, "width", w); h = Opt(options, "height", h);
-			w = Mathf.Max(Opt(options, "minwidth", w), Mathf.Min(w, Opt(options, "maxwidth", w)));
-			h = Mathf.Max(Opt(options, "minheight", h), Mathf.Min(h, Opt(options, "maxheight", h)));
+			w = Size(options, "width", w); h = Size(options, "height", h);
 			Rect r;
 			if (g.horizontal) { r = new Rect(g.area.x + g.cursor, g.area.y, w, h); g.cursor += w + Spacing; g.extent = Mathf.Max(g.extent, h); }
 			else { r = new Rect(g.area.x, g.area.y + g.cursor, w, h); g.cursor += h + Spacing; g.extent = Mathf.Max(g.extent, w); }
@@ -58,17 +63,20 @@ namespace UnityEngine
 
 		internal static Rect Place(GUIContent content, GUIStyle style, GUILayoutOption[] options)
 		{
-			Vector2 size = (style ?? GUI.skin.label).CalcSize(content);
-			float w = Top.horizontal ? size.x : Top.area.width;
-			return Next(w, Mathf.Max(size.y, 20f), options);
+			style = style ?? GUI.skin.label;
+			Vector2 size = style.CalcSize(content);
+			// in a column a control fills it; in a row it keeps its own width, or stretches up to its MaxWidth
+			float w = !Top.horizontal && !Top.fit ? Top.area.width : style.stretchWidth && style.fixedWidth == 0f ? Mathf.Max(size.x, Opt(options, "maxwidth", 0f)) : size.x;
+			return Next(w, size.y, options);
 		}
 
 		static void Begin(bool horizontal, GUILayoutOption[] options)
 		{
 			Group p = Top, g = new Group();
 			g.horizontal = horizontal; g.options = options;
-			float w = Opt(options, "width", p.horizontal ? p.area.width - p.cursor : p.area.width);
-			float h = Opt(options, "height", p.horizontal ? p.area.height : p.area.height - p.cursor);
+			float w = Size(options, "width", p.horizontal ? p.area.width - p.cursor : p.area.width);
+			float h = Size(options, "height", p.horizontal ? p.area.height : p.area.height - p.cursor);
+			g.fit = (p.horizontal || p.fit) && Opt(options, "width", Opt(options, "maxwidth", -1f)) < 0f;
 			g.area = p.horizontal ? new Rect(p.area.x + p.cursor, p.area.y, w, h) : new Rect(p.area.x, p.area.y + p.cursor, w, h);
 			s_stack.Push(g);
 		}
@@ -110,10 +118,11 @@ namespace UnityEngine
 		static void PushArea(Rect r)
 		{
 			Group g = new Group();
-			g.area = new Rect(0f, 0f, r.width, r.height); g.pushedOffset = true; g.kind = 1;
+			g.area = new Rect(0f, 0f, r.width, r.height); g.kind = 1;
 			s_stack.Push(g);
 		}
-		public static void EndArea() { End(); }
+		// as the engine's: the area's GUI group ends even when the layout group that ends is not the area's
+		public static void EndArea() { End(); GUI.EndGroup(); }
 
 		public static Vector2 BeginScrollView(Vector2 scrollPosition, params GUILayoutOption[] options)
 		{

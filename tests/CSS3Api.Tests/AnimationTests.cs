@@ -8,7 +8,7 @@ public class AnimationTests : ProgramTest
 {
 	static GUIControl Dock(string kind, int i = 0) { return Engine.Controls.Where(c => c.Owner == "DrawLowerRightDock" && c.Kind == kind).ElementAt(i); }
 
-	// New Session -> the model; then the dock's title bar opens the dock
+	// New Session -> the model; then the dock's title bar opens the dock (its controls are clicked where they lie on the screen)
 	static void Open(string model, int parts)
 	{
 		Engine.Click(Engine.Controls.First(c => c.Text == "Click here to start a new session").Index + 1);
@@ -17,7 +17,8 @@ public class AnimationTests : ProgramTest
 		LoadContent load = Object.FindObjectOfType(typeof(LoadContent)) as LoadContent;
 		Assert.True(Engine.RunUntil(() => load.contentIsReady && CSModelManager.children.Count == parts && CSModelManager.children.Values.All(g => g.GetComponent<MoveMeTo_cs>() == null), 20f));
 		Engine.Wait(1f);
-		Engine.Click(Dock("Button").Index);
+		Engine.MouseMove(Dock("Button").Rect.x + 20f, Screen.height - Dock("Button").Rect.center.y); // the VR window lies over the rest
+		Engine.MouseClick(0);
 		Engine.Wait(1f);
 	}
 
@@ -29,11 +30,11 @@ public class AnimationTests : ProgramTest
 
 		Open("Heart", 6);
 		Animation beat = CSModelManager.modelRoot.animation;
-		Engine.Click(Dock("Toggle").Index); // play: systole (0.3 s), then diastole
+		ClickOnScreen(Dock("Toggle")); // play: systole (0.3 s), then diastole
 		Engine.Wait(0.4f);
 		Assert.True(beat.IsPlaying("diastole") && beat["diastole"].time > 0f);
 		Assert.Equal("on", Engine.Controls.First(c => c.Text == "Diastole").Value);
-		Engine.Click(Dock("Toggle", 1).Index); // pause
+		ClickOnScreen(Dock("Toggle", 1)); // pause
 		Assert.False(beat.isPlaying);
 
 		Engine.Click(Engine.Controls.First(c => c.Owner == "DrawLeftDock" && c.Kind == "Toggle" && c.Rect.width == 45).Index); // the Session Manager

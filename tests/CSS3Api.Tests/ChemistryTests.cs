@@ -14,17 +14,20 @@ public class ChemistryTests : ProgramTest
 		Level("PeriodicTable");
 		PtBlockManager[] blocks = UnityEngine.Object.FindObjectsOfType(typeof(PtBlockManager)).Cast<PtBlockManager>().ToArray();
 		Assert.True(blocks.Length >= 118, ExceptionsLogged());
-		Engine.Click("None");
+		Vector3 hydrogen = MainCamera.current.WorldToScreenPoint(blocks.First(b => b.atomicNumber == 1).transform.position);
+		Assert.True(hydrogen.z > 0f && new Rect(0f, 0f, Screen.width, Screen.height).Contains(hydrogen), hydrogen.ToString());
+		ClickOnScreen(Engine.Controls[Engine.FindControl("None")]);
 		Engine.Click("Halogens");
 		Engine.Wait(1f);
 		PtBlockManager chlorine = blocks.First(b => b.atomicNumber == 17), sodium = blocks.First(b => b.atomicNumber == 11);
 		Assert.True(chlorine.isEnabled && !sodium.isEnabled);
 		Assert.True(chlorine.transform.localScale.z > 0.4f && sodium.transform.localScale.z < 0.2f);
-		Engine.Click("All");
+		ClickOnScreen(Engine.Controls[Engine.FindControl("All")]);
 		Assert.True(sodium.isEnabled);
 
 		Engine.Click("Boiling Point");
 		Engine.Wait(1f);
+		Assert.All(blocks, b => Assert.True(MainCamera.current.WorldToScreenPoint(b.renderer.bounds.min).z > MainCamera.current.nearClipPlane)); // tall blocks stay before the camera
 		Vector3 p = MainCamera.current.WorldToScreenPoint(chlorine.transform.position);
 		Engine.MouseMove(p.x, p.y);
 		Engine.Frames(2);
@@ -129,6 +132,7 @@ public class ChemistryTests : ProgramTest
 		ManageNucleus atom = sandbox.currentAtoms.Last();
 		GUIControl[] tag = Engine.Controls.Where(c => c.Owner == "AtomicSandboxGUI" && c.Kind == "Label").Take(4).ToArray();
 		Assert.Equal(new[] { "2", "1", "H", "Hydrogen" }, tag.Select(c => c.Text));
+		Assert.True(new Rect(0f, 0f, Screen.width, Screen.height).Contains(tag[3].Rect.center), tag[3].ToString());
 		Engine.Click(Engine.Controls.Where(c => c.Kind == "RepeatButton").ElementAt(3).Index); // electrons +1
 		Assert.Equal(-1, atom.ionization);
 		Assert.Contains(Engine.Controls, c => c.Text == "1-");

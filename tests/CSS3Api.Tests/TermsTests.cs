@@ -22,14 +22,16 @@ public class TermsTests : ProgramTest
 		Assert.DoesNotContain(Engine.Controls, c => c.Owner == "EditLabels" || c.Owner == "DataManger");
 	}
 
-	// the merge tool stops at the two terms labelled "Aorta" (6005, 6009); the duplicate is deleted and the list saved
+	// the merge tool stops at the two terms labelled "Aorta" (6005, 6009), side by side on the screen, each translation with
+	// its button to use it for both; the duplicate is deleted and the list saved
 	[Fact]
 	public void TermManagerMergesDuplicatesIntoTheDataFolder()
 	{
 		Level("CSTermManager");
 		Assert.True(Engine.RunUntil(() => Engine.FindControl("Next") >= 0, 10f), ExceptionsLogged());
 		Assert.Equal(new[] { "6005", "6009" }, Engine.Controls.Where(c => c.Text == "6005" || c.Text == "6009").Select(c => c.Text));
-		Engine.Click(Engine.Controls.Last(c => c.Text == "Delete").Index);
+		Assert.All(Engine.Controls.Where(c => c.Kind == "Button" && c.Text == ""), c => Assert.Equal(25f, c.Rect.width));
+		ClickOnScreen(Engine.Controls.Last(c => c.Text == "Delete"));
 		Assert.True(Engine.RunUntil(() => Engine.Controls.Any(c => c.Text == "Removed 1 terms"), 2f));
 		Engine.Click(Engine.Controls.Single(c => c.Kind == "Button").Index); // Save
 		string saved = File.ReadAllText(Path.Combine(temp, "home/cs_data/csTerms.xml"));

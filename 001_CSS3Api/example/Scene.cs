@@ -24,7 +24,8 @@ public static class Scene
 		GameObject focus = Make("CameraFocus", null);
 		GameObject cam = Make("Main Camera", focus, typeof(Camera), typeof(MainCamera_setup), typeof(HandsFreeCamera_cs), typeof(DollyCamera_cs), typeof(SetCameraFocus_cs), typeof(ManageSkybox));
 		cam.tag = "MainCamera";
-		cam.transform.localPosition = new Vector3(0f, 0f, -10f);
+		// the periodic table (25 x 13, its blocks up to 10.5 tall toward the camera) is seen from further back
+		cam.transform.localPosition = new Vector3(0f, 0f, Application.loadedLevelName == "PeriodicTable" ? -30f : -10f);
 		Off(cam, typeof(HandsFreeCamera_cs));
 		MakeThumbnail thumbs = Make("ThumbnailCamera", null, typeof(Camera), typeof(MakeThumbnail)).GetComponent<MakeThumbnail>();
 		thumbs.camera.enabled = false;
@@ -57,6 +58,7 @@ public static class Scene
 		GameObject marks = Make("Marks", root, typeof(MarkManager), typeof(MarkManagerGUI), typeof(ColorPickerGUI), typeof(ColorPickerGUI), typeof(Mark_MouseInput));
 		Off(marks, typeof(Mark_MouseInput));
 		marks.GetComponent<MarkManager>().markGO = Prefab("Mark", typeof(Mark), typeof(TextMesh), typeof(MeshRenderer));
+		marks.GetComponent<MarkManager>().markGO.tag = "Mark"; // the mark tool, peel and the selection tell marks from parts by it
 		marks.GetComponent<MarkManager>().markStrokeGO = Prefab("MarkStroke", typeof(MeshRenderer));
 		GameObject annotations = Make("Annotations", root, typeof(AnnotationManager), typeof(AnnotationManagerGUI));
 		Off(annotations, typeof(AnnotationManagerGUI));
@@ -76,7 +78,8 @@ public static class Scene
 
 		// zSpace: the device, its stereo rig and the VR settings windows
 		GameObject zs = Make("zSCore", root, typeof(ZSCore), typeof(zSCore_Delegate), typeof(StereoSettingGUI), typeof(ThreeDMouse), typeof(StereoSettings), typeof(VRAutoAdjust), typeof(VRRatio));
-		Off(zs, typeof(StereoSettingGUI), typeof(ThreeDMouse)); // StereoSettings turns itself off at Start unless VR is on
+		Off(zs, typeof(StereoSettingGUI), typeof(ThreeDMouse));
+		zs.GetComponent<StereoSettings>().turnOnVrAtStart = true; // as the zSpace program's scene has it: VR on at Start
 		zs.GetComponent<ZSCore>().CurrentCamera = cam;
 		zs.GetComponent<ThreeDMouse>().pointerToUse = Prefab("Pointer3D", typeof(Pointer_3d), typeof(MeshRenderer));
 		Off(Make("CheckStereo", zs, typeof(GUITexture), typeof(CheckStereo)), typeof(CheckStereo));

@@ -14,17 +14,20 @@ public class ChemistryTests : ProgramTest
 		Level("PeriodicTable");
 		PtBlockManager[] blocks = UnityEngine.Object.FindObjectsOfType(typeof(PtBlockManager)).Cast<PtBlockManager>().ToArray();
 		Assert.True(blocks.Length >= 118, ExceptionsLogged());
-		Engine.Click("None");
+		Vector3 hydrogen = MainCamera.current.WorldToScreenPoint(blocks.First(b => b.atomicNumber == 1).transform.position);
+		Assert.True(hydrogen.z > 0f && new Rect(0f, 0f, Screen.width, Screen.height).Contains(hydrogen), hydrogen.ToString());
+		ClickOnScreen(Engine.Controls[Engine.FindControl("None")]);
 		Engine.Click("Halogens");
 		Engine.Wait(1f);
 		PtBlockManager chlorine = blocks.First(b => b.atomicNumber == 17), sodium = blocks.First(b => b.atomicNumber == 11);
 		Assert.True(chlorine.isEnabled && !sodium.isEnabled);
 		Assert.True(chlorine.transform.localScale.z > 0.4f && sodium.transform.localScale.z < 0.2f);
-		Engine.Click("All");
+		ClickOnScreen(Engine.Controls[Engine.FindControl("All")]);
 		Assert.True(sodium.isEnabled);
 
 		Engine.Click("Boiling Point");
 		Engine.Wait(1f);
+		Assert.All(blocks, b => Assert.True(MainCamera.current.WorldToScreenPoint(b.renderer.bounds.min).z > MainCamera.current.nearClipPlane)); // tall blocks stay before the camera
 		Vector3 p = MainCamera.current.WorldToScreenPoint(chlorine.transform.position);
 		Engine.MouseMove(p.x, p.y);
 		Engine.Frames(2);
@@ -52,21 +55,24 @@ public class ChemistryTests : ProgramTest
 		Assert.Equal("", ExceptionsLogged());
 	}
 
-	// A29: a cycle takes in CO2, a sunray arrives, O2 is given off; after 5 s the cycle makes way for a new one
+	// A29: a cycle takes in CO2, a sunray arrives, one O2 is given off; after 5 s the cycle makes way for a new one, which does the same
 	[Fact]
 	public void PhotosynthesisCycleEmitsCO2SunrayAndO2()
 	{
 		Level("Photosynthesis");
-		PhotsynthesisCycle cycle = Find<PhotsynthesisCycle>();
-		ParticleSystem co2 = cycle.transform.Find("CO2").particleSystem, sunray = cycle.transform.Find("Sunray").particleSystem, o2 = cycle.transform.Find("O2").particleSystem;
-		Assert.True(Engine.RunUntil(() => co2.particleCount == 1, 6f));
-		Assert.True(Engine.RunUntil(() => sunray.particleCount == 1, 3f));
-		Assert.True(Engine.RunUntil(() => o2.particleCount == 1, 3f));
-		Engine.Frame();
-		Assert.Equal(0, co2.particleCount + sunray.particleCount);
-		Assert.True(Engine.RunUntil(() => cycle == null, 6f));
-		Engine.Frame();
-		Assert.NotNull(Find<PhotsynthesisCycle>());
+		for (int n = 0; n < 2; n++)
+		{
+			PhotsynthesisCycle cycle = Find<PhotsynthesisCycle>();
+			ParticleSystem co2 = cycle.transform.Find("CO2").particleSystem, sunray = cycle.transform.Find("Sunray").particleSystem, o2 = cycle.transform.Find("O2").particleSystem;
+			Assert.True(Engine.RunUntil(() => co2.particleCount == 1, 6f));
+			Assert.True(Engine.RunUntil(() => sunray.particleCount == 1, 3f));
+			Assert.True(Engine.RunUntil(() => sunray.particleCount == 0, 3f));
+			Engine.Frame();
+			Assert.Equal(new[] { 0, 1 }, new[] { co2.particleCount, o2.particleCount });
+			Assert.True(Engine.RunUntil(() => cycle == null, 6f));
+			Engine.Frame();
+			Assert.NotNull(Find<PhotsynthesisCycle>());
+		}
 		Assert.Equal("", ExceptionsLogged());
 	}
 
@@ -110,7 +116,8 @@ public class ChemistryTests : ProgramTest
 		Engine.Wait(1f);
 	}
 
-	// A26: an atom from the mini table; electrons, isotopes and decay change ion, isotope and element; delete; clear all
+	// A26: an atom from the mini table; electrons, isotopes and decay change ion, isotope and element; delete (the other
+	// atom comes back into view); clear all
 	[Fact]
 	public void AtomicSandboxChangesAtomElementAndIsotope()
 	{
@@ -118,8 +125,14 @@ public class ChemistryTests : ProgramTest
 		Engine.Wait(1f);
 		ManageAtomSandbox sandbox = Find<ManageAtomSandbox>();
 		AddHydrogen();
-		ManageNucleus atom = sandbox.currentAtoms.Single();
-		Assert.Equal(new[] { "2", "1", "H", "Hydrogen" }, Engine.Controls.Where(c => c.Owner == "AtomicSandboxGUI" && c.Kind == "Label").Take(4).Select(c => c.Text));
+		Engine.Click("Done");
+		Engine.Wait(1f);
+		ManageNucleus other = sandbox.currentAtoms.Single();
+		AddHydrogen();
+		ManageNucleus atom = sandbox.currentAtoms.Last();
+		GUIControl[] tag = Engine.Controls.Where(c => c.Owner == "AtomicSandboxGUI" && c.Kind == "Label").Take(4).ToArray();
+		Assert.Equal(new[] { "2", "1", "H", "Hydrogen" }, tag.Select(c => c.Text));
+		Assert.True(new Rect(0f, 0f, Screen.width, Screen.height).Contains(tag[3].Rect.center), tag[3].ToString());
 		Engine.Click(Engine.Controls.Where(c => c.Kind == "RepeatButton").ElementAt(3).Index); // electrons +1
 		Assert.Equal(-1, atom.ionization);
 		Assert.Contains(Engine.Controls, c => c.Text == "1-");
@@ -130,15 +143,18 @@ public class ChemistryTests : ProgramTest
 		Engine.Click(Engine.Controls.Single(c => c.Kind == "Button" && c.Rect.width == 48).Index); // tritium: beta decay
 		Engine.Wait(3f);
 		Assert.Equal(new[] { 2, 1, 2 }, new[] { atom.protonCount, atom.neutronCount, atom.electronCount });
+		Assert.Equal("", ExceptionsLogged()); // the electron's fade-out ends before it goes (here: the log keeps its last 2000 lines)
 		Assert.Contains(Engine.Controls, c => c.Text == "He");
 		Engine.Click(Engine.Controls.Where(c => c.Kind == "RepeatButton").ElementAt(4).Index); // protons +1
 		Assert.Contains(Engine.Controls, c => c.Text == "Lithium");
-		Engine.Click("Delete this Atom");
-		Engine.Frame();
-		Assert.Empty(sandbox.currentAtoms);
+		ClickOnScreen(Engine.Controls[Engine.FindControl("Delete this Atom")]);
+		Assert.Same(other, sandbox.currentAtoms.Single());
 		Assert.True(atom == null);
-
 		Engine.Wait(1f);
+		Vector3 seen = MainCamera.current.WorldToScreenPoint(other.transform.position);
+		Assert.Same(sandbox.transform, other.transform.parent);
+		Assert.True(seen.z > 0f && new Rect(0f, 0f, Screen.width, Screen.height).Contains(seen), seen.ToString());
+
 		AddHydrogen();
 		Engine.Click("Done");
 		Engine.Wait(1f);

@@ -14,10 +14,6 @@ namespace UnityEngine
 		internal const string FirstLevel = "CS_Distribution";
 		public static string loadedLevelName { get; internal set; } = FirstLevel;
 		public static bool runInBackground { get; set; }
-		public static int targetFrameRate { get; set; }
-		public static string unityVersion { get { return "4.6.0f3"; } }
-		public static string absoluteURL { get { return ""; } }
-		public static string srcValue { get { return ""; } }
 
 		/// <summary>The player's data folder: CSS3API_DATA, else 001_CSS3Api (the folder holding Resources).</summary>
 		public static string dataPath
@@ -30,16 +26,10 @@ namespace UnityEngine
 				return res != null ? Path.GetDirectoryName(res) : AppContext.BaseDirectory.TrimEnd('/');
 			}
 		}
-		public static string persistentDataPath
-		{
-			get { return Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.LocalApplicationData), "CyberScience"); }
-		}
 
 		public static void Quit() { Engine.QuitRequested = true; }
 		public static void OpenURL(string url) { Debug.Log("Application.OpenURL: " + url); }
 		public static void ExternalCall(string functionName, params object[] args) { Debug.Log("Application.ExternalCall: " + functionName); }
-		public static void ExternalEval(string script) { Debug.Log("Application.ExternalEval: " + script); }
 		public static void LoadLevel(string name) { loadedLevelName = name; Engine.RequestLoadLevel(); }
-		public static void CaptureScreenshot(string filename) { File.WriteAllBytes(filename, new Texture2D(Screen.width, Screen.height).EncodeToPNG()); }
 	}
 }

@@ -1,10 +1,6 @@
 // Stand-in for UnityEngine.Camera (Unity engine replacement): projection arithmetic only; Render draws nothing.
-using System.Collections.Generic;
-
 namespace UnityEngine
 {
-	public enum CameraClearFlags { Skybox = 1, SolidColor = 2, Depth = 3, Nothing = 4 }
-
 	public class Camera : Behaviour
 	{
 		public float fieldOfView { get; set; } = 60f;
@@ -16,7 +12,6 @@ namespace UnityEngine
 		public bool orthographic { get; set; }
 		public float orthographicSize { get; set; } = 5f;
 		public Color backgroundColor { get; set; } = new Color(0.192f, 0.302f, 0.475f, 0f);
-		public CameraClearFlags clearFlags { get; set; } = CameraClearFlags.Skybox;
 		public int cullingMask { get; set; } = -1;
 		public float depth { get; set; }
 		public Rect rect { get; set; } = new Rect(0f, 0f, 1f, 1f);
@@ -30,20 +25,15 @@ namespace UnityEngine
 			}
 			set { rect = new Rect(value.x / Screen.width, value.y / Screen.height, value.width / Screen.width, value.height / Screen.height); }
 		}
-		public float pixelWidth { get { return pixelRect.width; } }
-		public float pixelHeight { get { return pixelRect.height; } }
 		float m_aspect = -1f;
 		public float aspect { get { return m_aspect > 0f ? m_aspect : pixelRect.width / Mathf.Max(1f, pixelRect.height); } set { m_aspect = value; } }
-		public void ResetAspect() { m_aspect = -1f; }
 		Matrix4x4? m_projection;
 		public Matrix4x4 projectionMatrix
 		{
 			get { return m_projection ?? (orthographic ? Matrix4x4.Ortho(-orthographicSize * aspect, orthographicSize * aspect, -orthographicSize, orthographicSize, nearClipPlane, farClipPlane) : Matrix4x4.Perspective(fieldOfView, aspect, nearClipPlane, farClipPlane)); }
 			set { m_projection = value; }
 		}
-		public void ResetProjectionMatrix() { m_projection = null; }
 		public Matrix4x4 worldToCameraMatrix { get { return Matrix4x4.Scale(new Vector3(1f, 1f, -1f)) * transform.worldToLocalMatrix; } }
-		public Matrix4x4 cameraToWorldMatrix { get { return worldToCameraMatrix.inverse; } }
 
 		public static Camera main
 		{
@@ -58,15 +48,6 @@ namespace UnityEngine
 			}
 		}
 		public static Camera current { get; internal set; }
-		public static Camera[] allCameras
-		{
-			get
-			{
-				List<Camera> l = new List<Camera>();
-				foreach (Object o in Engine.FindObjects(typeof(Camera))) if (((Camera)o).enabled) l.Add((Camera)o);
-				return l.ToArray();
-			}
-		}
 
 		// camera space: x right, y up, z forward (the camera's transform)
 		Vector3 ScreenToCameraDir(Vector3 p)
@@ -85,7 +66,6 @@ namespace UnityEngine
 			if (orthographic) return new Ray(transform.position + q * new Vector3(d.x, d.y, nearClipPlane), q * Vector3.forward);
 			return new Ray(transform.position + q * (d * nearClipPlane), q * d);
 		}
-		public Ray ViewportPointToRay(Vector3 p) { return ScreenPointToRay(ViewportToScreenPoint(p)); }
 
 		public Vector3 WorldToScreenPoint(Vector3 w)
 		{
@@ -100,21 +80,11 @@ namespace UnityEngine
 			}
 			return new Vector3(r.x + (nx + 1f) / 2f * r.width, r.y + (ny + 1f) / 2f * r.height, c.z);
 		}
-		public Vector3 ScreenToWorldPoint(Vector3 p)
-		{
-			Vector3 d = ScreenToCameraDir(p);
-			Vector3 c = orthographic ? new Vector3(d.x, d.y, p.z) : d * p.z;
-			return transform.position + transform.rotation * c;
-		}
-		public Vector3 WorldToViewportPoint(Vector3 w) { return ScreenToViewportPoint(WorldToScreenPoint(w)); }
-		public Vector3 ViewportToWorldPoint(Vector3 v) { return ScreenToWorldPoint(ViewportToScreenPoint(v)); }
-		public Vector3 ScreenToViewportPoint(Vector3 p) { Rect r = pixelRect; return new Vector3((p.x - r.x) / r.width, (p.y - r.y) / r.height, p.z); }
-		public Vector3 ViewportToScreenPoint(Vector3 v) { Rect r = pixelRect; return new Vector3(r.x + v.x * r.width, r.y + v.y * r.height, v.z); }
 
 		public void CopyFrom(Camera other)
 		{
 			fieldOfView = other.fieldOfView; nearClipPlane = other.nearClipPlane; farClipPlane = other.farClipPlane; orthographic = other.orthographic;
-			orthographicSize = other.orthographicSize; backgroundColor = other.backgroundColor; clearFlags = other.clearFlags; cullingMask = other.cullingMask;
+			orthographicSize = other.orthographicSize; backgroundColor = other.backgroundColor; cullingMask = other.cullingMask;
 			depth = other.depth; rect = other.rect; targetTexture = other.targetTexture;
 			transform.position = other.transform.position; transform.rotation = other.transform.rotation;
 		}

@@ -4,8 +4,6 @@ namespace UnityEngine
 	public class Collider : Component
 	{
 		public bool enabled { get; set; } = true;
-		public bool isTrigger { get; set; }
-		public Rigidbody attachedRigidbody { get { return rigidbody; } }
 
 		// the shape in local space, as a box
 		internal virtual Bounds LocalBounds { get { return new Bounds(Vector3.zero, Vector3.one); } }
@@ -83,18 +81,9 @@ namespace UnityEngine
 		}
 	}
 
-	public class CapsuleCollider : Collider
-	{
-		public Vector3 center { get; set; }
-		public float radius { get; set; } = 0.5f;
-		public float height { get; set; } = 2f;
-		internal override Bounds LocalBounds { get { return new Bounds(center, new Vector3(radius * 2f, height, radius * 2f)); } }
-	}
-
 	public class MeshCollider : Collider
 	{
 		public Mesh sharedMesh { get; set; }
-		public bool convex { get; set; }
 		internal override Bounds LocalBounds { get { return sharedMesh != null ? sharedMesh.bounds : new Bounds(Vector3.zero, Vector3.zero); } }
 	}
 }

@@ -11,7 +11,6 @@ namespace UnityEngine
 		public Transform transform { get { return m_gameObject != null ? m_gameObject.transform : null; } }
 		public override string name { get { return m_gameObject != null ? m_gameObject.name : base.name; } set { if (m_gameObject != null) m_gameObject.name = value; else base.name = value; } }
 		public string tag { get { return m_gameObject.tag; } set { m_gameObject.tag = value; } }
-		public bool CompareTag(string t) { return m_gameObject.CompareTag(t); }
 
 		public Camera camera { get { return m_gameObject.camera; } }
 		public Renderer renderer { get { return m_gameObject.renderer; } }

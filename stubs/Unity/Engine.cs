@@ -26,11 +26,8 @@ namespace UnityEngine
 		static readonly List<Behaviour> s_behaviours = new List<Behaviour>();
 		static readonly List<Coroutine> s_coroutines = new List<Coroutine>();
 		static readonly List<KeyValuePair<Object, float>> s_destroy = new List<KeyValuePair<Object, float>>();
-		static readonly List<Invocation> s_invokes = new List<Invocation>();
 		static readonly Dictionary<string, MethodInfo[]> s_methods = new Dictionary<string, MethodInfo[]>();
 		static bool s_loadLevel;
-
-		class Invocation { public MonoBehaviour owner; public string method; public float time, repeat; }
 
 		// ---------- the frame ----------
 
@@ -51,7 +48,6 @@ namespace UnityEngine
 				if (b.m_live && !b.m_started && !b.m_destroyed) { b.m_started = true; Call(b, "Start"); }
 			foreach (Behaviour b in s_behaviours.ToArray())
 				if (b.m_live && b.m_started && !b.m_destroyed) Call(b, "Update");
-			RunInvokes();
 			RunCoroutines(false);
 			foreach (Behaviour b in s_behaviours.ToArray())
 				if (b.m_live && b.m_started && !b.m_destroyed) Call(b, "LateUpdate");
@@ -89,7 +85,7 @@ namespace UnityEngine
 		static void ClearScene()
 		{
 			foreach (GameObject g in s_objects.ToArray()) if (!g.m_destroyed && g.transform.m_parent == null) DestroyNow(g);
-			s_objects.Clear(); s_behaviours.Clear(); s_coroutines.Clear(); s_destroy.Clear(); s_invokes.Clear();
+			s_objects.Clear(); s_behaviours.Clear(); s_coroutines.Clear(); s_destroy.Clear();
 			Running = false;
 		}
 
@@ -236,7 +232,7 @@ namespace UnityEngine
 			if (active && !b.m_awoken) { b.m_awoken = true; Call(b, "Awake"); }
 			bool live = active && b.m_enabled && !b.m_destroyed;
 			if (live != b.m_live) { b.m_live = live; Call(b, live ? "OnEnable" : "OnDisable"); }
-			if (!active && b is MonoBehaviour) StopCoroutines((MonoBehaviour)b, null);
+			if (!active && b is MonoBehaviour) StopCoroutines((MonoBehaviour)b);
 		}
 
 		internal static void SyncTree(GameObject root)
@@ -285,7 +281,7 @@ namespace UnityEngine
 			MonoBehaviour mb = b as MonoBehaviour;
 			if (mb == null) return;
 			object r = CallMethod(mb, name, null, false);
-			if (r is IEnumerator && mb.m_gameObject.activeInHierarchy) StartCoroutine(mb, (IEnumerator)r, name);
+			if (r is IEnumerator && mb.m_gameObject.activeInHierarchy) StartCoroutine(mb, (IEnumerator)r);
 		}
 
 		internal static void SendMessage(GameObject g, string name, object value, bool withArg, SendMessageOptions options)
@@ -310,14 +306,14 @@ namespace UnityEngine
 				if (mb == null || mb.m_destroyed || FindMethod(mb.GetType(), name, withArg) == null) continue;
 				found = true;
 				object r = CallMethod(mb, name, value, withArg);
-				if (r is IEnumerator) StartCoroutine(mb, (IEnumerator)r, name);
+				if (r is IEnumerator) StartCoroutine(mb, (IEnumerator)r);
 			}
 			return found;
 		}
 
-		// ---------- coroutines and Invoke ----------
+		// ---------- coroutines ----------
 
-		internal static Coroutine StartCoroutine(MonoBehaviour owner, IEnumerator routine, string method)
+		internal static Coroutine StartCoroutine(MonoBehaviour owner, IEnumerator routine)
 		{
 			if (routine == null) return null;
 			if (owner.m_gameObject == null || !owner.m_gameObject.activeInHierarchy)
@@ -326,7 +322,7 @@ namespace UnityEngine
 				return null;
 			}
 			Coroutine c = new Coroutine();
-			c.m_owner = owner; c.m_method = method;
+			c.m_owner = owner;
 			c.m_stack.Push(routine);
 			s_coroutines.Add(c);
 			Step(c);
@@ -381,38 +377,10 @@ namespace UnityEngine
 			s_coroutines.RemoveAll(c => c.m_done);
 		}
 
-		internal static void StopCoroutines(MonoBehaviour owner, string method)
+		internal static void StopCoroutines(MonoBehaviour owner)
 		{
 			foreach (Coroutine c in s_coroutines)
-				if (c.m_owner == (object)owner && (method == null || c.m_method == method)) c.m_done = true;
-		}
-
-		internal static void Invoke(MonoBehaviour owner, string method, float time, float repeat)
-		{
-			Invocation i = new Invocation();
-			i.owner = owner; i.method = method; i.time = Time.s_time + time; i.repeat = repeat;
-			s_invokes.Add(i);
-		}
-
-		internal static void CancelInvoke(MonoBehaviour owner, string method)
-		{
-			s_invokes.RemoveAll(i => i.owner == (object)owner && (method == null || i.method == method));
-		}
-
-		internal static bool IsInvoking(MonoBehaviour owner, string method)
-		{
-			return s_invokes.Exists(i => i.owner == (object)owner && i.method == method);
-		}
-
-		static void RunInvokes()
-		{
-			foreach (Invocation i in s_invokes.ToArray())
-			{
-				if (i.owner.m_destroyed) { s_invokes.Remove(i); continue; }
-				if (Time.s_time + 1E-04f < i.time || !i.owner.m_gameObject.activeInHierarchy) continue;
-				if (i.repeat > 0f) i.time += i.repeat; else s_invokes.Remove(i);
-				CallMethod(i.owner, i.method, null, false);
-			}
+				if (c.m_owner == (object)owner) c.m_done = true;
 		}
 
 		// ---------- Destroy and Instantiate ----------
@@ -454,7 +422,7 @@ namespace UnityEngine
 			{
 				if (b.m_live) { b.m_live = false; Call(b, "OnDisable"); }
 				if (b.m_awoken) Call(b, "OnDestroy");
-				if (b is MonoBehaviour) { StopCoroutines((MonoBehaviour)b, null); CancelInvoke((MonoBehaviour)b, null); }
+				if (b is MonoBehaviour) StopCoroutines((MonoBehaviour)b);
 				s_behaviours.Remove(b);
 			}
 			c.m_destroyed = true;

@@ -6,10 +6,8 @@ namespace UnityEngine
 		public static Event current { get; set; } = new Event();
 
 		public EventType type { get; set; } = EventType.Repaint;
-		public KeyCode keyCode { get; set; }
 		public char character { get; set; }
 		public int button { get; set; }
-		public int clickCount { get; set; } = 1;
 		public Vector2 delta { get; set; }
 		/// <summary>The mouse in the current GUI group's coordinates.</summary>
 		public Vector2 mousePosition
@@ -21,8 +19,6 @@ namespace UnityEngine
 		public bool control { get { return Input.GetKey(KeyCode.LeftControl) || Input.GetKey(KeyCode.RightControl); } }
 		public bool alt { get { return Input.GetKey(KeyCode.LeftAlt) || Input.GetKey(KeyCode.RightAlt); } }
 		public bool command { get { return Input.GetKey(KeyCode.LeftCommand) || Input.GetKey(KeyCode.RightCommand); } }
-		public bool isKey { get { return type == EventType.KeyDown || type == EventType.KeyUp; } }
-		public bool isMouse { get { return type == EventType.MouseDown || type == EventType.MouseUp || type == EventType.MouseDrag || type == EventType.MouseMove; } }
 		public void Use() { type = EventType.Used; }
 	}
 }

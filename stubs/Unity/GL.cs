@@ -3,18 +3,14 @@ namespace UnityEngine
 {
 	public static class GL
 	{
-		public const int TRIANGLES = 4, TRIANGLE_STRIP = 5, QUADS = 7, LINES = 1;
+		public const int LINES = 1;
 		public static void Begin(int mode) { }
 		public static void End() { }
 		public static void Vertex(Vector3 v) { }
 		public static void Vertex3(float x, float y, float z) { }
-		public static void TexCoord2(float x, float y) { }
 		public static void Color(Color c) { }
 		public static void PushMatrix() { }
 		public static void PopMatrix() { }
-		public static void LoadOrtho() { }
-		public static void LoadIdentity() { }
-		public static void MultMatrix(Matrix4x4 m) { }
 		public static void Clear(bool clearDepth, bool clearColor, Color backgroundColor) { }
 	}
 }

@@ -14,7 +14,6 @@ namespace UnityEngine
 		public static GUISkin skin { get { return s_skin; } set { s_skin = value ?? s_defaultSkin; } }
 		public static Color color { get; set; } = Color.white;
 		public static Color backgroundColor { get; set; } = Color.white;
-		public static Color contentColor { get; set; } = Color.white;
 		public static bool enabled { get; set; } = true;
 		public static bool changed { get; set; }
 		public static int depth { get; set; }
@@ -64,13 +63,12 @@ namespace UnityEngine
 			s_pass = type;
 			Event.current = new Event();
 			Event.current.type = type;
-			Event.current.keyCode = type == EventType.KeyDown ? Input.FirstKeyDown() : KeyCode.None;
 			s_current = new List<GUIControl>();
 			tooltip = "";
 			foreach (MonoBehaviour b in guis)
 			{
 				if (b.m_destroyed || !b.m_live || !b.m_started) continue;
-				s_skin = s_defaultSkin; matrix = Matrix4x4.identity; color = backgroundColor = contentColor = Color.white; enabled = true; changed = false;
+				s_skin = s_defaultSkin; matrix = Matrix4x4.identity; color = backgroundColor = Color.white; enabled = true; changed = false;
 				s_groups.Clear(); s_offset = Vector2.zero; GUILayout.ResetLayout();
 				s_owner = b.GetType().Name;
 				Engine.CallMethod(b, "OnGUI", null, false);
@@ -128,10 +126,6 @@ namespace UnityEngine
 		public static void Box(Rect position, GUIContent content, GUIStyle style) { Box(position, content); }
 
 		public static void DrawTexture(Rect position, Texture image) { }
-		public static void DrawTexture(Rect position, Texture image, ScaleMode scaleMode) { }
-		public static void DrawTexture(Rect position, Texture image, ScaleMode scaleMode, bool alphaBlend) { }
-		public static void DrawTexture(Rect position, Texture image, ScaleMode scaleMode, bool alphaBlend, float imageAspect) { }
-		public static void DrawTextureWithTexCoords(Rect position, Texture image, Rect texCoords) { }
 
 		public static bool Button(Rect position, GUIContent content, GUIStyle style) { return Released(Add("Button", position, Str(content), true, null)); }
 		public static bool Button(Rect position, GUIContent content) { return Button(position, content, skin.button); }
@@ -226,10 +220,6 @@ namespace UnityEngine
 		public static int SelectionGrid(Rect position, int selected, string[] texts, int xCount, GUIStyle style) { return SelectionGrid(position, selected, Contents(texts), xCount, style); }
 		public static int SelectionGrid(Rect position, int selected, Texture[] images, int xCount) { return SelectionGrid(position, selected, Contents(images), xCount, skin.button); }
 		public static int SelectionGrid(Rect position, int selected, GUIContent[] contents, int xCount) { return SelectionGrid(position, selected, contents, xCount, skin.button); }
-		public static int Toolbar(Rect position, int selected, string[] texts) { return SelectionGrid(position, selected, Contents(texts), texts.Length, skin.button); }
-		public static int Toolbar(Rect position, int selected, string[] texts, GUIStyle style) { return SelectionGrid(position, selected, Contents(texts), texts.Length, style); }
-		public static int Toolbar(Rect position, int selected, GUIContent[] contents) { return SelectionGrid(position, selected, contents, contents.Length, skin.button); }
-		public static int Toolbar(Rect position, int selected, GUIContent[] contents, GUIStyle style) { return SelectionGrid(position, selected, contents, contents.Length, style); }
 
 		internal static GUIContent[] Contents(string[] texts) { return Array.ConvertAll(texts, t => new GUIContent(t)); }
 		internal static GUIContent[] Contents(Texture[] images) { return Array.ConvertAll(images, t => new GUIContent(t)); }
@@ -268,8 +258,6 @@ namespace UnityEngine
 		public static Rect Window(int id, Rect clientRect, WindowFunction func, Texture image, GUIStyle style) { return Window(id, clientRect, func, Str(new GUIContent(image)), style); }
 		public static void DragWindow() { }
 		public static void DragWindow(Rect position) { }
-		public static void BringWindowToFront(int windowID) { }
-		public static void FocusWindow(int windowID) { }
 
 		// ---------- focus ----------
 
@@ -277,6 +265,4 @@ namespace UnityEngine
 		public static void FocusControl(string name) { s_focusName = name; if (string.IsNullOrEmpty(name)) s_focus = null; }
 		public static string GetNameOfFocusedControl() { return s_focus != null ? s_focus.Name ?? "" : ""; }
 	}
-
-	public enum ScaleMode { StretchToFill, ScaleAndCrop, ScaleToFit }
 }

@@ -14,9 +14,6 @@ namespace UnityEngine
 	public static class GUILayoutUtility
 	{
 		public static Rect GetLastRect() { return GUILayout.s_lastRect; }
-		public static Rect GetRect(float width, float height) { return GUILayout.Next(width, height, null); }
-		public static Rect GetRect(float width, float height, params GUILayoutOption[] options) { return GUILayout.Next(width, height, options); }
-		public static Rect GetRect(GUIContent content, GUIStyle style, params GUILayoutOption[] options) { return GUILayout.Place(content, style, options); }
 	}
 
 	public static class GUILayout
@@ -44,10 +41,10 @@ namespace UnityEngine
 			return dflt;
 		}
 
-		// an entry's width (or height): its Width, held between its MinWidth and MaxWidth
+		// an entry's width (or height): its Width, held under its MaxWidth
 		static float Size(GUILayoutOption[] options, string kind, float v)
 		{
-			return Mathf.Max(Opt(options, "min" + kind, 0f), Mathf.Min(Opt(options, kind, v), Opt(options, "max" + kind, float.MaxValue)));
+			return Mathf.Min(Opt(options, kind, v), Opt(options, "max" + kind, float.MaxValue));
 		}
 
 		internal static Rect Next(float w, float h, GUILayoutOption[] options)
@@ -93,11 +90,8 @@ namespace UnityEngine
 
 		public static GUILayoutOption Width(float w) { return new GUILayoutOption("width", w); }
 		public static GUILayoutOption Height(float h) { return new GUILayoutOption("height", h); }
-		public static GUILayoutOption MinWidth(float w) { return new GUILayoutOption("minwidth", w); }
 		public static GUILayoutOption MaxWidth(float w) { return new GUILayoutOption("maxwidth", w); }
-		public static GUILayoutOption MinHeight(float h) { return new GUILayoutOption("minheight", h); }
 		public static GUILayoutOption MaxHeight(float h) { return new GUILayoutOption("maxheight", h); }
-		public static GUILayoutOption ExpandWidth(bool expand) { return new GUILayoutOption("expandwidth", expand ? 1f : 0f); }
 		public static GUILayoutOption ExpandHeight(bool expand) { return new GUILayoutOption("expandheight", expand ? 1f : 0f); }
 
 		public static void BeginHorizontal(params GUILayoutOption[] options) { Begin(true, options); }
@@ -196,9 +190,6 @@ namespace UnityEngine
 			int cols = Mathf.Max(1, xCount), rows = Mathf.Max(1, (contents.Length + cols - 1) / cols);
 			return GUI.SelectionGrid(Next(Top.horizontal ? cols * 80f : Top.area.width, rows * 24f, options), selected, contents, xCount, style);
 		}
-		public static int Toolbar(int selected, string[] texts, params GUILayoutOption[] options) { return SelectionGrid(selected, texts, texts.Length, options); }
-		public static int Toolbar(int selected, string[] texts, GUIStyle style, params GUILayoutOption[] options) { return SelectionGrid(selected, texts, texts.Length, style, options); }
-		public static int Toolbar(int selected, GUIContent[] contents, params GUILayoutOption[] options) { return SelectionGrid(selected, contents, contents.Length, options); }
 
 		public static Rect Window(int id, Rect screenRect, GUI.WindowFunction func, string text, params GUILayoutOption[] options) { return Window(id, screenRect, func, text, GUI.skin.window, options); }
 		public static Rect Window(int id, Rect screenRect, GUI.WindowFunction func, GUIContent content, params GUILayoutOption[] options) { return Window(id, screenRect, func, content.text, GUI.skin.window, options); }

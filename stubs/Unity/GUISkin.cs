@@ -4,10 +4,6 @@ namespace UnityEngine
 	public sealed class GUISettings
 	{
 		public Color cursorColor { get; set; } = Color.white;
-		public Color selectionColor { get; set; } = Color.blue;
-		public float cursorFlashSpeed { get; set; }
-		public bool doubleClickSelectsWord { get; set; } = true;
-		public bool tripleClickSelectsLine { get; set; } = true;
 	}
 
 	public sealed class GUISkin : Object

@@ -15,27 +15,18 @@ namespace UnityEngine
 		public GUIStyleState hover { get; set; } = new GUIStyleState();
 		public GUIStyleState active { get; set; } = new GUIStyleState();
 		public GUIStyleState focused { get; set; } = new GUIStyleState();
-		public GUIStyleState onNormal { get; set; } = new GUIStyleState();
 		public GUIStyleState onHover { get; set; } = new GUIStyleState();
-		public GUIStyleState onActive { get; set; } = new GUIStyleState();
-		public GUIStyleState onFocused { get; set; } = new GUIStyleState();
 		public RectOffset border { get; set; } = new RectOffset();
-		public RectOffset margin { get; set; } = new RectOffset();
 		public RectOffset padding { get; set; } = new RectOffset();
-		public RectOffset overflow { get; set; } = new RectOffset();
 		public Font font { get; set; }
 		public int fontSize { get; set; }
 		public FontStyle fontStyle { get; set; }
 		public TextAnchor alignment { get; set; }
 		public bool wordWrap { get; set; }
-		public bool richText { get; set; }
 		public TextClipping clipping { get; set; }
-		public ImagePosition imagePosition { get; set; }
-		public Vector2 contentOffset { get; set; }
 		public float fixedWidth { get; set; }
 		public float fixedHeight { get; set; }
 		public bool stretchWidth { get; set; } = true;
-		public bool stretchHeight { get; set; }
 		public float lineHeight { get { return (fontSize > 0 ? fontSize : 13) * 1.25f; } }
 
 		public GUIStyle() { }
@@ -43,12 +34,11 @@ namespace UnityEngine
 		{
 			if (other == null) return;
 			name = other.name; font = other.font; fontSize = other.fontSize; fontStyle = other.fontStyle; alignment = other.alignment;
-			wordWrap = other.wordWrap; richText = other.richText; clipping = other.clipping; imagePosition = other.imagePosition;
-			contentOffset = other.contentOffset; fixedWidth = other.fixedWidth; fixedHeight = other.fixedHeight;
-			stretchWidth = other.stretchWidth; stretchHeight = other.stretchHeight;
+			wordWrap = other.wordWrap; clipping = other.clipping; fixedWidth = other.fixedWidth; fixedHeight = other.fixedHeight;
+			stretchWidth = other.stretchWidth;
 			normal = Copy(other.normal); hover = Copy(other.hover); active = Copy(other.active); focused = Copy(other.focused);
-			onNormal = Copy(other.onNormal); onHover = Copy(other.onHover); onActive = Copy(other.onActive); onFocused = Copy(other.onFocused);
-			border = Copy(other.border); margin = Copy(other.margin); padding = Copy(other.padding); overflow = Copy(other.overflow);
+			onHover = Copy(other.onHover);
+			border = Copy(other.border); padding = Copy(other.padding);
 		}
 		static GUIStyleState Copy(GUIStyleState s) { GUIStyleState c = new GUIStyleState(); c.background = s.background; c.textColor = s.textColor; return c; }
 		static RectOffset Copy(RectOffset o) { return new RectOffset(o.left, o.right, o.top, o.bottom); }
@@ -78,8 +68,6 @@ namespace UnityEngine
 			foreach (string line in t.Split('\n')) lines += wordWrap ? Mathf.Max(1, Mathf.CeilToInt(line.Length * CharWidth / inner)) : 1;
 			return lines * lineHeight + padding.vertical;
 		}
-
-		public void CalcMinMaxWidth(GUIContent content, out float minWidth, out float maxWidth) { minWidth = maxWidth = CalcSize(content).x; }
 
 		public void Draw(Rect position, GUIContent content, bool isHover, bool isActive, bool on, bool hasKeyboardFocus) { }
 		public void Draw(Rect position, bool isHover, bool isActive, bool on, bool hasKeyboardFocus) { }

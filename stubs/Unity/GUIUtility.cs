@@ -3,12 +3,6 @@ namespace UnityEngine
 {
 	public static class GUIUtility
 	{
-		public static int hotControl { get; set; }
-		public static int keyboardControl { get; set; }
-		static int s_id;
-		public static int GetControlID(FocusType focus) { return ++s_id; }
-		public static int GetControlID(int hint, FocusType focus) { return ++s_id; }
-
 		public static Vector2 GUIToScreenPoint(Vector2 guiPoint)
 		{
 			return GUI.matrix.MultiplyPoint3x4(new Vector3(guiPoint.x + GUI.s_offset.x, guiPoint.y + GUI.s_offset.y, 0f));
@@ -29,6 +23,4 @@ namespace UnityEngine
 			GUI.matrix = Matrix4x4.TRS(p, Quaternion.identity, new Vector3(scale.x, scale.y, 1f)) * Matrix4x4.TRS(-p, Quaternion.identity, Vector3.one) * GUI.matrix;
 		}
 	}
-
-	public enum FocusType { Native, Keyboard, Passive }
 }

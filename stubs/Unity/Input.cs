@@ -54,9 +54,6 @@ namespace UnityEngine
 		}
 
 		public static Vector3 mousePosition { get { return s_mousePosition; } }
-		public static bool anyKey { get { return s_held.Count > 0; } }
-		public static bool anyKeyDown { get { return s_down.Count > 0; } }
-		public static string inputString { get { return ""; } }
 
 		public static bool GetKey(KeyCode key) { return s_held.Contains(key); }
 		public static bool GetKeyDown(KeyCode key) { return s_down.Contains(key); }
@@ -67,7 +64,6 @@ namespace UnityEngine
 		public static bool GetMouseButton(int button) { return GetKey(KeyCode.Mouse0 + button); }
 		public static bool GetMouseButtonDown(int button) { return GetKeyDown(KeyCode.Mouse0 + button); }
 		public static bool GetMouseButtonUp(int button) { return GetKeyUp(KeyCode.Mouse0 + button); }
-		public static bool GetButton(string name) { return false; }
 
 		public static float GetAxis(string name)
 		{
@@ -81,6 +77,5 @@ namespace UnityEngine
 				default: throw new System.ArgumentException("Input Axis " + name + " is not setup.");
 			}
 		}
-		public static float GetAxisRaw(string name) { return GetAxis(name); }
 	}
 }

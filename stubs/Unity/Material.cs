@@ -6,7 +6,6 @@ namespace UnityEngine
 	public class Shader : Object
 	{
 		public static Shader Find(string name) { Shader s = new Shader(); s.name = name; return s; }
-		public int renderQueue { get; set; } = 2000;
 		public bool isSupported { get { return true; } }
 	}
 
@@ -16,38 +15,28 @@ namespace UnityEngine
 		Dictionary<string, float> m_floats = new Dictionary<string, float>();
 		Dictionary<string, Texture> m_textures = new Dictionary<string, Texture>();
 		Dictionary<string, Vector2> m_offsets = new Dictionary<string, Vector2>();
-		Dictionary<string, Vector2> m_scales = new Dictionary<string, Vector2>();
 
 		public Shader shader { get; set; }
-		public int renderQueue { get; set; } = 2000;
 
 		public Material(string contents) { shader = Shader.Find(contents); name = contents; m_colors["_Color"] = Color.white; }
 		public Material(Shader shader) { this.shader = shader; name = shader != null ? shader.name : ""; m_colors["_Color"] = Color.white; }
 		public Material(Material source)
 		{
-			shader = source.shader; name = source.name; renderQueue = source.renderQueue;
+			shader = source.shader; name = source.name;
 			m_colors = new Dictionary<string, Color>(source.m_colors); m_floats = new Dictionary<string, float>(source.m_floats);
 			m_textures = new Dictionary<string, Texture>(source.m_textures); m_offsets = new Dictionary<string, Vector2>(source.m_offsets);
-			m_scales = new Dictionary<string, Vector2>(source.m_scales);
 		}
 
 		public Color color { get { return GetColor("_Color"); } set { SetColor("_Color", value); } }
 		public Texture mainTexture { get { return GetTexture("_MainTex"); } set { SetTexture("_MainTex", value); } }
-		public Vector2 mainTextureOffset { get { return GetTextureOffset("_MainTex"); } set { SetTextureOffset("_MainTex", value); } }
-		public Vector2 mainTextureScale { get { return GetTextureScale("_MainTex"); } set { SetTextureScale("_MainTex", value); } }
 
-		public bool HasProperty(string name) { return m_colors.ContainsKey(name) || m_floats.ContainsKey(name) || m_textures.ContainsKey(name); }
 		public Color GetColor(string name) { Color c; return m_colors.TryGetValue(name, out c) ? c : Color.white; }
 		public void SetColor(string name, Color c) { m_colors[name] = c; }
 		public float GetFloat(string name) { float f; return m_floats.TryGetValue(name, out f) ? f : 0f; }
 		public void SetFloat(string name, float f) { m_floats[name] = f; }
 		public Texture GetTexture(string name) { Texture t; return m_textures.TryGetValue(name, out t) ? t : null; }
 		public void SetTexture(string name, Texture t) { m_textures[name] = t; }
-		public Vector2 GetTextureOffset(string name) { Vector2 v; return m_offsets.TryGetValue(name, out v) ? v : Vector2.zero; }
 		public void SetTextureOffset(string name, Vector2 v) { m_offsets[name] = v; }
-		public Vector2 GetTextureScale(string name) { Vector2 v; return m_scales.TryGetValue(name, out v) ? v : Vector2.one; }
-		public void SetTextureScale(string name, Vector2 v) { m_scales[name] = v; }
 		public bool SetPass(int pass) { return true; }
-		public void CopyPropertiesFromMaterial(Material m) { Material c = new Material(m); m_colors = c.m_colors; m_floats = c.m_floats; m_textures = c.m_textures; m_offsets = c.m_offsets; m_scales = c.m_scales; }
 	}
 }

@@ -7,13 +7,10 @@ namespace UnityEngine
 		public Vector3[] vertices { get { return (Vector3[])m_vertices.Clone(); } set { m_vertices = (Vector3[])value.Clone(); RecalculateBounds(); } }
 		public int[] triangles { get; set; } = new int[0];
 		public Vector2[] uv { get; set; } = new Vector2[0];
-		public Vector2[] uv2 { get; set; } = new Vector2[0];
 		public Vector3[] normals { get; set; } = new Vector3[0];
-		public Vector4[] tangents { get; set; } = new Vector4[0];
 		public Color[] colors { get; set; } = new Color[0];
 		public int vertexCount { get { return m_vertices.Length; } }
 		public Bounds bounds { get; set; }
-		public int subMeshCount { get; set; } = 1;
 
 		public void Clear() { m_vertices = new Vector3[0]; triangles = new int[0]; uv = new Vector2[0]; normals = new Vector3[0]; colors = new Color[0]; bounds = new Bounds(); }
 		public void RecalculateBounds()
@@ -35,7 +32,5 @@ namespace UnityEngine
 			for (int i = 0; i < n.Length; i++) n[i] = n[i].normalized;
 			normals = n;
 		}
-		public void Optimize() { }
-		public void MarkDynamic() { }
 	}
 }

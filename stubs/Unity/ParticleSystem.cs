@@ -13,10 +13,7 @@ namespace UnityEngine
 			public Color32 color { get; set; }
 			public float size { get; set; }
 			public float lifetime { get; set; }
-			public float startLifetime { get; set; }
 			public float rotation { get; set; }
-			public float angularVelocity { get; set; }
-			public float randomValue { get; set; }
 		}
 
 		readonly List<Particle> m_particles = new List<Particle>();
@@ -24,16 +21,12 @@ namespace UnityEngine
 
 		public int particleCount { get { return m_particles.Count; } }
 		public bool isPlaying { get { return m_playing; } }
-		public bool isStopped { get { return !m_playing; } }
 		public bool loop { get; set; } = true;
-		public bool enableEmission { get; set; } = true;
-		public float emissionRate { get; set; } = 10f;
 		public float startLifetime { get; set; } = 5f;
 		public float startSpeed { get; set; } = 5f;
 		public float startSize { get; set; } = 1f;
 		public Color startColor { get; set; } = Color.white;
 		public float duration { get; set; } = 5f;
-		public float playbackSpeed { get; set; } = 1f;
 		public int maxParticles { get; set; } = 1000;
 
 		public void Emit(int count)
@@ -41,7 +34,7 @@ namespace UnityEngine
 			for (int i = 0; i < count && m_particles.Count < maxParticles; i++)
 			{
 				Particle p = new Particle();
-				p.position = transform.position; p.color = startColor; p.size = startSize; p.lifetime = p.startLifetime = startLifetime;
+				p.position = transform.position; p.color = startColor; p.size = startSize; p.lifetime = startLifetime;
 				p.velocity = transform.forward * startSpeed;
 				m_particles.Add(p);
 			}
@@ -49,7 +42,7 @@ namespace UnityEngine
 		public void Emit(Vector3 position, Vector3 velocity, float size, float lifetime, Color32 color)
 		{
 			Particle p = new Particle();
-			p.position = position; p.velocity = velocity; p.size = size; p.lifetime = p.startLifetime = lifetime; p.color = color;
+			p.position = position; p.velocity = velocity; p.size = size; p.lifetime = lifetime; p.color = color;
 			m_particles.Add(p);
 		}
 		public int GetParticles(Particle[] particles)
@@ -66,7 +59,5 @@ namespace UnityEngine
 		public void Clear() { m_particles.Clear(); }
 		public void Play() { m_playing = true; }
 		public void Stop() { m_playing = false; }
-		public void Pause() { m_playing = false; }
-		public void Simulate(float t) { }
 	}
 }

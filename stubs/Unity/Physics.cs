@@ -5,8 +5,7 @@ namespace UnityEngine
 {
 	public static class Physics
 	{
-		public const int IgnoreRaycastLayer = 4, DefaultRaycastLayers = -5, AllLayers = -1;
-		public static Vector3 gravity { get; set; } = new Vector3(0f, -9.81f, 0f);
+		public const int DefaultRaycastLayers = -5;
 
 		static List<RaycastHit> Cast(Ray ray, float distance, int layerMask)
 		{
@@ -46,6 +45,5 @@ namespace UnityEngine
 		public static implicit operator int(LayerMask m) { return m.value; }
 		public static implicit operator LayerMask(int v) { LayerMask m = new LayerMask(); m.value = v; return m; }
 		public static int NameToLayer(string layerName) { return System.Array.IndexOf(s_names, layerName); }
-		public static string LayerToName(int layer) { return layer >= 0 && layer < s_names.Length ? s_names[layer] : ""; }
 	}
 }

@@ -8,10 +8,6 @@ namespace UnityEngine
 		bool m_instanced;
 
 		public bool enabled { get; set; } = true;
-		public bool castShadows { get; set; } = true;
-		public bool receiveShadows { get; set; } = true;
-		public bool isVisible { get { return enabled && gameObject.activeInHierarchy; } }
-		public int lightmapIndex { get; set; } = -1;
 
 		public Material sharedMaterial
 		{
@@ -62,18 +58,7 @@ namespace UnityEngine
 	public class SkinnedMeshRenderer : Renderer
 	{
 		public Mesh sharedMesh { get; set; }
-		public Transform[] bones { get; set; } = new Transform[0];
 		internal override Mesh BoundsMesh { get { return sharedMesh; } }
-		public void BakeMesh(Mesh mesh) { if (sharedMesh != null) { mesh.vertices = sharedMesh.vertices; mesh.triangles = sharedMesh.triangles; } }
-	}
-
-	public class LineRenderer : Renderer
-	{
-		public void SetVertexCount(int count) { }
-		public void SetPosition(int index, Vector3 position) { }
-		public void SetWidth(float start, float end) { }
-		public void SetColors(Color start, Color end) { }
-		public bool useWorldSpace { get; set; } = true;
 	}
 
 	public class MeshFilter : Component

@@ -77,6 +77,5 @@ namespace UnityEngine
 		}
 		public static T Load<T>(string path) where T : Object { return (T)Load(path, typeof(T)); }
 		public static AsyncOperation UnloadUnusedAssets() { AsyncOperation op = new AsyncOperation(); op.isDone = true; return op; }
-		public static void UnloadAsset(Object asset) { }
 	}
 }

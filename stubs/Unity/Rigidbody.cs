@@ -4,13 +4,9 @@ namespace UnityEngine
 	public class Rigidbody : Component
 	{
 		public bool isKinematic { get; set; }
-		public bool useGravity { get; set; } = true;
 		public float mass { get; set; } = 1f;
 		public float drag { get; set; }
-		public float angularDrag { get; set; } = 0.05f;
 		public Vector3 velocity { get; set; }
-		public Vector3 angularVelocity { get; set; }
-		public bool detectCollisions { get; set; } = true;
 		public void AddForce(Vector3 force) { AddForce(force, ForceMode.Force); }
 		public void AddForce(Vector3 force, ForceMode mode)
 		{
@@ -18,11 +14,7 @@ namespace UnityEngine
 			float dt = Time.fixedDeltaTime;
 			velocity += mode == ForceMode.Force ? force / mass * dt : mode == ForceMode.Acceleration ? force * dt : mode == ForceMode.Impulse ? force / mass : force;
 		}
-		public void AddTorque(Vector3 torque) { }
-		public void MovePosition(Vector3 position) { transform.position = position; }
-		public void MoveRotation(Quaternion rotation) { transform.rotation = rotation; }
-		public void Sleep() { velocity = Vector3.zero; angularVelocity = Vector3.zero; }
-		public void WakeUp() { }
+		public void Sleep() { velocity = Vector3.zero; }
 	}
 
 	public class Joint : Component
@@ -30,13 +22,11 @@ namespace UnityEngine
 		public Rigidbody connectedBody { get; set; }
 		public Vector3 anchor { get; set; }
 		public Vector3 axis { get; set; } = Vector3.right;
-		public float breakForce { get; set; } = Mathf.Infinity;
 	}
 
 	public class SpringJoint : Joint
 	{
 		public float spring { get; set; } = 2f;
-		public float damper { get; set; } = 0.2f;
 		public float minDistance { get; set; }
 		public float maxDistance { get; set; }
 	}

@@ -1,5 +1,5 @@
 // Stand-ins for the UnityEngine scene components the scripts use that draw, sound or simulate
-// (Unity engine replacement): TextMesh, GUITexture, Skybox, Animation, Light, Font; they keep their settings and draw nothing.
+// (Unity engine replacement): TextMesh, GUITexture, Skybox, Animation, Font; they keep their settings and draw nothing.
 using System.Collections;
 using System.Collections.Generic;
 
@@ -20,11 +20,7 @@ namespace UnityEngine
 		public Font font { get; set; }
 		public int fontSize { get; set; }
 		public FontStyle fontStyle { get; set; }
-		public float offsetZ { get; set; }
-		public float lineSpacing { get; set; } = 1f;
-		public float tabSize { get; set; } = 4f;
 		public Color color { get; set; } = Color.white;
-		public bool richText { get; set; }
 
 		// the text's extent in its own plane, set by its anchor: 0.1 unit a font pixel at characterSize 1 (font size 0: 13),
 		// characters 0.55 of that wide and lines 1.25 high, as the stand-in's GUIStyle measures text
@@ -42,37 +38,15 @@ namespace UnityEngine
 	}
 	public enum TextAlignment { Left, Center, Right }
 
-	public class GUIElement : Behaviour
-	{
-		public bool HitTest(Vector3 screenPosition) { return false; }
-	}
-
-	public class GUITexture : GUIElement
+	public class GUITexture : Behaviour
 	{
 		public Texture texture { get; set; }
 		public Color color { get; set; } = new Color(0.5f, 0.5f, 0.5f, 0.5f);
-		public Rect pixelInset { get; set; }
-	}
-
-	public class GUIText : GUIElement
-	{
-		public string text { get; set; } = "";
-		public Material material { get; set; }
-		public Font font { get; set; }
-		public int fontSize { get; set; }
-		public Color color { get; set; } = Color.white;
 	}
 
 	public class Skybox : Behaviour
 	{
 		public Material material { get; set; }
-	}
-
-	public class Light : Behaviour
-	{
-		public Color color { get; set; } = Color.white;
-		public float intensity { get; set; } = 1f;
-		public float range { get; set; } = 10f;
 	}
 
 	// its time runs (at its speed) while it is enabled
@@ -84,7 +58,6 @@ namespace UnityEngine
 		public float time { get { return m_enabled ? m_time + (Time.time - m_since) * speed : m_time; } set { m_time = value; m_since = Time.time; } }
 		public float speed { get; set; } = 1f;
 		public float length { get; set; }
-		public float normalizedTime { get { return length > 0f ? time / length : 0f; } set { time = value * length; } }
 		public float weight { get; set; }
 		public bool enabled { get { return m_enabled; } set { time = time; m_enabled = value; } }
 		public WrapMode wrapMode { get; set; }
@@ -102,7 +75,6 @@ namespace UnityEngine
 	{
 		readonly List<AnimationState> m_states = new List<AnimationState>();
 		public AnimationClip clip { get; set; }
-		public bool playAutomatically { get; set; } = true;
 		public WrapMode wrapMode { get; set; }
 		public bool isPlaying { get { return m_states.Exists(s => s.enabled); } }
 
@@ -116,7 +88,6 @@ namespace UnityEngine
 			s.name = newName; s.clip = clip; s.length = clip != null ? clip.length : 0f;
 			m_states.Add(s);
 		}
-		public int GetClipCount() { return m_states.Count; }
 		public IEnumerator GetEnumerator() { return m_states.GetEnumerator(); }
 		public bool IsPlaying(string name) { AnimationState s = this[name]; return s != null && s.enabled; }
 		public bool Play() { return m_states.Count > 0 && Play(m_states[0].name); }
@@ -134,7 +105,6 @@ namespace UnityEngine
 		public void Stop(string name) { AnimationState s = this[name]; if (s != null) { s.enabled = false; s.time = 0f; } }
 		public void Rewind() { foreach (AnimationState s in m_states) s.time = 0f; }
 		public void Rewind(string name) { AnimationState s = this[name]; if (s != null) s.time = 0f; }
-		public void Sample() { }
 	}
 
 	public struct Keyframe
@@ -156,8 +126,6 @@ namespace UnityEngine
 		public AnimationCurve(params Keyframe[] keys) { m_keys.AddRange(keys); m_keys.Sort((a, b) => a.time.CompareTo(b.time)); }
 		public Keyframe[] keys { get { return m_keys.ToArray(); } set { m_keys.Clear(); m_keys.AddRange(value); } }
 		public int length { get { return m_keys.Count; } }
-		public WrapMode preWrapMode { get; set; }
-		public WrapMode postWrapMode { get; set; }
 
 		public int AddKey(Keyframe key)
 		{
@@ -200,8 +168,5 @@ namespace UnityEngine
 		public static int GetQualityLevel() { return s_level; }
 		public static void SetQualityLevel(int index) { s_level = index; }
 		public static void SetQualityLevel(int index, bool applyExpensiveChanges) { s_level = index; }
-		public static void IncreaseLevel() { s_level = Mathf.Min(s_level + 1, s_names.Length - 1); }
-		public static void DecreaseLevel() { s_level = Mathf.Max(s_level - 1, 0); }
-		public static int antiAliasing { get; set; }
 	}
 }

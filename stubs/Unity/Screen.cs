@@ -14,10 +14,7 @@ namespace UnityEngine
 		public static int height { get; private set; } = 720;
 		public static bool fullScreen { get; set; }
 		public static bool showCursor { get; set; } = true;
-		public static bool lockCursor { get; set; }
-		public static float dpi { get { return 96f; } }
 		public static Resolution currentResolution { get { Resolution r = new Resolution(); r.width = width; r.height = height; r.refreshRate = 60; return r; } }
-		public static Resolution[] resolutions { get { return new Resolution[] { currentResolution }; } }
 		public static void SetResolution(int w, int h, bool full) { width = w; height = h; fullScreen = full; }
 	}
 }

@@ -8,7 +8,6 @@ namespace UnityEngine
 		public virtual int height { get { return m_height; } set { m_height = value; } }
 		public FilterMode filterMode { get; set; } = FilterMode.Bilinear;
 		public TextureWrapMode wrapMode { get; set; }
-		public int anisoLevel { get; set; } = 1;
 	}
 
 	public class RenderTexture : Texture
@@ -17,7 +16,5 @@ namespace UnityEngine
 		public int depth { get; set; }
 		public RenderTexture(int width, int height, int depth) { m_width = width; m_height = height; this.depth = depth; }
 		public bool Create() { return true; }
-		public void Release() { }
-		public bool IsCreated() { return true; }
 	}
 }

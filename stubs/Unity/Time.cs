@@ -8,10 +8,7 @@ namespace UnityEngine
 
 		public static float time { get { return s_time; } }
 		public static float deltaTime { get { return s_deltaTime * timeScale; } }
-		public static float smoothDeltaTime { get { return deltaTime; } }
 		public static float fixedDeltaTime { get; set; } = 0.02f;
-		public static float timeSinceLevelLoad { get { return s_time; } }
-		public static float realtimeSinceStartup { get { return s_time; } }
 		public static float timeScale { get; set; } = 1f;
 		public static int frameCount { get { return s_frameCount; } }
 	}

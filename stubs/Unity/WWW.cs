@@ -22,7 +22,6 @@ namespace UnityEngine
 		readonly Task m_task;
 		byte[] m_bytes = new byte[0];
 		string m_error;
-		readonly Dictionary<string, string> m_headers = new Dictionary<string, string>();
 
 		public string url { get; private set; }
 
@@ -64,8 +63,6 @@ namespace UnityEngine
 				using (HttpResponseMessage resp = await s_client.SendAsync(req))
 				{
 					m_bytes = await resp.Content.ReadAsByteArrayAsync();
-					foreach (KeyValuePair<string, IEnumerable<string>> h in resp.Headers) m_headers[h.Key.ToUpperInvariant()] = string.Join(",", h.Value);
-					foreach (KeyValuePair<string, IEnumerable<string>> h in resp.Content.Headers) m_headers[h.Key.ToUpperInvariant()] = string.Join(",", h.Value);
 					if (!resp.IsSuccessStatusCode) m_error = (int)resp.StatusCode + " " + resp.ReasonPhrase;
 				}
 			}
@@ -84,7 +81,6 @@ namespace UnityEngine
 
 		public bool isDone { get { return m_task.IsCompleted; } }
 		public float progress { get { return isDone ? 1f : 0f; } }
-		public float uploadProgress { get { return isDone ? 1f : 0f; } }
 		public string error { get { return isDone ? m_error : null; } }
 		public byte[] bytes { get { return isDone ? m_bytes : new byte[0]; } }
 		public int size { get { return bytes.Length; } }
@@ -97,10 +93,8 @@ namespace UnityEngine
 				return Encoding.UTF8.GetString(b, skip, b.Length - skip);
 			}
 		}
-		public Dictionary<string, string> responseHeaders { get { return m_headers; } }
 		public Texture2D texture { get { Texture2D t = new Texture2D(2, 2); t.LoadImage(bytes); return t; } }
 		public AssetBundle assetBundle { get { return AssetBundle.CreateFromMemory(bytes).assetBundle; } }
-		public void LoadImageIntoTexture(Texture2D tex) { tex.LoadImage(bytes); }
 		public void Dispose() { }
 
 		public static string EscapeURL(string s) { return WebUtility.UrlEncode(s); }

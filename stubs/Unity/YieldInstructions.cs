@@ -10,12 +10,10 @@ namespace UnityEngine
 	}
 
 	public sealed class WaitForEndOfFrame : YieldInstruction { }
-	public sealed class WaitForFixedUpdate : YieldInstruction { }
 
 	public sealed class Coroutine : YieldInstruction
 	{
 		internal MonoBehaviour m_owner;
-		internal string m_method;
 		internal System.Collections.Generic.Stack<System.Collections.IEnumerator> m_stack = new System.Collections.Generic.Stack<System.Collections.IEnumerator>();
 		internal object m_wait;
 		internal float m_resumeTime;
@@ -28,6 +26,5 @@ namespace UnityEngine
 		public bool isDone { get; internal set; }
 		public float progress { get { return isDone ? 1f : 0f; } }
 		public int priority { get; set; }
-		public bool allowSceneActivation { get; set; }
 	}
 }

@@ -8,7 +8,6 @@ namespace UnityEngine
 	{
 		public static bool isEditor { get { return false; } }
 		public static bool isWebPlayer { get { return false; } }
-		public static bool isPlaying { get { return true; } }
 		public static RuntimePlatform platform { get { return RuntimePlatform.OSXPlayer; } }
 		/// <summary>The player's first level, the one a new run starts on.</summary>
 		internal const string FirstLevel = "CS_Distribution";

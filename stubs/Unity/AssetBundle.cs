@@ -119,7 +119,6 @@ namespace UnityEngine
 			return g;
 		}
 
-		public Object Load(string name) { return Load(name, typeof(Object)); }
 		public Object Load(string name, Type type)
 		{
 			foreach (GameObject r in m_roots)
@@ -134,7 +133,6 @@ namespace UnityEngine
 			r.isDone = true;
 			return r;
 		}
-		public bool Contains(string name) { return Load(name) != null; }
 		public void Unload(bool unloadAllLoadedObjects)
 		{
 			if (unloadAllLoadedObjects) foreach (GameObject r in m_roots) Engine.DestroyNow(r);

@@ -47,7 +47,6 @@ namespace UnityEngine
 				return null;
 			}
 		}
-		public static Camera current { get; internal set; }
 
 		// camera space: x right, y up, z forward (the camera's transform)
 		Vector3 ScreenToCameraDir(Vector3 p)

@@ -25,7 +25,7 @@ namespace UnityEngine
 		static readonly List<GameObject> s_objects = new List<GameObject>();
 		static readonly List<Behaviour> s_behaviours = new List<Behaviour>();
 		static readonly List<Coroutine> s_coroutines = new List<Coroutine>();
-		static readonly List<KeyValuePair<Object, float>> s_destroy = new List<KeyValuePair<Object, float>>();
+		static readonly List<Object> s_destroy = new List<Object>();
 		static readonly Dictionary<string, MethodInfo[]> s_methods = new Dictionary<string, MethodInfo[]>();
 		static bool s_loadLevel;
 
@@ -53,8 +53,9 @@ namespace UnityEngine
 				if (b.m_live && b.m_started && !b.m_destroyed) Call(b, "LateUpdate");
 			GUI.RunPasses(s_behaviours);
 			RunCoroutines(true);
-			foreach (KeyValuePair<Object, float> d in s_destroy.ToArray())
-				if (d.Value <= Time.s_time + 1E-05f) { s_destroy.Remove(d); DestroyNow(d.Key); }
+			Object[] due = s_destroy.ToArray();
+			s_destroy.RemoveRange(0, due.Length);
+			foreach (Object d in due) DestroyNow(d);
 			if (s_loadLevel) { s_loadLevel = false; ClearScene(); if (LoadScene != null) LoadScene(); }
 		}
 
@@ -385,9 +386,9 @@ namespace UnityEngine
 
 		// ---------- Destroy and Instantiate ----------
 
-		internal static void Destroy(Object o, float t)
+		internal static void Destroy(Object o)
 		{
-			if ((object)o != null) s_destroy.Add(new KeyValuePair<Object, float>(o, Time.s_time + t));
+			if ((object)o != null) s_destroy.Add(o);
 		}
 
 		internal static void DestroyNow(Object o)

@@ -11,6 +11,5 @@ namespace UnityEngine
 		public static void Color(Color c) { }
 		public static void PushMatrix() { }
 		public static void PopMatrix() { }
-		public static void Clear(bool clearDepth, bool clearColor, Color backgroundColor) { }
 	}
 }

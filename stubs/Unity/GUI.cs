@@ -114,16 +114,11 @@ namespace UnityEngine
 		public static void Label(Rect position, string text) { Add("Label", position, text, false, null); }
 		public static void Label(Rect position, string text, GUIStyle style) { Add("Label", position, text, false, null); }
 		public static void Label(Rect position, Texture image) { Add("Label", position, Str(new GUIContent(image)), false, null); }
-		public static void Label(Rect position, Texture image, GUIStyle style) { Label(position, image); }
 		public static void Label(Rect position, GUIContent content) { Add("Label", position, Str(content), false, null); }
 		public static void Label(Rect position, GUIContent content, GUIStyle style) { Label(position, content); }
 
 		public static void Box(Rect position, string text) { Add("Box", position, text, false, null); }
 		public static void Box(Rect position, string text, GUIStyle style) { Box(position, text); }
-		public static void Box(Rect position, Texture image) { Add("Box", position, Str(new GUIContent(image)), false, null); }
-		public static void Box(Rect position, Texture image, GUIStyle style) { Box(position, image); }
-		public static void Box(Rect position, GUIContent content) { Add("Box", position, Str(content), false, null); }
-		public static void Box(Rect position, GUIContent content, GUIStyle style) { Box(position, content); }
 
 		public static void DrawTexture(Rect position, Texture image) { }
 
@@ -131,7 +126,6 @@ namespace UnityEngine
 		public static bool Button(Rect position, GUIContent content) { return Button(position, content, skin.button); }
 		public static bool Button(Rect position, string text) { return Button(position, new GUIContent(text), skin.button); }
 		public static bool Button(Rect position, string text, GUIStyle style) { return Button(position, new GUIContent(text), style); }
-		public static bool Button(Rect position, Texture image) { return Button(position, new GUIContent(image), skin.button); }
 		public static bool Button(Rect position, Texture image, GUIStyle style) { return Button(position, new GUIContent(image), style); }
 
 		public static bool RepeatButton(Rect position, GUIContent content, GUIStyle style)
@@ -141,17 +135,13 @@ namespace UnityEngine
 		}
 		public static bool RepeatButton(Rect position, string text) { return RepeatButton(position, new GUIContent(text), skin.button); }
 		public static bool RepeatButton(Rect position, string text, GUIStyle style) { return RepeatButton(position, new GUIContent(text), style); }
-		public static bool RepeatButton(Rect position, Texture image, GUIStyle style) { return RepeatButton(position, new GUIContent(image), style); }
-		public static bool RepeatButton(Rect position, GUIContent content) { return RepeatButton(position, content, skin.button); }
 
 		public static bool Toggle(Rect position, bool value, GUIContent content, GUIStyle style)
 		{
 			return Released(Add("Toggle", position, Str(content), true, value ? "on" : "off")) ? !value : value;
 		}
-		public static bool Toggle(Rect position, bool value, GUIContent content) { return Toggle(position, value, content, skin.toggle); }
 		public static bool Toggle(Rect position, bool value, string text) { return Toggle(position, value, new GUIContent(text), skin.toggle); }
 		public static bool Toggle(Rect position, bool value, string text, GUIStyle style) { return Toggle(position, value, new GUIContent(text), style); }
-		public static bool Toggle(Rect position, bool value, Texture image) { return Toggle(position, value, new GUIContent(image), skin.toggle); }
 		public static bool Toggle(Rect position, bool value, Texture image, GUIStyle style) { return Toggle(position, value, new GUIContent(image), style); }
 
 		static string Field(string kind, Rect position, string text, string shown)
@@ -166,20 +156,12 @@ namespace UnityEngine
 			return text ?? "";
 		}
 		public static string TextField(Rect position, string text) { return Field("TextField", position, text, text); }
-		public static string TextField(Rect position, string text, int maxLength) { return Field("TextField", position, text, text); }
-		public static string TextField(Rect position, string text, GUIStyle style) { return Field("TextField", position, text, text); }
-		public static string TextField(Rect position, string text, int maxLength, GUIStyle style) { return Field("TextField", position, text, text); }
 		public static string TextArea(Rect position, string text) { return Field("TextArea", position, text, text); }
-		public static string TextArea(Rect position, string text, int maxLength) { return Field("TextArea", position, text, text); }
 		public static string TextArea(Rect position, string text, GUIStyle style) { return Field("TextArea", position, text, text); }
-		public static string TextArea(Rect position, string text, int maxLength, GUIStyle style) { return Field("TextArea", position, text, text); }
 		public static string PasswordField(Rect position, string password, char maskChar)
 		{
 			return Field("PasswordField", position, password, new string(maskChar, (password ?? "").Length));
 		}
-		public static string PasswordField(Rect position, string password, char maskChar, GUIStyle style) { return PasswordField(position, password, maskChar); }
-		public static string PasswordField(Rect position, string password, char maskChar, int maxLength) { return PasswordField(position, password, maskChar); }
-		public static string PasswordField(Rect position, string password, char maskChar, int maxLength, GUIStyle style) { return PasswordField(position, password, maskChar); }
 
 		static float Slider(string kind, Rect position, float value, float start, float end, bool vertical)
 		{
@@ -198,11 +180,8 @@ namespace UnityEngine
 		public static float HorizontalSlider(Rect position, float value, float leftValue, float rightValue) { return Slider("HorizontalSlider", position, value, leftValue, rightValue, false); }
 		public static float HorizontalSlider(Rect position, float value, float leftValue, float rightValue, GUIStyle slider, GUIStyle thumb) { return Slider("HorizontalSlider", position, value, leftValue, rightValue, false); }
 		public static float VerticalSlider(Rect position, float value, float topValue, float bottomValue) { return Slider("VerticalSlider", position, value, topValue, bottomValue, true); }
-		public static float VerticalSlider(Rect position, float value, float topValue, float bottomValue, GUIStyle slider, GUIStyle thumb) { return Slider("VerticalSlider", position, value, topValue, bottomValue, true); }
 		public static float HorizontalScrollbar(Rect position, float value, float size, float leftValue, float rightValue) { return Slider("HorizontalScrollbar", position, value, leftValue, rightValue, false); }
-		public static float HorizontalScrollbar(Rect position, float value, float size, float leftValue, float rightValue, GUIStyle style) { return Slider("HorizontalScrollbar", position, value, leftValue, rightValue, false); }
 		public static float VerticalScrollbar(Rect position, float value, float size, float topValue, float bottomValue) { return Slider("VerticalScrollbar", position, value, topValue, bottomValue, true); }
-		public static float VerticalScrollbar(Rect position, float value, float size, float topValue, float bottomValue, GUIStyle style) { return Slider("VerticalScrollbar", position, value, topValue, bottomValue, true); }
 
 		public static int SelectionGrid(Rect position, int selected, GUIContent[] contents, int xCount, GUIStyle style)
 		{
@@ -216,13 +195,8 @@ namespace UnityEngine
 			}
 			return result;
 		}
-		public static int SelectionGrid(Rect position, int selected, string[] texts, int xCount) { return SelectionGrid(position, selected, Contents(texts), xCount, skin.button); }
-		public static int SelectionGrid(Rect position, int selected, string[] texts, int xCount, GUIStyle style) { return SelectionGrid(position, selected, Contents(texts), xCount, style); }
-		public static int SelectionGrid(Rect position, int selected, Texture[] images, int xCount) { return SelectionGrid(position, selected, Contents(images), xCount, skin.button); }
-		public static int SelectionGrid(Rect position, int selected, GUIContent[] contents, int xCount) { return SelectionGrid(position, selected, contents, xCount, skin.button); }
 
 		internal static GUIContent[] Contents(string[] texts) { return Array.ConvertAll(texts, t => new GUIContent(t)); }
-		internal static GUIContent[] Contents(Texture[] images) { return Array.ConvertAll(images, t => new GUIContent(t)); }
 
 		// ---------- groups, scroll views, windows ----------
 
@@ -231,18 +205,11 @@ namespace UnityEngine
 
 		public static void BeginGroup(Rect position) { PushOffset(position.position); }
 		public static void BeginGroup(Rect position, string text) { if (!string.IsNullOrEmpty(text)) Box(position, text); BeginGroup(position); }
-		public static void BeginGroup(Rect position, GUIStyle style) { BeginGroup(position); }
 		public static void BeginGroup(Rect position, string text, GUIStyle style) { BeginGroup(position, text); }
-		public static void BeginGroup(Rect position, GUIContent content, GUIStyle style) { BeginGroup(position, Str(content)); }
-		public static void BeginGroup(Rect position, Texture image) { BeginGroup(position); }
 		public static void EndGroup() { PopOffset(); }
 
 		public static Vector2 BeginScrollView(Rect position, Vector2 scrollPosition, Rect viewRect) { PushOffset(position.position - scrollPosition); return scrollPosition; }
-		public static Vector2 BeginScrollView(Rect position, Vector2 scrollPosition, Rect viewRect, bool alwaysShowHorizontal, bool alwaysShowVertical) { return BeginScrollView(position, scrollPosition, viewRect); }
-		public static Vector2 BeginScrollView(Rect position, Vector2 scrollPosition, Rect viewRect, GUIStyle horizontalScrollbar, GUIStyle verticalScrollbar) { return BeginScrollView(position, scrollPosition, viewRect); }
-		public static Vector2 BeginScrollView(Rect position, Vector2 scrollPosition, Rect viewRect, bool alwaysShowHorizontal, bool alwaysShowVertical, GUIStyle horizontalScrollbar, GUIStyle verticalScrollbar) { return BeginScrollView(position, scrollPosition, viewRect); }
 		public static void EndScrollView() { PopOffset(); }
-		public static void EndScrollView(bool handleScrollWheel) { PopOffset(); }
 
 		public static Rect Window(int id, Rect clientRect, WindowFunction func, string text, GUIStyle style)
 		{
@@ -252,10 +219,6 @@ namespace UnityEngine
 			PopOffset();
 			return clientRect;
 		}
-		public static Rect Window(int id, Rect clientRect, WindowFunction func, string text) { return Window(id, clientRect, func, text, skin.window); }
-		public static Rect Window(int id, Rect clientRect, WindowFunction func, GUIContent content) { return Window(id, clientRect, func, Str(content), skin.window); }
-		public static Rect Window(int id, Rect clientRect, WindowFunction func, GUIContent content, GUIStyle style) { return Window(id, clientRect, func, Str(content), style); }
-		public static Rect Window(int id, Rect clientRect, WindowFunction func, Texture image, GUIStyle style) { return Window(id, clientRect, func, Str(new GUIContent(image)), style); }
 		public static void DragWindow() { }
 		public static void DragWindow(Rect position) { }
 

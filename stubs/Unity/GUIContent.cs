@@ -7,16 +7,12 @@ namespace UnityEngine
 		public Texture image { get; set; }
 		public string tooltip { get; set; }
 
-		public static GUIContent none { get { return new GUIContent(""); } }
-
-		public GUIContent() : this("", null, "") { }
 		public GUIContent(string text) : this(text, null, "") { }
 		public GUIContent(Texture image) : this("", image, "") { }
 		public GUIContent(string text, Texture image) : this(text, image, "") { }
 		public GUIContent(string text, string tooltip) : this(text, null, tooltip) { }
 		public GUIContent(Texture image, string tooltip) : this("", image, tooltip) { }
 		public GUIContent(string text, Texture image, string tooltip) { this.text = text ?? ""; this.image = image; this.tooltip = tooltip ?? ""; }
-		public GUIContent(GUIContent src) : this(src.text, src.image, src.tooltip) { }
 
 		// how the recorded control list shows it
 		internal string Display

@@ -95,20 +95,15 @@ namespace UnityEngine
 		public static GUILayoutOption ExpandHeight(bool expand) { return new GUILayoutOption("expandheight", expand ? 1f : 0f); }
 
 		public static void BeginHorizontal(params GUILayoutOption[] options) { Begin(true, options); }
-		public static void BeginHorizontal(GUIStyle style, params GUILayoutOption[] options) { Begin(true, options); }
-		public static void BeginHorizontal(string text, GUIStyle style, params GUILayoutOption[] options) { Begin(true, options); }
 		public static void EndHorizontal() { End(); }
 		public static void BeginVertical(params GUILayoutOption[] options) { Begin(false, options); }
 		public static void BeginVertical(GUIStyle style, params GUILayoutOption[] options) { Begin(false, options); }
-		public static void BeginVertical(string text, GUIStyle style, params GUILayoutOption[] options) { Begin(false, options); }
 		public static void EndVertical() { End(); }
 
 		public static void BeginArea(Rect screenRect) { BeginArea(screenRect, ""); }
 		public static void BeginArea(Rect screenRect, string text) { GUI.BeginGroup(screenRect, text); PushArea(screenRect); }
 		public static void BeginArea(Rect screenRect, GUIStyle style) { BeginArea(screenRect, ""); }
 		public static void BeginArea(Rect screenRect, string text, GUIStyle style) { BeginArea(screenRect, text); }
-		public static void BeginArea(Rect screenRect, GUIContent content, GUIStyle style) { BeginArea(screenRect, content.text); }
-		public static void BeginArea(Rect screenRect, Texture image) { BeginArea(screenRect, ""); }
 		static void PushArea(Rect r)
 		{
 			Group g = new Group();
@@ -128,9 +123,6 @@ namespace UnityEngine
 			return scrollPosition;
 		}
 		public static Vector2 BeginScrollView(Vector2 scrollPosition, bool alwaysShowHorizontal, bool alwaysShowVertical, params GUILayoutOption[] options) { return BeginScrollView(scrollPosition, options); }
-		public static Vector2 BeginScrollView(Vector2 scrollPosition, GUIStyle style, params GUILayoutOption[] options) { return BeginScrollView(scrollPosition, options); }
-		public static Vector2 BeginScrollView(Vector2 scrollPosition, GUIStyle horizontalScrollbar, GUIStyle verticalScrollbar, params GUILayoutOption[] options) { return BeginScrollView(scrollPosition, options); }
-		public static Vector2 BeginScrollView(Vector2 scrollPosition, bool alwaysShowHorizontal, bool alwaysShowVertical, GUIStyle horizontalScrollbar, GUIStyle verticalScrollbar, GUIStyle background, params GUILayoutOption[] options) { return BeginScrollView(scrollPosition, options); }
 		public static void EndScrollView() { End(); }
 
 		public static void Space(float pixels) { Group g = Top; g.cursor += pixels; }
@@ -138,53 +130,25 @@ namespace UnityEngine
 
 		public static void Label(string text, params GUILayoutOption[] options) { GUI.Label(Place(new GUIContent(text), GUI.skin.label, options), text); }
 		public static void Label(string text, GUIStyle style, params GUILayoutOption[] options) { GUI.Label(Place(new GUIContent(text), style, options), text); }
-		public static void Label(GUIContent content, params GUILayoutOption[] options) { GUI.Label(Place(content, GUI.skin.label, options), content); }
-		public static void Label(GUIContent content, GUIStyle style, params GUILayoutOption[] options) { GUI.Label(Place(content, style, options), content); }
-		public static void Label(Texture image, params GUILayoutOption[] options) { GUI.Label(Place(new GUIContent(image), GUI.skin.label, options), image); }
-		public static void Label(Texture image, GUIStyle style, params GUILayoutOption[] options) { GUI.Label(Place(new GUIContent(image), style, options), image); }
-		public static void Box(string text, params GUILayoutOption[] options) { GUI.Box(Place(new GUIContent(text), GUI.skin.box, options), text); }
 		public static void Box(string text, GUIStyle style, params GUILayoutOption[] options) { GUI.Box(Place(new GUIContent(text), style, options), text); }
-		public static void Box(GUIContent content, GUIStyle style, params GUILayoutOption[] options) { GUI.Box(Place(content, style, options), content); }
-		public static void Box(Texture image, GUIStyle style, params GUILayoutOption[] options) { GUI.Box(Place(new GUIContent(image), style, options), image); }
 
 		public static bool Button(string text, params GUILayoutOption[] options) { return Button(new GUIContent(text), GUI.skin.button, options); }
 		public static bool Button(string text, GUIStyle style, params GUILayoutOption[] options) { return Button(new GUIContent(text), style, options); }
-		public static bool Button(Texture image, params GUILayoutOption[] options) { return Button(new GUIContent(image), GUI.skin.button, options); }
-		public static bool Button(Texture image, GUIStyle style, params GUILayoutOption[] options) { return Button(new GUIContent(image), style, options); }
-		public static bool Button(GUIContent content, params GUILayoutOption[] options) { return Button(content, GUI.skin.button, options); }
 		public static bool Button(GUIContent content, GUIStyle style, params GUILayoutOption[] options) { return GUI.Button(Place(content, style, options), content, style); }
-		public static bool RepeatButton(string text, params GUILayoutOption[] options) { return GUI.RepeatButton(Place(new GUIContent(text), GUI.skin.button, options), text); }
-		public static bool RepeatButton(string text, GUIStyle style, params GUILayoutOption[] options) { return GUI.RepeatButton(Place(new GUIContent(text), style, options), text); }
 
 		public static bool Toggle(bool value, string text, params GUILayoutOption[] options) { return Toggle(value, new GUIContent(text), GUI.skin.toggle, options); }
 		public static bool Toggle(bool value, string text, GUIStyle style, params GUILayoutOption[] options) { return Toggle(value, new GUIContent(text), style, options); }
-		public static bool Toggle(bool value, Texture image, params GUILayoutOption[] options) { return Toggle(value, new GUIContent(image), GUI.skin.toggle, options); }
 		public static bool Toggle(bool value, Texture image, GUIStyle style, params GUILayoutOption[] options) { return Toggle(value, new GUIContent(image), style, options); }
-		public static bool Toggle(bool value, GUIContent content, params GUILayoutOption[] options) { return Toggle(value, content, GUI.skin.toggle, options); }
 		public static bool Toggle(bool value, GUIContent content, GUIStyle style, params GUILayoutOption[] options) { return GUI.Toggle(Place(content, style, options), value, content, style); }
 
 		public static string TextField(string text, params GUILayoutOption[] options) { return GUI.TextField(Place(new GUIContent(text), GUI.skin.textField, options), text); }
-		public static string TextField(string text, int maxLength, params GUILayoutOption[] options) { return TextField(text, options); }
-		public static string TextField(string text, GUIStyle style, params GUILayoutOption[] options) { return TextField(text, options); }
-		public static string TextField(string text, int maxLength, GUIStyle style, params GUILayoutOption[] options) { return TextField(text, options); }
 		public static string TextArea(string text, params GUILayoutOption[] options) { return GUI.TextArea(Place(new GUIContent(text), GUI.skin.textArea, options), text); }
-		public static string TextArea(string text, int maxLength, params GUILayoutOption[] options) { return TextArea(text, options); }
-		public static string TextArea(string text, GUIStyle style, params GUILayoutOption[] options) { return TextArea(text, options); }
 		public static string PasswordField(string password, char maskChar, params GUILayoutOption[] options) { return GUI.PasswordField(Place(new GUIContent(password), GUI.skin.textField, options), password, maskChar); }
-		public static string PasswordField(string password, char maskChar, GUIStyle style, params GUILayoutOption[] options) { return PasswordField(password, maskChar, options); }
-		public static string PasswordField(string password, char maskChar, int maxLength, params GUILayoutOption[] options) { return PasswordField(password, maskChar, options); }
 
 		public static float HorizontalSlider(float value, float leftValue, float rightValue, params GUILayoutOption[] options) { return GUI.HorizontalSlider(Next(Top.horizontal ? 100f : Top.area.width, 12f, options), value, leftValue, rightValue); }
-		public static float HorizontalSlider(float value, float leftValue, float rightValue, GUIStyle slider, GUIStyle thumb, params GUILayoutOption[] options) { return HorizontalSlider(value, leftValue, rightValue, options); }
 		public static float VerticalSlider(float value, float topValue, float bottomValue, params GUILayoutOption[] options) { return GUI.VerticalSlider(Next(12f, 100f, options), value, topValue, bottomValue); }
-		public static float VerticalSlider(float value, float topValue, float bottomValue, GUIStyle slider, GUIStyle thumb, params GUILayoutOption[] options) { return VerticalSlider(value, topValue, bottomValue, options); }
-		public static float HorizontalScrollbar(float value, float size, float leftValue, float rightValue, params GUILayoutOption[] options) { return GUI.HorizontalScrollbar(Next(Top.horizontal ? 100f : Top.area.width, 15f, options), value, size, leftValue, rightValue); }
-		public static float VerticalScrollbar(float value, float size, float topValue, float bottomValue, params GUILayoutOption[] options) { return GUI.VerticalScrollbar(Next(15f, 100f, options), value, size, topValue, bottomValue); }
 
 		public static int SelectionGrid(int selected, string[] texts, int xCount, params GUILayoutOption[] options) { return SelectionGrid(selected, GUI.Contents(texts), xCount, GUI.skin.button, options); }
-		public static int SelectionGrid(int selected, string[] texts, int xCount, GUIStyle style, params GUILayoutOption[] options) { return SelectionGrid(selected, GUI.Contents(texts), xCount, style, options); }
-		public static int SelectionGrid(int selected, Texture[] images, int xCount, params GUILayoutOption[] options) { return SelectionGrid(selected, GUI.Contents(images), xCount, GUI.skin.button, options); }
-		public static int SelectionGrid(int selected, GUIContent[] contents, int xCount, params GUILayoutOption[] options) { return SelectionGrid(selected, contents, xCount, GUI.skin.button, options); }
 		public static int SelectionGrid(int selected, GUIContent[] contents, int xCount, GUIStyle style, params GUILayoutOption[] options)
 		{
 			int cols = Mathf.Max(1, xCount), rows = Mathf.Max(1, (contents.Length + cols - 1) / cols);
@@ -192,7 +156,6 @@ namespace UnityEngine
 		}
 
 		public static Rect Window(int id, Rect screenRect, GUI.WindowFunction func, string text, params GUILayoutOption[] options) { return Window(id, screenRect, func, text, GUI.skin.window, options); }
-		public static Rect Window(int id, Rect screenRect, GUI.WindowFunction func, GUIContent content, params GUILayoutOption[] options) { return Window(id, screenRect, func, content.text, GUI.skin.window, options); }
 		public static Rect Window(int id, Rect screenRect, GUI.WindowFunction func, string text, GUIStyle style, params GUILayoutOption[] options)
 		{
 			return GUI.Window(id, screenRect, wid =>

@@ -8,7 +8,6 @@ namespace UnityEngine
 
 	public sealed class GUISkin : Object
 	{
-		public Font font { get; set; }
 		public GUIStyle box { get; set; } = Named("box");
 		public GUIStyle button { get; set; } = Named("button");
 		public GUIStyle label { get; set; } = Named("label");

@@ -69,9 +69,6 @@ namespace UnityEngine
 			return lines * lineHeight + padding.vertical;
 		}
 
-		public void Draw(Rect position, GUIContent content, bool isHover, bool isActive, bool on, bool hasKeyboardFocus) { }
-		public void Draw(Rect position, bool isHover, bool isActive, bool on, bool hasKeyboardFocus) { }
-		public void Draw(Rect position, GUIContent content, int controlID) { }
 		public override string ToString() { return "GUIStyle '" + name + "'"; }
 	}
 }

@@ -6,7 +6,6 @@ namespace UnityEngine
 	public class Shader : Object
 	{
 		public static Shader Find(string name) { Shader s = new Shader(); s.name = name; return s; }
-		public bool isSupported { get { return true; } }
 	}
 
 	public class Material : Object
@@ -32,7 +31,6 @@ namespace UnityEngine
 
 		public Color GetColor(string name) { Color c; return m_colors.TryGetValue(name, out c) ? c : Color.white; }
 		public void SetColor(string name, Color c) { m_colors[name] = c; }
-		public float GetFloat(string name) { float f; return m_floats.TryGetValue(name, out f) ? f : 0f; }
 		public void SetFloat(string name, float f) { m_floats[name] = f; }
 		public Texture GetTexture(string name) { Texture t; return m_textures.TryGetValue(name, out t) ? t : null; }
 		public void SetTexture(string name, Texture t) { m_textures[name] = t; }

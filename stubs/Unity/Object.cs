@@ -15,19 +15,10 @@ namespace UnityEngine
 		public HideFlags hideFlags { get; set; }
 		public int GetInstanceID() { return m_id; }
 
-		public static void Destroy(Object obj) { Engine.Destroy(obj, 0f); }
-		public static void Destroy(Object obj, float t) { Engine.Destroy(obj, t); }
-		public static void DestroyObject(Object obj) { Engine.Destroy(obj, 0f); }
-		public static void DestroyObject(Object obj, float t) { Engine.Destroy(obj, t); }
+		public static void Destroy(Object obj) { Engine.Destroy(obj); }
+		public static void DestroyObject(Object obj) { Engine.Destroy(obj); }
 
 		public static Object Instantiate(Object original) { return Engine.Instantiate(original); }
-		public static Object Instantiate(Object original, Vector3 position, Quaternion rotation)
-		{
-			Object o = Engine.Instantiate(original);
-			Transform t = o is GameObject ? ((GameObject)o).transform : (o is Component ? ((Component)o).transform : null);
-			if (t != null) { t.position = position; t.rotation = rotation; }
-			return o;
-		}
 		public static T Instantiate<T>(T original) where T : Object { return (T)Engine.Instantiate(original); }
 
 		public static Object FindObjectOfType(Type type)
@@ -37,7 +28,6 @@ namespace UnityEngine
 		}
 		// like Unity, the array is of the type asked for, so "as Camera[]" works
 		public static Object[] FindObjectsOfType(Type type) { return (Object[])Engine.TypedArray(new List<Object>(Engine.FindObjects(type)), type); }
-		public static T FindObjectOfType<T>() where T : Object { return (T)FindObjectOfType(typeof(T)); }
 
 		internal Object CloneObject() { Object o = (Object)MemberwiseClone(); o.m_id = ++s_nextId; return o; }
 

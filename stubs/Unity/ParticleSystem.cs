@@ -13,20 +13,15 @@ namespace UnityEngine
 			public Color32 color { get; set; }
 			public float size { get; set; }
 			public float lifetime { get; set; }
-			public float rotation { get; set; }
 		}
 
 		readonly List<Particle> m_particles = new List<Particle>();
-		bool m_playing = true;
 
 		public int particleCount { get { return m_particles.Count; } }
-		public bool isPlaying { get { return m_playing; } }
-		public bool loop { get; set; } = true;
 		public float startLifetime { get; set; } = 5f;
 		public float startSpeed { get; set; } = 5f;
 		public float startSize { get; set; } = 1f;
 		public Color startColor { get; set; } = Color.white;
-		public float duration { get; set; } = 5f;
 		public int maxParticles { get; set; } = 1000;
 
 		public void Emit(int count)
@@ -38,12 +33,6 @@ namespace UnityEngine
 				p.velocity = transform.forward * startSpeed;
 				m_particles.Add(p);
 			}
-		}
-		public void Emit(Vector3 position, Vector3 velocity, float size, float lifetime, Color32 color)
-		{
-			Particle p = new Particle();
-			p.position = position; p.velocity = velocity; p.size = size; p.lifetime = lifetime; p.color = color;
-			m_particles.Add(p);
 		}
 		public int GetParticles(Particle[] particles)
 		{
@@ -57,7 +46,5 @@ namespace UnityEngine
 			for (int i = 0; i < size && i < particles.Length; i++) m_particles.Add(particles[i]);
 		}
 		public void Clear() { m_particles.Clear(); }
-		public void Play() { m_playing = true; }
-		public void Stop() { m_playing = false; }
 	}
 }

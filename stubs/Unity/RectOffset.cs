@@ -11,8 +11,6 @@ namespace UnityEngine
 		public int horizontal { get { return left + right; } }
 		public int vertical { get { return top + bottom; } }
 
-		public Rect Add(Rect r) { return new Rect(r.x - left, r.y - top, r.width + horizontal, r.height + vertical); }
-		public Rect Remove(Rect r) { return new Rect(r.x + left, r.y + top, r.width - horizontal, r.height - vertical); }
 		public override string ToString() { return string.Format("RectOffset (l:{0} r:{1} t:{2} b:{3})", left, right, top, bottom); }
 	}
 }

@@ -10,7 +10,6 @@ namespace UnityEngine
 	public class TextAsset : Object
 	{
 		byte[] m_bytes;
-		public TextAsset() { m_bytes = new byte[0]; }
 		internal TextAsset(string name, byte[] bytes) { this.name = name; m_bytes = bytes; }
 		public byte[] bytes { get { return m_bytes; } }
 		public string text
@@ -75,7 +74,6 @@ namespace UnityEngine
 			asset.name = Path.GetFileNameWithoutExtension(file);
 			return systemTypeInstance.IsInstanceOfType(asset) ? asset : null;
 		}
-		public static T Load<T>(string path) where T : Object { return (T)Load(path, typeof(T)); }
 		public static AsyncOperation UnloadUnusedAssets() { AsyncOperation op = new AsyncOperation(); op.isDone = true; return op; }
 	}
 }

@@ -7,8 +7,6 @@ namespace UnityEngine
 {
 	public class Font : Object
 	{
-		public Material material { get; set; }
-		public int fontSize { get; set; }
 	}
 
 	public class TextMesh : Component
@@ -16,11 +14,7 @@ namespace UnityEngine
 		public string text { get; set; } = "";
 		public float characterSize { get; set; } = 1f;
 		public TextAnchor anchor { get; set; }
-		public TextAlignment alignment { get; set; }
-		public Font font { get; set; }
 		public int fontSize { get; set; }
-		public FontStyle fontStyle { get; set; }
-		public Color color { get; set; } = Color.white;
 
 		// the text's extent in its own plane, set by its anchor: 0.1 unit a font pixel at characterSize 1 (font size 0: 13),
 		// characters 0.55 of that wide and lines 1.25 high, as the stand-in's GUIStyle measures text
@@ -36,18 +30,13 @@ namespace UnityEngine
 			}
 		}
 	}
-	public enum TextAlignment { Left, Center, Right }
 
 	public class GUITexture : Behaviour
 	{
 		public Texture texture { get; set; }
-		public Color color { get; set; } = new Color(0.5f, 0.5f, 0.5f, 0.5f);
 	}
 
-	public class Skybox : Behaviour
-	{
-		public Material material { get; set; }
-	}
+	public class Skybox : Behaviour { }
 
 	// its time runs (at its speed) while it is enabled
 	public sealed class AnimationState
@@ -60,22 +49,18 @@ namespace UnityEngine
 		public float length { get; set; }
 		public float weight { get; set; }
 		public bool enabled { get { return m_enabled; } set { time = time; m_enabled = value; } }
-		public WrapMode wrapMode { get; set; }
 		public AnimationClip clip { get; set; }
 	}
 
 	public class AnimationClip : Object
 	{
 		public float length { get; set; }
-		public WrapMode wrapMode { get; set; }
 	}
 
 	// clips are named states; playing one enables its state (and stops the others)
 	public class Animation : Behaviour, IEnumerable
 	{
 		readonly List<AnimationState> m_states = new List<AnimationState>();
-		public AnimationClip clip { get; set; }
-		public WrapMode wrapMode { get; set; }
 		public bool isPlaying { get { return m_states.Exists(s => s.enabled); } }
 
 		public AnimationState this[string name]
@@ -90,7 +75,6 @@ namespace UnityEngine
 		}
 		public IEnumerator GetEnumerator() { return m_states.GetEnumerator(); }
 		public bool IsPlaying(string name) { AnimationState s = this[name]; return s != null && s.enabled; }
-		public bool Play() { return m_states.Count > 0 && Play(m_states[0].name); }
 		public bool Play(string name)
 		{
 			AnimationState s = this[name];
@@ -100,11 +84,8 @@ namespace UnityEngine
 			return true;
 		}
 		public void CrossFade(string name) { Play(name); }
-		public void CrossFade(string name, float fadeLength) { Play(name); }
 		public void Stop() { foreach (AnimationState s in m_states) { s.enabled = false; s.time = 0f; } }
-		public void Stop(string name) { AnimationState s = this[name]; if (s != null) { s.enabled = false; s.time = 0f; } }
 		public void Rewind() { foreach (AnimationState s in m_states) s.time = 0f; }
-		public void Rewind(string name) { AnimationState s = this[name]; if (s != null) s.time = 0f; }
 	}
 
 	public struct Keyframe
@@ -113,7 +94,6 @@ namespace UnityEngine
 		public float value { get; set; }
 		public float inTangent { get; set; }
 		public float outTangent { get; set; }
-		public Keyframe(float time, float value) : this(time, value, 0f, 0f) { }
 		public Keyframe(float time, float value, float inTangent, float outTangent) { this.time = time; this.value = value; this.inTangent = inTangent; this.outTangent = outTangent; }
 	}
 
@@ -124,8 +104,6 @@ namespace UnityEngine
 		readonly List<Keyframe> m_keys = new List<Keyframe>();
 		public AnimationCurve() { }
 		public AnimationCurve(params Keyframe[] keys) { m_keys.AddRange(keys); m_keys.Sort((a, b) => a.time.CompareTo(b.time)); }
-		public Keyframe[] keys { get { return m_keys.ToArray(); } set { m_keys.Clear(); m_keys.AddRange(value); } }
-		public int length { get { return m_keys.Count; } }
 
 		public int AddKey(Keyframe key)
 		{
@@ -134,7 +112,6 @@ namespace UnityEngine
 			m_keys.Insert(i, key);
 			return i;
 		}
-		public int AddKey(float time, float value) { return AddKey(new Keyframe(time, value)); }
 
 		public float Evaluate(float t)
 		{
@@ -148,11 +125,6 @@ namespace UnityEngine
 			return (2f * s3 - 3f * s2 + 1f) * a.value + (s3 - 2f * s2 + s) * a.outTangent * dt + (-2f * s3 + 3f * s2) * b.value + (s3 - s2) * b.inTangent * dt;
 		}
 
-		public static AnimationCurve Linear(float timeStart, float valueStart, float timeEnd, float valueEnd)
-		{
-			float tangent = (valueEnd - valueStart) / (timeEnd - timeStart);
-			return new AnimationCurve(new Keyframe(timeStart, valueStart, 0f, tangent), new Keyframe(timeEnd, valueEnd, tangent, 0f));
-		}
 		public static AnimationCurve EaseInOut(float timeStart, float valueStart, float timeEnd, float valueEnd)
 		{
 			return new AnimationCurve(new Keyframe(timeStart, valueStart, 0f, 0f), new Keyframe(timeEnd, valueEnd, 0f, 0f));
@@ -167,6 +139,5 @@ namespace UnityEngine
 		static int s_level = 3;
 		public static int GetQualityLevel() { return s_level; }
 		public static void SetQualityLevel(int index) { s_level = index; }
-		public static void SetQualityLevel(int index, bool applyExpensiveChanges) { s_level = index; }
 	}
 }

@@ -15,6 +15,5 @@ namespace UnityEngine
 		public static RenderTexture active { get; set; }
 		public int depth { get; set; }
 		public RenderTexture(int width, int height, int depth) { m_width = width; m_height = height; this.depth = depth; }
-		public bool Create() { return true; }
 	}
 }

@@ -11,7 +11,7 @@ using System.Threading.Tasks;
 
 namespace UnityEngine
 {
-	public class WWW : IDisposable
+	public class WWW
 	{
 		// as the engine on a machine that trusts the servers stand-in: the self-signed certificate of its https (CSX) listener
 		// is accepted from loopback hosts only; any other host's certificate is checked as usual
@@ -26,7 +26,6 @@ namespace UnityEngine
 		public string url { get; private set; }
 
 		public WWW(string url) : this(url, null, null) { }
-		public WWW(string url, byte[] postData) : this(url, postData, new Hashtable()) { }
 		public WWW(string url, byte[] postData, Hashtable headers)
 		{
 			this.url = url;
@@ -83,7 +82,6 @@ namespace UnityEngine
 		public float progress { get { return isDone ? 1f : 0f; } }
 		public string error { get { return isDone ? m_error : null; } }
 		public byte[] bytes { get { return isDone ? m_bytes : new byte[0]; } }
-		public int size { get { return bytes.Length; } }
 		public string text
 		{
 			get
@@ -94,8 +92,6 @@ namespace UnityEngine
 			}
 		}
 		public Texture2D texture { get { Texture2D t = new Texture2D(2, 2); t.LoadImage(bytes); return t; } }
-		public AssetBundle assetBundle { get { return AssetBundle.CreateFromMemory(bytes).assetBundle; } }
-		public void Dispose() { }
 
 		public static string EscapeURL(string s) { return WebUtility.UrlEncode(s); }
 		public static string UnEscapeURL(string s) { return WebUtility.UrlDecode(s); }

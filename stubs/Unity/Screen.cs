@@ -1,4 +1,4 @@
-// Stand-in for UnityEngine.Screen and Resolution (Unity engine replacement): a 1280x720 window.
+// Stand-in for UnityEngine.Screen and Resolution (Unity engine replacement): a 1920x1080 window, as a zSpace display.
 namespace UnityEngine
 {
 	public struct Resolution
@@ -9,8 +9,8 @@ namespace UnityEngine
 
 	public static class Screen
 	{
-		public static int width { get; private set; } = 1280;
-		public static int height { get; private set; } = 720;
+		public static int width { get; private set; } = 1920;
+		public static int height { get; private set; } = 1080;
 		public static bool fullScreen { get; set; }
 		public static bool showCursor { get; set; } = true;
 		public static Resolution currentResolution { get { Resolution r = new Resolution(); r.width = width; r.height = height; return r; } }

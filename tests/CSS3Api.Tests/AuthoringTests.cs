@@ -51,7 +51,7 @@ public class AuthoringTests : ProgramTest
 		Color before = mark.markData.getMarkColor();
 		Engine.Click(Engine.Controls.Last(c => c.Owner == "MarkManagerGUI" && c.Kind == "Button").Index);
 		Rect spectrum = Engine.Controls.Last(c => c.Owner == "MarkManagerGUI" && c.Kind == "Box" && c.Rect.width == 225f && c.Rect.height == 190f).Rect;
-		Engine.MouseMove(spectrum.x + 60f, 720f - (spectrum.y + 60f));
+		Engine.MouseMove(spectrum.x + 60f, Screen.height - (spectrum.y + 60f));
 		Engine.MouseClick(0);
 		Assert.NotEqual(before, mark.markData.getMarkColor());
 		// a second part marked next: its own mark, born in the first colour (the picker closed first)
@@ -64,7 +64,7 @@ public class AuthoringTests : ProgramTest
 		Assert.NotEqual(mark.renderer.material.color, marks.currentMarks[1].renderer.material.color);
 		// a click on the first mark (where it lies off the parts) edits it
 		BoxCollider box = (BoxCollider)mark.collider;
-		Vector3 on = Camera.main.WorldToScreenPoint(mark.transform.TransformPoint(box.center + new Vector3(box.size.x / 4f, 0f, 0f)));
+		Vector3 on = Camera.main.WorldToScreenPoint(mark.transform.TransformPoint(box.center - new Vector3(box.size.x / 4f, 0f, 0f)));
 		Engine.MouseMove(on.x, on.y);
 		Engine.Frame();
 		Engine.MouseClick(0);
@@ -88,10 +88,10 @@ public class AuthoringTests : ProgramTest
 
 	static void Drag(float x0, float y0, float x1, float y1)
 	{
-		Engine.MouseMove(x0, 720f - y0);
+		Engine.MouseMove(x0, Screen.height - y0);
 		Engine.Frame();
 		Engine.MouseDown(0); Engine.Frame();
-		for (int k = 1; k <= 5; k++) { Engine.MouseMove(x0 + (x1 - x0) * k / 5f, 720f - (y0 + (y1 - y0) * k / 5f)); Engine.Frame(); }
+		for (int k = 1; k <= 5; k++) { Engine.MouseMove(x0 + (x1 - x0) * k / 5f, Screen.height - (y0 + (y1 - y0) * k / 5f)); Engine.Frame(); }
 		Engine.MouseUp(0); Engine.Frames(2);
 	}
 
@@ -120,10 +120,10 @@ public class AuthoringTests : ProgramTest
 		Color before = note.annotationData.GetBGColor();
 		Engine.Click(Engine.Controls.Last(c => c.Owner == "Annotation" && c.Kind == "Button" && c.Rect.width == 34f).Index);
 		Rect spectrum = Engine.Controls.Last(c => c.Owner == "Annotation" && c.Kind == "Box" && c.Rect.width == 225f && c.Rect.height == 190f).Rect;
-		Engine.MouseMove(spectrum.x + 60f, 720f - (spectrum.y + 60f));
+		Engine.MouseMove(spectrum.x + 60f, Screen.height - (spectrum.y + 60f));
 		Engine.MouseClick(0);
 		Assert.NotEqual(before, note.annotationData.GetBGColor());
-		Engine.MouseMove(760f, 720f - 380f); // a click off the picker closes it
+		Engine.MouseMove(760f, Screen.height - 380f); // a click off the picker closes it
 		Engine.MouseClick(0);
 		// pin it to a part
 		Engine.Click(Tool(3));

@@ -37,7 +37,7 @@ public class PresentationTests : ProgramTest
 
 	static void Thumb(int i)
 	{
-		Engine.MouseMove(43f, 720f - (135f + 100f * i));
+		Engine.MouseMove(43f, Screen.height - (135f + 100f * i));
 		Engine.MouseClick(0);
 		Engine.Wait(2f);
 	}
@@ -69,9 +69,9 @@ public class PresentationTests : ProgramTest
 		SlideData added = pm.slides[3];
 		Assert.Equal("0,-0.1,-1.5", added.presentationSlide.cameraPosition);
 		// reorder: drag it to the top
-		Engine.MouseMove(43f, 720f - 435f);
+		Engine.MouseMove(43f, Screen.height - 435f);
 		Engine.MouseDown(0); Engine.Frame();
-		for (int y = 435; y > 100; y -= 50) { Engine.MouseMove(43f, 720f - y); Engine.Frame(); }
+		for (int y = 435; y > 100; y -= 50) { Engine.MouseMove(43f, Screen.height - y); Engine.Frame(); }
 		Engine.MouseUp(0); Engine.Frames(2);
 		Assert.Same(added, pm.slides[0]);
 		// apply: slide 0 takes the view of the old first slide (now second)

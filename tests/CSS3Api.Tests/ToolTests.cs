@@ -96,11 +96,11 @@ public class ToolTests : ProgramTest
 		Assert.Equal(new[] { "Left_Ventricle", "Left_Atrium" }, Selection.selectedObjects.Select(t => t.name));
 
 		ClickPart("Left_Ventricle"); // a plain click starts again
-		Engine.MouseMove(560, 320);
+		Engine.MouseMove(840, 480);
 		Engine.Frame();
 		Engine.MouseDown(0);
 		Engine.Frame();
-		for (int i = 1; i <= 5; i++) { Engine.MouseMove(560 + 28 * i, 320 + 7 * i); Engine.Frame(); }
+		for (int i = 1; i <= 5; i++) { Engine.MouseMove(840 + 42 * i, 480 + 10.5f * i); Engine.Frame(); }
 		Engine.MouseUp(0);
 		Engine.Frames(2);
 		Assert.Equal(new[] { "Left_Ventricle", "Right_Ventricle" }, Selection.selectedObjects.Select(t => t.name).OrderBy(n => n));
@@ -152,10 +152,10 @@ public class ToolTests : ProgramTest
 		Engine.MouseMove(Input.mousePosition.x + 10f, Input.mousePosition.y);
 		Engine.MouseDown(0);
 		Engine.Frame();
-		for (int i = 1; i <= 6; i++) { Engine.MouseMove(650 + 100 * i, 347 - 50 * i); Engine.Frame(); }
+		for (int i = 1; i <= 6; i++) { Engine.MouseMove(1290 + 100 * i, 347 - 50 * i); Engine.Frame(); } // to the trash can, bottom right
 		Engine.Frame();
 		Assert.True((bool)high.GetValue(can));
-		Engine.MouseMove(900, 400);
+		Engine.MouseMove(1350, 600);
 		Engine.Frames(2);
 		Engine.MouseUp(0);
 		Engine.Frames(2);

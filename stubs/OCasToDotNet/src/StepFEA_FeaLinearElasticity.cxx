@@ -5,10 +5,7 @@
 #define C StepFEA_FeaLinearElasticity
 #define T StepFEA_SymmetricTensor43d
 
-// a null select stands for an empty one (nothing chosen), as a null handle does for Opt
-static T Sel(void* p) { return p == nullptr ? T() : Obj<T>(p); }
-
 X_NEW(C, 0)
-OCX void StepFEA_FeaLinearElasticity_Init_1(void* h, void* n, void* t) { Guard([&] { H<C>(h)->Init(Opt<TCollection_HAsciiString>(n), Sel(t)); }); }
+OCX void StepFEA_FeaLinearElasticity_Init_1(void* h, void* n, void* t) { Guard([&] { H<C>(h)->Init(Opt<TCollection_HAsciiString>(n), Sel<T>(t)); }); }
 OCX void* StepFEA_FeaLinearElasticity_FeaConstants_2(void* h) { return Guard<void*>(nullptr, [&] { return New(new T(H<C>(h)->FeaConstants()), "StepFEA.SymmetricTensor43d"); }); }
-OCX void StepFEA_FeaLinearElasticity_SetFeaConstants_3(void* h, void* t) { Guard([&] { H<C>(h)->SetFeaConstants(Sel(t)); }); }
+OCX void StepFEA_FeaLinearElasticity_SetFeaConstants_3(void* h, void* t) { Guard([&] { H<C>(h)->SetFeaConstants(Sel<T>(t)); }); }

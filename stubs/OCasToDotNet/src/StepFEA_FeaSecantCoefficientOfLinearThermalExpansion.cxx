@@ -5,14 +5,11 @@
 #define C StepFEA_FeaSecantCoefficientOfLinearThermalExpansion
 #define T StepFEA_SymmetricTensor23d
 
-// a null select stands for an empty one (nothing chosen), as a null handle does for Opt
-static T Sel(void* p) { return p == nullptr ? T() : Obj<T>(p); }
-
 X_NEW(C, 0)
 OCX void StepFEA_FeaSecantCoefficientOfLinearThermalExpansion_Init_1(void* h, void* n, void* t, double temp)
-{ Guard([&] { H<C>(h)->Init(Opt<TCollection_HAsciiString>(n), Sel(t), temp); }); }
+{ Guard([&] { H<C>(h)->Init(Opt<TCollection_HAsciiString>(n), Sel<T>(t), temp); }); }
 OCX void* StepFEA_FeaSecantCoefficientOfLinearThermalExpansion_FeaConstants_2(void* h)
 { return Guard<void*>(nullptr, [&] { return New(new T(H<C>(h)->FeaConstants()), "StepFEA.SymmetricTensor23d"); }); }
-OCX void StepFEA_FeaSecantCoefficientOfLinearThermalExpansion_SetFeaConstants_3(void* h, void* t) { Guard([&] { H<C>(h)->SetFeaConstants(Sel(t)); }); }
+OCX void StepFEA_FeaSecantCoefficientOfLinearThermalExpansion_SetFeaConstants_3(void* h, void* t) { Guard([&] { H<C>(h)->SetFeaConstants(Sel<T>(t)); }); }
 X_GETV(double, C, ReferenceTemperature, 4)
 X_SETV(double, double, C, SetReferenceTemperature, 5)

@@ -5,10 +5,7 @@
 #define C StepFEA_FeaShellBendingStiffness
 #define T StepFEA_SymmetricTensor42d
 
-// a null select stands for an empty one (nothing chosen), as a null handle does for Opt
-static T Sel(void* p) { return p == nullptr ? T() : Obj<T>(p); }
-
 X_NEW(C, 0)
-OCX void StepFEA_FeaShellBendingStiffness_Init_1(void* h, void* n, void* t) { Guard([&] { H<C>(h)->Init(Opt<TCollection_HAsciiString>(n), Sel(t)); }); }
+OCX void StepFEA_FeaShellBendingStiffness_Init_1(void* h, void* n, void* t) { Guard([&] { H<C>(h)->Init(Opt<TCollection_HAsciiString>(n), Sel<T>(t)); }); }
 OCX void* StepFEA_FeaShellBendingStiffness_FeaConstants_2(void* h) { return Guard<void*>(nullptr, [&] { return New(new T(H<C>(h)->FeaConstants()), "StepFEA.SymmetricTensor42d"); }); }
-OCX void StepFEA_FeaShellBendingStiffness_SetFeaConstants_3(void* h, void* t) { Guard([&] { H<C>(h)->SetFeaConstants(Sel(t)); }); }
+OCX void StepFEA_FeaShellBendingStiffness_SetFeaConstants_3(void* h, void* t) { Guard([&] { H<C>(h)->SetFeaConstants(Sel<T>(t)); }); }

@@ -6,6 +6,8 @@
 
 // a handle argument the caller may leave null
 template <class T> Handle(T) Opt(void* p) { return p == nullptr ? Handle(T)() : H<T>(p); }
+// a select (a plain object) the caller may leave null: an empty one
+template <class T> T Sel(void* p) { return p == nullptr ? T() : Obj<T>(p); }
 
 // Pkg_Class_Method_N, with the class given by a macro too
 #define X_CAT(C, M, N) C##_##M##_##N

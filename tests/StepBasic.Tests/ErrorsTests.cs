@@ -22,6 +22,8 @@ public class ErrorsTests
         Assert.Equal("raised", Standard.Failure.Caught().GetMessageString());
         new Standard.Failure("again").Reraise();
         Assert.Equal("again", Standard.Failure.Caught().GetMessageString());
+        new Standard.Failure("jumped").Jump();
+        Assert.Equal("jumped", Standard.Failure.Caught().GetMessageString());
 
         var sphere = new BRepPrimAPI.MakeSphere(-1); // refused by OCCT with a failure that has no message of its own
         Assert.Null(sphere.Solid()); // a call on the null result does not replace the cause

@@ -29,6 +29,8 @@ public class HealingFilletTests
         stripe.FirstParameters(out double first, out double last);
         Assert.Equal(3, stripe.Choix());
         Assert.Equal(0.75, last);
+        stripe.Reset(); // a new stripe has no spine to reset: refused, not a crash
+        Assert.Equal("null field", Standard.Failure.Caught().GetMessageString());
         Assert.NotNull(new ChFiKPart.ComputeData());
     }
 }

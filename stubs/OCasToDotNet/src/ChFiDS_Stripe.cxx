@@ -6,7 +6,8 @@
 #define C ChFiDS_Stripe
 
 X_NEW(C, 0)
-OCX void ChFiDS_Stripe_Reset_1(void* h) { Guard([&] { H<C>(h)->Reset(); }); }
+// 7.6 resets the spine too, which a new stripe does not have and the wrappers cannot set: refused without one
+OCX void ChFiDS_Stripe_Reset_1(void* h) { Guard([&] { Must(H<C>(h)->Spine()); H<C>(h)->Reset(); }); }
 X_GETH(C, SetOfSurfData, 2)
 X_GETH(C, Spine, 3)
 X_GETV(int, C, Choix, 6)

@@ -1,7 +1,10 @@
 // Replacement for OCasToDotNet: Standard.Failure (job B17). An OCCT exception cannot cross into
 // .NET, so Raise, Reraise and Jump end in the library's catch, and Caught (which OCCT 7.6 no longer
 // has) answers the last failure caught there; a null handle refused after it does not replace it.
+// Debian's OCCT converts signals: Jump goes to the innermost Standard_ErrorHandler, so Jump is given one
+#define OCC_CONVERT_SIGNALS
 #include "OCasToDotNet.hxx"
+#include <Standard_ErrorHandler.hxx>
 
 static thread_local Handle(Standard_Failure) theCaught;
 
@@ -25,5 +28,5 @@ OCX void Standard_Failure_Reraise_6(void* h) { Guard([&] { F(h)->Reraise(); }); 
 OCX void Standard_Failure_Reraise_7(void* h, const char* s) { Guard([&] { F(h)->Reraise(s); }); }
 OCX void Standard_Failure_Raise_9(const char* s) { Guard([&] { Standard_Failure::Raise(s); }); }
 OCX void* Standard_Failure_NewInstance_11(const char* s) { return Guard<void*>(nullptr, [&] { return OcxTransient(Standard_Failure::NewInstance(s)); }); }
-OCX void Standard_Failure_Jump_12(void* h) { Guard([&] { F(h)->Jump(); }); }
+OCX void Standard_Failure_Jump_12(void* h) { Guard([&] { OCC_CATCH_SIGNALS F(h)->Jump(); }); }
 OCX void* Standard_Failure_Caught_13() { return OcxTransient(theCaught); }

@@ -73,8 +73,7 @@ public static class Scene
 		GameObject dataSetup = Make("DataSetup", root, typeof(DataManger), typeof(SaveDataFile), typeof(EditLabels), typeof(FilterTerms), typeof(EditTags),
 			typeof(EditChallengeDifficulty), typeof(GetThumbnail), typeof(SetSkybox), typeof(SetupDataGUI));
 		Off(dataSetup, typeof(DataManger), typeof(EditLabels), typeof(EditTags), typeof(EditChallengeDifficulty), typeof(GetThumbnail), typeof(SetSkybox));
-		GameObject video = Make("VideoCapture", root, typeof(VideoCaptureManager_v2), typeof(AudioInput), typeof(MovieCapture));
-		Off(video, typeof(VideoCaptureManager_v2));
+		Make("VideoCapture", root, typeof(VideoCaptureManager_v2), typeof(AudioInput), typeof(MovieCapture)); // its Start turns it off unless enabled
 
 		// zSpace: the device, its stereo rig and the VR settings windows
 		GameObject zs = Make("zSCore", root, typeof(ZSCore), typeof(zSCore_Delegate), typeof(StereoSettingGUI), typeof(ThreeDMouse), typeof(StereoSettings), typeof(VRAutoAdjust), typeof(VRRatio));

@@ -37,6 +37,7 @@ public class LoadContent : MonoBehaviour {
 	private DrawSessionManager sessionManagerGUI;
 
 	private Dictionary<string, GameObject> childrenBackup = new Dictionary<string, GameObject>();
+	private GameObject modelRootBackup;
 
 	public delegate void ProcessUpdateEvent(string processName, float progress, string currentAction);
 	public event ProcessUpdateEvent ProcessUpdate;
@@ -258,6 +259,7 @@ public class LoadContent : MonoBehaviour {
 		
 		//reload original data
 		if (childrenBackup.Count > 0) {
+			CSModelManager.modelRoot = modelRootBackup;
 			CSModelManager.children.Clear();
 			foreach (KeyValuePair<string, GameObject> pair in childrenBackup) {
 				CSModelManager.children.Add(pair.Key, pair.Value);
@@ -647,6 +649,7 @@ public class LoadContent : MonoBehaviour {
 		
 		ProcessUpdate("loadModel", 0.5f, "Instantiating game object...");
 		yield return null;
+		if (hidden) modelRootBackup = CSModelManager.modelRoot;
 		CSModelManager.modelRoot = Instantiate (CSModelManager.currentBundle.mainAsset) as GameObject;
 
 		if (hidden) {

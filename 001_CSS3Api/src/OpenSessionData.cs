@@ -7,22 +7,20 @@ public class OpenSessionData : MonoBehaviour
 	public List<ListItem> sessionsListToDisplay = new List<ListItem>();
 
 	private OpenSessionGUI openSessionGUI;
-	private string lastSearch = string.Empty;
 
 	void Awake()
 	{
 		openSessionGUI = FindObjectOfType(typeof(OpenSessionGUI)) as OpenSessionGUI;
 	}
 
-	//called when the list of sessions has been read again
+	//called when the list of sessions has been read again, which empties the window's search box
 	public void UpdateLists()
 	{
-		FilterList(lastSearch);
+		FilterList(string.Empty);
 	}
 
 	public void FilterList(string search)
 	{
-		lastSearch = search;
 		string[] words = search.ToLower().Split(new char[] { ' ', ',' }, System.StringSplitOptions.RemoveEmptyEntries);
 
 		sessionsListToDisplay.Clear();

@@ -97,12 +97,12 @@ namespace UnityEngine
 		/// <summary>The controls the last OnGUI repaint pass drew, in order.</summary>
 		public static IList<GUIControl> Controls { get { return GUI.s_recorded.AsReadOnly(); } }
 
-		/// <summary>Clicks control number i of Controls: mouse over it, button down one frame, up the next (two frames run).</summary>
+		/// <summary>Clicks control number i of Controls: the mouse arrives over it for a frame, then button down one frame, up the next (three frames run).</summary>
 		public static void Click(int index)
 		{
 			GUIControl c = GUI.s_recorded[index];
 			GUI.s_forced = c;
-			MouseMove(c.Rect.center.x, Screen.height - c.Rect.center.y);
+			MouseMove(c.Rect.center.x, Screen.height - c.Rect.center.y); Frame();
 			MouseDown(0); Frame();
 			MouseUp(0); Frame();
 			GUI.s_forced = null;
@@ -128,14 +128,14 @@ namespace UnityEngine
 		/// <summary>The text field that has the keyboard focus (the last one clicked) gets this text (replacing its content); one frame runs.</summary>
 		public static void Type(string text) { GUI.s_typed = text; Frame(); }
 
-		/// <summary>Drags slider/scrollbar control i to value (mouse down at the value's place, up the next frame).</summary>
+		/// <summary>Drags slider/scrollbar control i to value (the mouse arrives at the value's place, down the next frame, up the one after).</summary>
 		public static void Slide(int index, float value)
 		{
 			GUIControl c = GUI.s_recorded[index];
 			float t = c.Max != c.Min ? Mathf.Clamp01((value - c.Min) / (c.Max - c.Min)) : 0f;
 			Vector2 p = c.Kind.StartsWith("Vertical") ? new Vector2(c.Rect.center.x, c.Rect.y + t * c.Rect.height) : new Vector2(c.Rect.x + t * c.Rect.width, c.Rect.center.y);
 			GUI.s_forced = c;
-			MouseMove(p.x, Screen.height - p.y);
+			MouseMove(p.x, Screen.height - p.y); Frame();
 			MouseDown(0); Frame();
 			MouseUp(0); Frame();
 			GUI.s_forced = null;

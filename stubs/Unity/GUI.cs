@@ -24,10 +24,15 @@ namespace UnityEngine
 		static List<GUIControl> s_current = new List<GUIControl>();
 		internal static GUIControl s_forced, s_hot, s_focus, s_downCandidate;
 		internal static string s_typed;
-		static string s_nextName, s_focusName, s_owner = "";
+		static string s_nextName, s_focusName;
+		internal static string s_owner = "";
 		internal static EventType s_pass = EventType.Repaint;
 		static readonly Stack<Vector2> s_groups = new Stack<Vector2>();
+		static readonly Stack<Rect> s_clips = new Stack<Rect>();
 		internal static Vector2 s_offset;
+		static readonly Rect NoClip = new Rect(-1E+06f, -1E+06f, 2E+06f, 2E+06f);
+		static Rect s_clip = NoClip; // the visible part of the scroll views drawn in, on the screen
+		static bool s_wheelUsed;
 
 		internal static void Reset()
 		{
@@ -64,12 +69,12 @@ namespace UnityEngine
 			Event.current = new Event();
 			Event.current.type = type;
 			s_current = new List<GUIControl>();
-			tooltip = "";
+			tooltip = ""; s_wheelUsed = false;
 			foreach (MonoBehaviour b in guis)
 			{
 				if (b.m_destroyed || !b.m_live || !b.m_started) continue;
 				s_skin = s_defaultSkin; matrix = Matrix4x4.identity; color = backgroundColor = Color.white; enabled = true; changed = false;
-				s_groups.Clear(); s_offset = Vector2.zero; GUILayout.ResetLayout();
+				s_groups.Clear(); s_clips.Clear(); s_offset = Vector2.zero; s_clip = NoClip; GUILayout.ResetLayout();
 				s_owner = b.GetType().Name;
 				Engine.CallMethod(b, "OnGUI", null, false);
 			}
@@ -89,8 +94,10 @@ namespace UnityEngine
 		internal static GUIControl Add(string kind, Rect r, string text, bool clickable, string value)
 		{
 			GUIControl c = new GUIControl();
-			c.Kind = kind; c.Text = text ?? ""; c.Rect = ToAbs(r); c.Clickable = clickable && enabled; c.Value = value; c.Owner = s_owner; c.Name = s_nextName;
+			c.Kind = kind; c.Text = text ?? ""; c.Rect = Intersect(ToAbs(r), s_clip); c.Clickable = clickable && enabled; c.Value = value; c.Owner = s_owner; c.Name = s_nextName;
 			s_nextName = null;
+			// as in the engine, what lies outside a scroll view's visible rect is neither drawn nor hit
+			if (c.Rect.width <= 0f || c.Rect.height <= 0f) { c.Clickable = false; return c; }
 			c.Index = s_current.Count;
 			s_current.Add(c);
 			if (s_focusName != null && c.Name == s_focusName) { s_focus = c; s_focusName = null; }
@@ -200,15 +207,27 @@ namespace UnityEngine
 
 		// ---------- groups, scroll views, windows ----------
 
-		internal static void PushOffset(Vector2 delta) { s_groups.Push(s_offset); s_offset += delta; }
-		internal static void PopOffset() { if (s_groups.Count > 0) s_offset = s_groups.Pop(); }
+		internal static void PushOffset(Vector2 delta) { s_groups.Push(s_offset); s_clips.Push(s_clip); s_offset += delta; }
+		internal static void PopOffset() { if (s_groups.Count > 0) { s_offset = s_groups.Pop(); s_clip = s_clips.Pop(); } }
+
+		static Rect Intersect(Rect a, Rect b) { return Rect.MinMaxRect(Mathf.Max(a.xMin, b.xMin), Mathf.Max(a.yMin, b.yMin), Mathf.Min(a.xMax, b.xMax), Mathf.Min(a.yMax, b.yMax)); }
 
 		public static void BeginGroup(Rect position) { PushOffset(position.position); }
 		public static void BeginGroup(Rect position, string text) { if (!string.IsNullOrEmpty(text)) Box(position, text); BeginGroup(position); }
 		public static void BeginGroup(Rect position, string text, GUIStyle style) { BeginGroup(position, text); }
 		public static void EndGroup() { PopOffset(); }
 
-		public static Vector2 BeginScrollView(Rect position, Vector2 scrollPosition, Rect viewRect) { PushOffset(position.position - scrollPosition); return scrollPosition; }
+		// as in the engine: the wheel over the view scrolls it (a notch, 0.1 of the axis, by 60 pixels), held to its content, which is seen through the view only
+		public static Vector2 BeginScrollView(Rect position, Vector2 scrollPosition, Rect viewRect)
+		{
+			Rect view = Intersect(ToAbs(position), s_clip);
+			if (s_pass == EventType.Repaint && !s_wheelUsed && Input.s_scroll != 0f && view.Contains(MouseGUI)) { scrollPosition.y -= Input.s_scroll * 600f; s_wheelUsed = true; }
+			scrollPosition.x = Mathf.Clamp(scrollPosition.x, 0f, Mathf.Max(0f, viewRect.width - position.width));
+			scrollPosition.y = Mathf.Clamp(scrollPosition.y, 0f, Mathf.Max(0f, viewRect.height - position.height));
+			PushOffset(position.position - scrollPosition);
+			s_clip = view;
+			return scrollPosition;
+		}
 		public static void EndScrollView() { PopOffset(); }
 
 		public static Rect Window(int id, Rect clientRect, WindowFunction func, string text, GUIStyle style)

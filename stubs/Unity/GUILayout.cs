@@ -19,16 +19,19 @@ namespace UnityEngine
 	public static class GUILayout
 	{
 		// fit: a column in a row, as wide as its content (the engine gives a row's room to its flexible spaces first)
-		class Group { public Rect area; public bool horizontal, fit; public float cursor, extent; public bool pushedOffset; public GUILayoutOption[] options; public int kind; }
+		class Group { public Rect area; public bool horizontal, fit; public float cursor, extent; public bool pushedOffset; public GUILayoutOption[] options; public int kind; public string view; }
 
 		const float Spacing = 0f; // the blank skins' styles have no margins
 		static readonly Stack<Group> s_stack = new Stack<Group>();
 		static Group s_root;
 		internal static Rect s_lastRect;
+		// a scroll view's content height, from its last layout (the engine has it from its layout pass), by script and order
+		static readonly Dictionary<string, float> s_contentHeights = new Dictionary<string, float>();
+		static int s_views;
 
 		internal static void ResetLayout()
 		{
-			s_stack.Clear();
+			s_stack.Clear(); s_views = 0;
 			s_root = new Group();
 			s_root.area = new Rect(0f, 0f, Screen.width, Screen.height);
 		}
@@ -83,6 +86,7 @@ namespace UnityEngine
 			if (s_stack.Count == 0) return;
 			Group g = s_stack.Pop();
 			if (g.pushedOffset) GUI.PopOffset();
+			if (g.view != null) s_contentHeights[g.view] = g.cursor;
 			float used = Mathf.Max(0f, g.cursor - Spacing);
 			Vector2 size = g.kind == 2 ? g.area.size : (g.horizontal ? new Vector2(used, g.extent) : new Vector2(g.extent, used));
 			if (g.kind != 1) Next(size.x, size.y, g.options);
@@ -117,7 +121,10 @@ namespace UnityEngine
 		{
 			Begin(false, options);
 			Group g = s_stack.Peek();
-			GUI.BeginScrollView(g.area, scrollPosition, g.area);
+			g.view = GUI.s_owner + "#" + s_views++;
+			float content;
+			if (!s_contentHeights.TryGetValue(g.view, out content)) content = g.area.height + scrollPosition.y;
+			scrollPosition = GUI.BeginScrollView(g.area, scrollPosition, new Rect(0f, 0f, g.area.width, content));
 			g.pushedOffset = true; g.kind = 2;
 			g.area = new Rect(0f, 0f, g.area.width, g.area.height);
 			return scrollPosition;

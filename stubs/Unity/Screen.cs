@@ -13,7 +13,8 @@ namespace UnityEngine
 		public static int height { get; private set; } = 1080;
 		public static bool fullScreen { get; set; }
 		public static bool showCursor { get; set; } = true;
-		public static Resolution currentResolution { get { Resolution r = new Resolution(); r.width = width; r.height = height; return r; } }
+		// the display's: its own 1920x1080 under a window, the mode full screen gave it
+		public static Resolution currentResolution { get { Resolution r = new Resolution(); r.width = fullScreen ? width : 1920; r.height = fullScreen ? height : 1080; return r; } }
 		public static void SetResolution(int w, int h, bool full) { width = w; height = h; fullScreen = full; }
 	}
 }

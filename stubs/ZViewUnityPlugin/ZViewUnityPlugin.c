@@ -32,7 +32,8 @@ EXPORT int zsvGetErrorMessage(int err, char *buf, int size) { return err == 0 ? 
 EXPORT int zsvGetMode(void) { return mode; }
 EXPORT void zsvSetMode(int m) { mode = m; }
 EXPORT int zsvIsModeSupported(int m) { return connected && m >= 0 && m <= 2; }
-EXPORT int zsvGetLastMessage(char *buf, int size) { return copyOut(lastMessage, buf, size); }
+/* a message is handed out once, as the application's queue gives it */
+EXPORT int zsvGetLastMessage(char *buf, int size) { int n = copyOut(lastMessage, buf, size); lastMessage[0] = 0; return n; }
 EXPORT int zsvGetRecordingStatus(void) { return recording; }
 EXPORT void zsvClearFlag(int flag) { flags &= ~flag; }
 EXPORT void zsvSetFlag(int flag) { flags |= flag; }

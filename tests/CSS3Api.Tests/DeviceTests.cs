@@ -98,13 +98,13 @@ public class DeviceTests : ProgramTest
 		Assert.Equal(1, PlayerPrefs.GetInt("eyesAreSwapped"));
 	}
 
-	// A34: VR ratio: on a 4:3 screen the 4:3 cytaVio settings are written to the user's profile and the scene restarts
+	// A34: VR ratio: on a 4:3 display the 4:3 cytaVio settings are written to the user's profile and the scene restarts
 	// (the script joins the path with Windows backslashes, so here the file's name carries them)
 	[Fact]
 	public void VRRatioWritesFourThreeSettingsAndRestartsOnAFourThreeScreen()
 	{
 		System.Environment.SetEnvironmentVariable("USERPROFILE", Path.Combine(temp, "profile"));
-		Screen.SetResolution(1024, 768, false);
+		Screen.SetResolution(1024, 768, true); // a 4:3 display mode
 		try { Engine.Frames(3); }
 		finally { System.Environment.SetEnvironmentVariable("USERPROFILE", null); }
 		Assert.Equal(((TextAsset)Resources.Load("VR/Cytavio_Settings_4_3")).text, File.ReadAllText(Path.Combine(temp, "profile\\cytaVio\\Settings.xml")));

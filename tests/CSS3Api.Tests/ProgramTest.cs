@@ -37,6 +37,7 @@ public abstract class ProgramTest : IDisposable
 		LogManager.lockLog = false;
 		LogManager.showLog = false;
 		LogManager.logList.Clear();
+		PathManager.userDocuments = null;
 		Scene.Build();
 		Engine.LoadScene = Scene.Build; // a level load builds the scene again, as the example's Main has it
 	}

@@ -166,6 +166,46 @@ public class SessionTests : ProgramTest
 		OthersAtHome("Pulmonary_Trunk");
 	}
 
+	// A8: a list longer than the window: the wheel over it brings the fifth session into view, which opens; a search emptied
+	// by going back to the menu lists them all again
+	[Fact]
+	public void OpenSessionListScrollsToTheFifthSession()
+	{
+		string[] titles = { "One", "Two", "Three", "Four", "Heart tour" }; // four local sessions and the teacher's web session
+		foreach (string t in titles.Take(4)) LocalSession(t + ".csSession", SessionXml(t, "Heart", "Aorta"));
+		OpenSessionList(true);
+		Engine.Click(Engine.FindControl("Search"));
+		Engine.Type("zzz");
+		Engine.Frame();
+		Click("DrawSessionManager", "Session Manager"); Engine.Wait(1f);
+		Menu("Click here to open a previously saved session");
+		string fifth = titles.Single(t => !Engine.Controls.Any(c => c.Kind == "Label" && c.Text == t)); // the one out of view
+		Rect list = Item(titles.First(t => t != fifth)).Rect;
+		Engine.MouseMove(list.center.x, Screen.height - list.center.y); Engine.Scroll(-1f); Engine.Frame();
+		OpenItem(fifth);
+		Assert.True(Loaded(6));
+		Assert.Equal(fifth, (Object.FindObjectOfType(typeof(SessionManager)) as SessionManager).currentSession.sessionName);
+	}
+
+	// A6/A8: a session of two models, as Add To Session saves it: the one loaded hidden leaves the model root to the one shown,
+	// so stick sends an untouched part of it to its own home
+	[Fact]
+	public void TwoModelSessionKeepsTheShownModelsRoot()
+	{
+		LocalSession("two.csSession", SessionXml("Two", "Lungs", "Trachea").Replace("</CSSession>", "<multiModels><string>Lungs</string><string>Heart</string></multiModels></CSSession>"));
+		OpenSessionList(true);
+		OpenItem("Two");
+		Assert.True(Loaded(3));
+		Engine.Wait(3f);
+		Assert.Equal(2, (Object.FindObjectOfType(typeof(MultiModelManager)) as MultiModelManager).modelStates.Count);
+		Engine.Click("stick");
+		Vector3 p = Camera.main.WorldToScreenPoint(CSModelManager.children["Left_Lung"].transform.position);
+		Engine.MouseMove(p.x, p.y); Engine.Frame();
+		Engine.MouseClick(0);
+		Engine.Wait(2f);
+		OthersAtHome("Trachea");
+	}
+
 	// what the session jobs refuse: adding the model already in the session, opening a web session missing on S3
 	[Fact]
 	public void AlreadyLoadedModelAndMissingWebSessionLeaveTheSceneAsItWas()

@@ -44,10 +44,7 @@ public class ToolTests : ProgramTest
 	// the mouse comes over a control a frame before it clicks it, as a hand moves
 	void ClickTag(string tag)
 	{
-		GUIControl c = Engine.Controls.First(k => k.Owner == "SelectByTags" && k.Text == tag);
-		Engine.MouseMove(c.Rect.center.x, Screen.height - c.Rect.center.y);
-		Engine.Frame();
-		Engine.Click(c.Index);
+		Engine.Click(Engine.Controls.First(k => k.Owner == "SelectByTags" && k.Text == tag).Index);
 		Engine.Frame();
 	}
 

@@ -15,6 +15,8 @@ public class WindowsTests : ProgramTest
 		GUIControl[] icons = Engine.Controls.Where(c => c.Owner == "DrawUpperRightDock" && c.Text == "[]").ToArray();
 		Engine.Click(icons[0].Index);
 		Engine.Wait(0.5f);
+		Rect window = Engine.Controls.First(c => c.Owner == "DrawLog" && c.Kind == "Box").Rect; // the first item logged lies at the list's end
+		Engine.MouseMove(window.center.x, Screen.height - window.center.y); Engine.Scroll(-100f); Engine.Frame();
 		Assert.Contains(Engine.Controls, c => c.Owner == "DrawLog" && c.Text == "Setup for Standalone");
 		Click("DrawLog", "Save Log");
 		Engine.Click(Engine.Controls.First(c => c.Owner == "FileBrowser" && c.Kind == "TextField").Index);
@@ -27,6 +29,8 @@ public class WindowsTests : ProgramTest
 		Assert.True(Screen.fullScreen);
 		Engine.Click(icons[1].Index);
 		Assert.False(Screen.fullScreen);
+		Engine.Click(Engine.Controls.Where(c => c.Owner == "DrawUpperRightDock" && c.Text == "[]").ElementAt(1).Index);
+		Assert.Equal(1920, Screen.width); // full screen again at the display's resolution
 
 		Engine.Press(KeyCode.Escape);
 		Engine.Wait(0.5f);

@@ -79,7 +79,7 @@ namespace UnityEngine
 			ClearScene();
 			QuitRequested = false; Application.loadedLevelName = Application.FirstLevel;
 			Time.s_time = 0f; Time.s_frameCount = 0;
-			Input.Reset(); GUI.Reset(); Screen.SetResolution(1920, 1080, false); PlayerPrefs.Reload();
+			Input.Reset(); GUI.Reset(); Screen.SetResolution(Screen.DisplayWidth, Screen.DisplayHeight, false); PlayerPrefs.Reload();
 		}
 
 		// the scene only, as a level load clears it: time, input, screen and PlayerPrefs go on

@@ -9,12 +9,13 @@ namespace UnityEngine
 
 	public static class Screen
 	{
-		public static int width { get; private set; } = 1920;
-		public static int height { get; private set; } = 1080;
+		internal const int DisplayWidth = 1920, DisplayHeight = 1080;
+		public static int width { get; private set; } = DisplayWidth;
+		public static int height { get; private set; } = DisplayHeight;
 		public static bool fullScreen { get; set; }
 		public static bool showCursor { get; set; } = true;
-		// the display's: its own 1920x1080 under a window, the mode full screen gave it
-		public static Resolution currentResolution { get { Resolution r = new Resolution(); r.width = fullScreen ? width : 1920; r.height = fullScreen ? height : 1080; return r; } }
+		// the display's: its own size under a window, the mode full screen gave it
+		public static Resolution currentResolution { get { Resolution r = new Resolution(); r.width = fullScreen ? width : DisplayWidth; r.height = fullScreen ? height : DisplayHeight; return r; } }
 		public static void SetResolution(int w, int h, bool full) { width = w; height = h; fullScreen = full; }
 	}
 }

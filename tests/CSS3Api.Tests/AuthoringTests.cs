@@ -4,12 +4,6 @@ using Xunit;
 
 public class AuthoringTests : ProgramTest
 {
-	static void Point(string part)
-	{
-		Vector3 p = Camera.main.WorldToScreenPoint(CSModelManager.children[part].transform.position);
-		Engine.MouseMove(p.x, p.y);
-	}
-
 	// A21: alt-click the label tool, pick a part with the pointer, type its label, restore the default
 	[Fact]
 	public void LabelToolRenamesAPartInTheSession()
@@ -20,9 +14,7 @@ public class AuthoringTests : ProgramTest
 		Engine.KeyUp(KeyCode.LeftAlt);
 		Engine.Wait(1f);
 		Engine.Click(Engine.Controls.First(c => c.Owner == "objectLabel_Edit" && c.Kind == "Button" && c.Text == "").Index);
-		Point("Aorta");
-		Engine.MouseClick(0);
-		Engine.Frame();
+		ClickPart("Aorta");
 		Engine.Click(Engine.Controls.First(c => c.Owner == "objectLabel_Edit" && c.Kind == "TextField").Index);
 		Engine.Type("Great artery");
 		CustomLabel custom = ((SessionManager)Object.FindObjectOfType(typeof(SessionManager))).currentSession.customLabels.Single();
@@ -39,8 +31,7 @@ public class AuthoringTests : ProgramTest
 		PresentationTests.StartDemo();
 		MarkManager marks = (MarkManager)Object.FindObjectOfType(typeof(MarkManager));
 		Engine.Click("mark");
-		Point("Left_Ventricle");
-		Engine.MouseClick(0);
+		ClickPart("Left_Ventricle");
 		Engine.Wait(1f);
 		Mark mark = marks.currentMarks.Single();
 		Assert.Equal("Left ventricle", mark.GetComponent<TextMesh>().text);
@@ -56,8 +47,7 @@ public class AuthoringTests : ProgramTest
 		Assert.NotEqual(before, mark.markData.getMarkColor());
 		// a second part marked next: its own mark, born in the first colour (the picker closed first)
 		Engine.Click(Engine.Controls.Last(c => c.Owner == "MarkManagerGUI" && c.Kind == "Button").Index);
-		Point("Left_Atrium");
-		Engine.MouseClick(0);
+		ClickPart("Left_Atrium");
 		Engine.Wait(1f);
 		Assert.Equal(2, marks.currentMarks.Count);
 		Assert.Equal(before, marks.currentMarks[1].markData.getMarkColor());
@@ -127,8 +117,7 @@ public class AuthoringTests : ProgramTest
 		Engine.MouseClick(0);
 		// pin it to a part
 		Engine.Click(Tool(3));
-		Point("Right_Atrium");
-		Engine.MouseClick(0);
+		ClickPart("Right_Atrium");
 		Assert.True(note.annotationData.isPinned);
 		Assert.Same(CSModelManager.children["Right_Atrium"], note.annotationData.GetPinnedObject());
 		// alt-click: clear all annotations

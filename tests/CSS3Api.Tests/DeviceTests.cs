@@ -139,10 +139,7 @@ public class DeviceTests : ProgramTest
 		Assert.True(Engine.RunUntil(() => CSModelManager.children.Count == 6 && CSModelManager.children.Values.All(g => g != null && g.GetComponent<MoveMeTo_cs>() == null), 20f)); // this run's parts, placed
 		Engine.Wait(1f); // the loading window closes
 		Assert.Equal("Stylus", ZS_Stylus.GetStylus().name);
-		GameObject part = CSModelManager.children["Aorta"];
-		Vector3 p = Camera.main.WorldToScreenPoint(part.transform.position);
-		Engine.MouseMove(p.x, p.y); Engine.Frame();
-		Engine.MouseClick(0); Engine.Frames(2);
-		Assert.Equal(new[] { part.transform }, Find<ManageSelection>().selectedObjects);
+		ClickPart("Aorta"); Engine.Frame();
+		Assert.Equal(new[] { CSModelManager.children["Aorta"].transform }, Find<ManageSelection>().selectedObjects);
 	}
 }

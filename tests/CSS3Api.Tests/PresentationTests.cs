@@ -22,15 +22,10 @@ public class PresentationTests : ProgramTest
 	}
 
 	// log in from the upper-right dock
-	public static void LogIn()
+	static void LogInFromTheDock()
 	{
 		Engine.Click(Engine.Controls.First(c => c.Owner == "DrawUpperRightDock" && c.Text == "Login").Index);
-		Engine.Wait(1f);
-		Engine.Click(Engine.Controls.First(c => c.Kind == "TextField").Index);
-		Engine.Type("teacher@example.com");
-		Engine.Click(Engine.Controls.First(c => c.Kind == "PasswordField").Index);
-		Engine.Type("teacher");
-		Engine.Click(Engine.Controls.First(c => c.Owner == "DrawLoginWindow" && c.Text == "Login").Index);
+		LogIn();
 		Assert.True(Engine.RunUntil(() => Engine.FindControl("teacher@example.com") >= 0, 5f));
 		Engine.Wait(1f);
 	}
@@ -57,7 +52,7 @@ public class PresentationTests : ProgramTest
 		// a guest plays the slides but does not edit them (GlobalVariables.HandleGUIStates)
 		Assert.True(Engine.Controls[Engine.FindControl("playSlides")].Clickable);
 		Assert.False(Engine.Controls.First(c => c.Text == "addSlide").Clickable);
-		LogIn();
+		LogInFromTheDock();
 		// replay: a click on the third thumbnail applies its camera and hidden parts
 		Thumb(2);
 		Assert.Equal(new Vector3(0f, -0.1f, -1.5f), Camera.main.transform.localPosition);

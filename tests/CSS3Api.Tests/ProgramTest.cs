@@ -54,6 +54,21 @@ public abstract class ProgramTest : IDisposable
 		Engine.MouseClick(0);
 	}
 
+	// the mouse comes over a part of the model (a frame runs), as a hand moves
+	protected static void MouseTo(string part)
+	{
+		Vector3 p = Camera.main.WorldToScreenPoint(CSModelManager.children[part].transform.position);
+		Engine.MouseMove(p.x, p.y);
+		Engine.Frame();
+	}
+
+	protected static void ClickPart(string part)
+	{
+		MouseTo(part);
+		Engine.MouseClick(0);
+		Engine.Frame(); // the selection sees the button up a frame later
+	}
+
 	// the exceptions the scripts logged (the engine logs them rather than throw)
 	protected static string ExceptionsLogged() { return string.Join("\n", Engine.Log.Where(l => l.Contains("Exception"))); }
 

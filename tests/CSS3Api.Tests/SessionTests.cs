@@ -199,9 +199,7 @@ public class SessionTests : ProgramTest
 		Engine.Wait(3f);
 		Assert.Equal(2, (Object.FindObjectOfType(typeof(MultiModelManager)) as MultiModelManager).modelStates.Count);
 		Engine.Click("stick");
-		Vector3 p = Camera.main.WorldToScreenPoint(CSModelManager.children["Left_Lung"].transform.position);
-		Engine.MouseMove(p.x, p.y); Engine.Frame();
-		Engine.MouseClick(0);
+		ClickPart("Left_Lung");
 		Engine.Wait(2f);
 		OthersAtHome("Trachea");
 	}

@@ -27,21 +27,6 @@ public class ToolTests : ProgramTest
 		Engine.Wait(1f);
 	}
 
-	void MouseTo(string part)
-	{
-		Vector3 p = Camera.main.WorldToScreenPoint(Part(part).transform.position);
-		Engine.MouseMove(p.x, p.y);
-		Engine.Frame();
-	}
-
-	void ClickPart(string part)
-	{
-		MouseTo(part);
-		Engine.MouseClick(0);
-		Engine.Frame(); // the selection sees the button up a frame later
-	}
-
-	// the mouse comes over a control a frame before it clicks it, as a hand moves
 	void ClickTag(string tag)
 	{
 		Engine.Click(Engine.Controls.First(k => k.Owner == "SelectByTags" && k.Text == tag).Index);

@@ -9,10 +9,7 @@ public class AuthoringTests : ProgramTest
 	public void LabelToolRenamesAPartInTheSession()
 	{
 		PresentationTests.StartDemo();
-		Engine.KeyDown(KeyCode.LeftAlt);
-		Engine.Click("label");
-		Engine.KeyUp(KeyCode.LeftAlt);
-		Engine.Wait(1f);
+		AltClick("label");
 		Engine.Click(Engine.Controls.First(c => c.Owner == "objectLabel_Edit" && c.Kind == "Button" && c.Text == "").Index);
 		ClickPart("Aorta");
 		Engine.Click(Engine.Controls.First(c => c.Owner == "objectLabel_Edit" && c.Kind == "TextField").Index);
@@ -61,10 +58,7 @@ public class AuthoringTests : ProgramTest
 		Assert.Equal(2, marks.currentMarks.Count);
 		Assert.Equal("Left ventricle", Engine.Controls.First(c => c.Owner == "MarkManagerGUI" && c.Kind == "TextArea").Text);
 		// alt-click: clear all marks
-		Engine.KeyDown(KeyCode.LeftAlt);
-		Engine.Click("mark");
-		Engine.KeyUp(KeyCode.LeftAlt);
-		Engine.Wait(1f);
+		AltClick("mark");
 		Engine.Click("Clear All Marks");
 		Engine.Wait(1f);
 		Assert.Empty(marks.currentMarks);
@@ -121,10 +115,7 @@ public class AuthoringTests : ProgramTest
 		Assert.True(note.annotationData.isPinned);
 		Assert.Same(CSModelManager.children["Right_Atrium"], note.annotationData.GetPinnedObject());
 		// alt-click: clear all annotations
-		Engine.KeyDown(KeyCode.LeftAlt);
-		Engine.Click("annotation");
-		Engine.KeyUp(KeyCode.LeftAlt);
-		Engine.Wait(1f);
+		AltClick("annotation");
 		Engine.Click("Clear All Annotations");
 		Engine.Wait(1f);
 		Assert.Empty(annotations.textAnnotations);

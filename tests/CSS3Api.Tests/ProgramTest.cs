@@ -69,6 +69,15 @@ public abstract class ProgramTest : IDisposable
 		Engine.Frame(); // the selection sees the button up a frame later
 	}
 
+	// a dock tool clicked with alt held (its other use, or its window); the window has a second to open
+	protected static void AltClick(string tool)
+	{
+		Engine.KeyDown(KeyCode.LeftAlt);
+		Engine.Click(tool);
+		Engine.KeyUp(KeyCode.LeftAlt);
+		Engine.Wait(1f);
+	}
+
 	// the exceptions the scripts logged (the engine logs them rather than throw)
 	protected static string ExceptionsLogged() { return string.Join("\n", Engine.Log.Where(l => l.Contains("Exception"))); }
 

@@ -33,14 +33,6 @@ public class ToolTests : ProgramTest
 		Engine.Frame();
 	}
 
-	void AltClick(string tool)
-	{
-		Engine.KeyDown(KeyCode.LeftAlt);
-		Engine.Click(tool);
-		Engine.KeyUp(KeyCode.LeftAlt);
-		Engine.Wait(0.5f);
-	}
-
 	// A13: peel is on from the start (TriggerToolByKey); a dock button turns its tool on (the other off) and off again;
 	// alt-click on hide shows its list of parts, and a name picked there hides that part
 	[Fact]

@@ -192,6 +192,7 @@ public class LoadContent : MonoBehaviour {
 		ProcessUpdate("applySession", 0.5f, "Applying data to the model...");
 		yield return null;
 		CSDataManager.ApplyData(false);
+		CSModelManager.ApplyCytaVioCorrections();
 
 		// move the objects to where they belong
 		foreach (GameObject child in CSModelManager.children.Values) {
@@ -200,7 +201,7 @@ public class LoadContent : MonoBehaviour {
 				child.transform.position = UnityEngine.Random.insideUnitSphere * 50.0f;
 				MoveMeTo_cs mover = child.AddComponent<MoveMeTo_cs>();
 				mover.approxTime = UnityEngine.Random.Range(0.0f, 0.5f);
-				mover.finalPos = op.homePosition;
+				mover.finalPos = CSModelManager.modelRoot.transform.TransformPoint(op.homePosition);
 			}
 			child.active = true;
 		}
@@ -249,6 +250,7 @@ public class LoadContent : MonoBehaviour {
 		yield return null;
 
 		CSDataManager.ApplyData(true);
+		CSModelManager.ApplyCytaVioCorrections();
 		yield return null;
 		
 		multiModelManager.AddCurrentHiddenModel(dataName);

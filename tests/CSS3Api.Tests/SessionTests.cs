@@ -1,3 +1,4 @@
+using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using System.Net;
@@ -93,16 +94,28 @@ public class SessionTests : ProgramTest
 		Assert.Equal("Trachea", CSModelManager.children["Trachea"].GetComponent<ObjectLabel>().defaultLabel);
 	}
 
-	// A6: Add To Session puts a second model beside the first; the multi-model buttons fade from one to the other
+	// the world positions of the parts shown
+	static Dictionary<string, Vector3> Positions() { return CSModelManager.children.ToDictionary(p => p.Key, p => p.Value.transform.position); }
+	static void AtPositions(Dictionary<string, Vector3> positions) { Assert.All(positions, p => Assert.True(Vector3.Distance(p.Value, CSModelManager.children[p.Key].transform.position) < 0.01f, p.Key)); }
+
+	// A6: Add To Session puts a second model beside the first; the multi-model buttons fade from one to the other. The added
+	// model, and one loaded hidden with a two-model session, stand where a New Session of it puts them
 	[Fact]
 	public void AddToSessionThenSwitchModelsFadesBetweenThem()
 	{
 		LogInToSessionManager();
+		Menu("Click here to start a new session");
+		Engine.Click("Lungs");
+		Assert.True(Loaded(3));
+		Dictionary<string, Vector3> lungs = Positions();
+		Ball();
 		NewHeart();
+		Dictionary<string, Vector3> heart = Positions();
 		Ball();
 		Menu("Click here to add another model to your current session");
 		Engine.Click("Lungs");
 		Assert.True(Loaded(3));
+		AtPositions(lungs);
 		MultiModelManager models = Object.FindObjectOfType(typeof(MultiModelManager)) as MultiModelManager;
 		Assert.Equal(new[] { "Heart", "Lungs" }, models.modelStates.Keys.ToArray());
 		Assert.All(models.modelStates["Heart"].children.Values, g => Assert.False(g.active));
@@ -113,6 +126,15 @@ public class SessionTests : ProgramTest
 		Assert.Equal("Heart", CSDataManager.currentDataName);
 		Assert.All(models.modelStates["Heart"].children.Values, g => Assert.True(g.active && g.GetComponent<Appearance>().opacity == 1f));
 		Assert.All(models.modelStates["Lungs"].children.Values, g => Assert.False(g.active));
+
+		LocalSession("two.csSession", SessionXml("Two", "Lungs", "Trachea").Replace("</CSSession>", "<multiModels><string>Lungs</string><string>Heart</string></multiModels></CSSession>"));
+		OpenSessionList(false);
+		OpenItem("Two");
+		Assert.True(Loaded(3));
+		Assert.True(Engine.RunUntil(() => models.modelStates.Count == 2 && !models.loadingQueueInProgress, 10f));
+		Engine.Click(Engine.Controls.Last(c => c.Owner == "MultiModelGUI").Index); // the Heart's button
+		Assert.True(Engine.RunUntil(() => CSDataManager.currentDataName == "Heart" && !models.transitionInProgress, 5f));
+		AtPositions(heart);
 	}
 
 	// A7: Save Session writes the .csSession XML on disk and, on the web too, the object on S3 (recorded with set-content)

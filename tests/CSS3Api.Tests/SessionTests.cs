@@ -46,6 +46,15 @@ public class SessionTests : ProgramTest
 		Menu("Click here to open a previously saved session");
 	}
 
+	// a session of two models as Add To Session saves it, opened: the Lungs shown (the Trachea hidden), the Heart loaded hidden
+	void OpenTwoModelSession(bool logIn)
+	{
+		LocalSession("two.csSession", SessionXml("Two", "Lungs", "Trachea").Replace("</CSSession>", "<multiModels><string>Lungs</string><string>Heart</string></multiModels></CSSession>"));
+		OpenSessionList(logIn);
+		OpenItem("Two");
+		Assert.True(Loaded(3));
+	}
+
 	// a saved session of data `data` with part `hidden` hidden
 	static string SessionXml(string name, string data, string hidden)
 	{
@@ -127,10 +136,7 @@ public class SessionTests : ProgramTest
 		Assert.All(models.modelStates["Heart"].children.Values, g => Assert.True(g.active && g.GetComponent<Appearance>().opacity == 1f));
 		Assert.All(models.modelStates["Lungs"].children.Values, g => Assert.False(g.active));
 
-		LocalSession("two.csSession", SessionXml("Two", "Lungs", "Trachea").Replace("</CSSession>", "<multiModels><string>Lungs</string><string>Heart</string></multiModels></CSSession>"));
-		OpenSessionList(false);
-		OpenItem("Two");
-		Assert.True(Loaded(3));
+		OpenTwoModelSession(false);
 		Assert.True(Engine.RunUntil(() => models.modelStates.Count == 2 && !models.loadingQueueInProgress, 10f));
 		Engine.Click(Engine.Controls.Last(c => c.Owner == "MultiModelGUI").Index); // the Heart's button
 		Assert.True(Engine.RunUntil(() => CSDataManager.currentDataName == "Heart" && !models.transitionInProgress, 5f));
@@ -214,10 +220,7 @@ public class SessionTests : ProgramTest
 	[Fact]
 	public void TwoModelSessionKeepsTheShownModelsRoot()
 	{
-		LocalSession("two.csSession", SessionXml("Two", "Lungs", "Trachea").Replace("</CSSession>", "<multiModels><string>Lungs</string><string>Heart</string></multiModels></CSSession>"));
-		OpenSessionList(true);
-		OpenItem("Two");
-		Assert.True(Loaded(3));
+		OpenTwoModelSession(true);
 		Engine.Wait(3f);
 		Assert.Equal(2, (Object.FindObjectOfType(typeof(MultiModelManager)) as MultiModelManager).modelStates.Count);
 		Engine.Click("stick");

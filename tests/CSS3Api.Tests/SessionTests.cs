@@ -33,12 +33,13 @@ public class SessionTests : ProgramTest
 	// the parts that the opened session doesn't place (all but `placed`) are at their home positions
 	static void OthersAtHome(string placed) { Assert.All(CSModelManager.children.Values.Where(g => g.name != placed), g => Assert.True(Vector3.Distance(CSModelManager.modelRoot.transform.TransformPoint(g.GetComponent<OriginalPosition>().homePosition), g.transform.position) < 0.001f, g.name)); }
 
-	void NewHeart()
+	void NewSession(string title, int parts)
 	{
 		Menu("Click here to start a new session");
-		Engine.Click("Heart");
-		Assert.True(Loaded(6));
+		Engine.Click(title);
+		Assert.True(Loaded(parts));
 	}
+	void NewHeart() { NewSession("Heart", 6); }
 
 	void OpenSessionList(bool logIn)
 	{
@@ -113,9 +114,7 @@ public class SessionTests : ProgramTest
 	public void AddToSessionThenSwitchModelsFadesBetweenThem()
 	{
 		LogInToSessionManager();
-		Menu("Click here to start a new session");
-		Engine.Click("Lungs");
-		Assert.True(Loaded(3));
+		NewSession("Lungs", 3);
 		Dictionary<string, Vector3> lungs = Positions();
 		Ball();
 		NewHeart();

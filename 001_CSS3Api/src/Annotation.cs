@@ -759,6 +759,10 @@ public class Annotation : MonoBehaviour
 			{
 				for (int j = 0; j < 30; j++)
 				{			
+					if (i + (int)blPoint.x < 0 || i + (int)blPoint.x >= annotationData.GetBrushCanvas().width || j + (int)blPoint.y < 0 || j + (int)blPoint.y >= annotationData.GetBrushCanvas().height)
+					{
+						continue;
+					}
 					// get textured pixel
 					Color newBrushColor = brushes[brushIndex].GetPixel(i,j);
 					
@@ -859,7 +863,7 @@ public class Annotation : MonoBehaviour
 	//
 	private void Calculate2DAnchorPoint()
 	{		
-		Transform pinnedTo = annotationData.GetPinnedObject().transform;
+		Transform pinnedTo = annotationData.GetPinnedObject() != null ? annotationData.GetPinnedObject().transform : null;
 		if (!annotationData.isPinned || pinnedTo == null)
 		{
 			return;
@@ -1832,17 +1836,18 @@ public class Annotation : MonoBehaviour
 	private void OpenFile(string pathToFile)
 	{
 		Debug.Log(pathToFile);
-		SetCanvasToPicture(pathToFile);
+		StartCoroutine(SetCanvasToPicture(pathToFile));
 	}
 	
 	//
 	// SetCanvasToPicture
 	//
-	private void SetCanvasToPicture(string picturePath)
+	private IEnumerator SetCanvasToPicture(string picturePath)
 	{
 		string url = "file://" + picturePath;
 		
 		WWW www = new WWW(url);
+		yield return www;
 		
 		Rect rect = new Rect(annotationData.GetMyRect().x, annotationData.GetMyRect().y, www.texture.width, www.texture.height);
 		

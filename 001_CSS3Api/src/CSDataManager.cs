@@ -31,7 +31,7 @@ public class CSDataManager {
 				reader.Dispose();
 			}
 		}
-		catch(System.IO.IOException e) {
+		catch(System.Exception e) {
 			LogManager.AddError("Exception caught! " + e.ToString(), "CSDataManager/LoadDataFromResources");
 			return false;
 		}
@@ -55,7 +55,7 @@ public class CSDataManager {
 				currentData = (CSData)deserializer.Deserialize(xmlReader);
 			}
 		}
-		catch(System.IO.IOException e) {
+		catch(System.Exception e) {
 			Debug.Log("Exception caught! " + e.ToString());
 			return false;
 		}
@@ -99,7 +99,7 @@ public class CSDataManager {
 				currentData = (CSData)deserializer.Deserialize(xmlReader);
 			}
 		}
-		catch(System.IO.IOException e) {
+		catch(System.Exception e) {
 			Debug.Log("Exception caught! " + e.ToString());
 			CSDataManager.errorThrown = true;
 			CSDataManager.errorMessage = "Error while downloading data file " + e.ToString();

@@ -154,23 +154,23 @@ public class CSData_ManifestItem {
 	}
 	
 	private string ColorToString(Color color){
-		string _strRep = color.r.ToString();
+		string _strRep = color.r.ToString(System.Globalization.CultureInfo.InvariantCulture);
 		_strRep += ",";
-		_strRep += color.g.ToString();
+		_strRep += color.g.ToString(System.Globalization.CultureInfo.InvariantCulture);
 		_strRep += ",";
-		_strRep += color.b.ToString();
+		_strRep += color.b.ToString(System.Globalization.CultureInfo.InvariantCulture);
 		_strRep += ",";
-		_strRep += color.a.ToString();
+		_strRep += color.a.ToString(System.Globalization.CultureInfo.InvariantCulture);
 		return _strRep;
 	}
 	
 	private Color StringToColor(string str){
 		Color _tmpColor = Color.white;
 		string[] split = str.Split(',');
-		_tmpColor.r = float.Parse(split[0]);
-		_tmpColor.g = float.Parse(split[1]);
-		_tmpColor.b = float.Parse(split[2]);
-		_tmpColor.a = float.Parse(split[3]);
+		_tmpColor.r = float.Parse(split[0], System.Globalization.CultureInfo.InvariantCulture);
+		_tmpColor.g = float.Parse(split[1], System.Globalization.CultureInfo.InvariantCulture);
+		_tmpColor.b = float.Parse(split[2], System.Globalization.CultureInfo.InvariantCulture);
+		_tmpColor.a = float.Parse(split[3], System.Globalization.CultureInfo.InvariantCulture);
 		return _tmpColor;
 	}
 	

@@ -190,6 +190,7 @@ namespace CSGaeRestApi
 				yield break;
 			}
 
+			try {
 			_response = JsonMapper.ToObject<AuthenticateResponse>(www.text);
 			if (_response.status == "200") {
 				LogManager.AddLogItem("Successfully authenticated with GAE.", "Authenticate/Post");
@@ -200,6 +201,15 @@ namespace CSGaeRestApi
 				yield break;
 			}
 			_postComplete = true;
+			} catch (Exception error) {
+				_errorMessage = "Exception occurred reading authenticate response.\n";
+				_errorMessage += error.Message;
+				if (error.InnerException != null) {
+					_errorMessage = _errorMessage + "\n" + error.InnerException.Message;
+				}
+				_errorWasThrown = true;
+				LogManager.AddError(_errorMessage, "Authenticate/Post");
+			}
 		}
 		#endregion
 	}

@@ -188,6 +188,14 @@ public class CSModelManager {
 			yield return null;
 		}
 
+		if ( bundle.assetBundle == null ) {
+			Debug.Log("Could not create asset bundle from bytes");
+			errorMessage = "There is a problem creating the asset bundle";
+			LogManager.AddError(errorMessage, "CSModelManager/MakeBytesIntoAssetBundle");
+			errorThrown = true;
+			yield break;
+		}
+
 		//load asset bundle's main asset
 		AssetBundleRequest request = bundle.assetBundle.LoadAsync(modelName, typeof(GameObject));
 		while(!request.isDone) {

@@ -216,7 +216,7 @@ public class CSAnimationManager_MeshMorph : MonoBehaviour {
 				
 				if(_myGO.active == false){
 					return true;
-				} else if(Vector3.Distance(_myOriginalPosition.homePosition, _myGO.transform.position) < 0.1){
+				} else if(Vector3.Distance(CSModelManager.modelRoot.transform.TransformPoint(_myOriginalPosition.homePosition), _myGO.transform.position) < 0.1){
 					    return true;
 				}
 				
@@ -249,10 +249,10 @@ public class CSAnimationManager_MeshMorph : MonoBehaviour {
 			}
 			
 			hasBeenMoved = false;
-			if(Vector3.Distance(_myOriginalPosition.homePosition, _myGO.transform.position) >= 0.1)
+			if(Vector3.Distance(CSModelManager.modelRoot.transform.TransformPoint(_myOriginalPosition.homePosition), _myGO.transform.position) >= 0.1)
 			{
 				MoveMeTo_cs moveMeTo = _myGO.AddComponent<MoveMeTo_cs>();
-				moveMeTo.finalPos = _myOriginalPosition.homePosition;
+				moveMeTo.finalPos = CSModelManager.modelRoot.transform.TransformPoint(_myOriginalPosition.homePosition);
 				hasBeenMoved = true;
 			}
 			

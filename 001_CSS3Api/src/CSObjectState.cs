@@ -51,7 +51,7 @@ public class CSObjectState {
             isActive = true;
             OriginalPosition origPos = go.GetComponent<OriginalPosition>();
             if (origPos != null) {
-                _objPosition = origPos.homePosition;
+                _objPosition = CSModelManager.modelRoot.transform.TransformPoint(origPos.homePosition);
                 _objRotation = origPos.homeQuaternion;
             }
             else {
@@ -152,6 +152,9 @@ public class CSObjectState {
 
         _myGO.transform.position = _objPosition;
         _myGO.transform.localRotation = _objRotation;
+        if (_myAppearance == null) {
+            _myAppearance = _myGO.GetComponent<Appearance>();
+        }
         _myAppearance.SetOpacityDirect( objectOpacity);
         _myGO.active = this.isActive;
     }

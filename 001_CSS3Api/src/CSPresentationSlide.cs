@@ -124,7 +124,7 @@ public class CSPresentationSlide
             OriginalPosition origPos = go.GetComponent<OriginalPosition>();
 
             if (go.active == false || appear.opacity != 1.0f
-                || Vector3.Distance(origPos.homePosition, go.transform.position) > 0.01
+                || Vector3.Distance(CSModelManager.modelRoot.transform.TransformPoint(origPos.homePosition), go.transform.position) > 0.01
                 || origPos.homeQuaternion != go.transform.localRotation) {
                 CSObjectState objState = new CSObjectState(go);
                 objectStates.Add(objState);

@@ -159,7 +159,7 @@ public class DataManger : MonoBehaviour {
 			Transform tr = go.transform;
 			
 			OriginalPosition origPos = tr.GetComponent<OriginalPosition>();
-			if( Vector3.Distance(origPos.homePosition, tr.position) < 0.01){
+			if( Vector3.Distance(CSModelManager.modelRoot.transform.TransformPoint(origPos.homePosition), tr.position) < 0.01){
 				continue;
 			}
 			

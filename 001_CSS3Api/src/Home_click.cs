@@ -88,7 +88,7 @@ public class Home_click : MonoBehaviour {
 		foreach(OriginalPosition op in originalPositions){
 			if(op.GetComponent<Renderer>() == null) continue;
 			
-			if(Vector3.Distance(op.homePosition, op.transform.position) > 0.1 && op.transform.GetComponent<Renderer>().enabled ){
+			if(Vector3.Distance(CSModelManager.modelRoot.transform.TransformPoint(op.homePosition), op.transform.position) > 0.1 && op.transform.GetComponent<Renderer>().enabled ){
 				stickScript.stickUs.Add(op.transform);	
 			}
 			

@@ -381,7 +381,7 @@ namespace CSS3Api
 			
 					XmlNodeList contentsNodes = xdoc.SelectNodes ("//amz:ListBucketResult/amz:Contents", nsmgr);
 			
-					if (contentsNodes != null && contentsNodes.Count > 0) {
+					if (contentsNodes != null) {
 						foreach (XmlNode node in contentsNodes) {
 							XmlNode keyNode = node.SelectSingleNode ("amz:Key", nsmgr);
 							XmlNode lastModifiedNode = node.SelectSingleNode ("amz:LastModified", nsmgr);

@@ -93,7 +93,7 @@ namespace CSS3Api
             }
 
             string xml = string.Format("<Delete><Object><Key>{0}</Key></Object></Delete>{1}", objectKey, newLine);
-            int len = xml.Length;
+            int len = Encoding.UTF8.GetByteCount (xml);
 
             string md5 = Md5 (xml);
             string contentType = "application/xml";

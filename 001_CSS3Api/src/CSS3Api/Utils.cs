@@ -22,7 +22,7 @@ namespace CSS3Api
                 throw new Exception ("S3 Bucket name cannot have dash dot combination");
             }
 
-            if (!System.Text.RegularExpressions.Regex.IsMatch(stringToEval, "^[a-z0-9]"))
+            if (!System.Text.RegularExpressions.Regex.IsMatch(result, "^[a-z0-9]"))
             {
                 throw new Exception ("S3 Bucket name must begin with a letter or a number");
             }
@@ -32,7 +32,7 @@ namespace CSS3Api
                 result = result.Substring (0, result.Length - 1);
             }
 
-            if (!System.Text.RegularExpressions.Regex.IsMatch(stringToEval, @"^[a-z0-9\_\.\-]+$"))
+            if (!System.Text.RegularExpressions.Regex.IsMatch(result, @"^[a-z0-9\_\.\-]+$"))
             {
                 throw new Exception ("S3 Bucket name has invalid characters (valid characters: a-z, 0-9, _, ., -)");
             }
@@ -54,12 +54,12 @@ namespace CSS3Api
 
             string result = stringToEval.ToLower();
 
-            if (!System.Text.RegularExpressions.Regex.IsMatch(stringToEval, "^[a-z0-9]"))
+            if (!System.Text.RegularExpressions.Regex.IsMatch(result, "^[a-z0-9]"))
             {
                 throw new Exception ("S3 File name must begin with a letter or a number");
             }
 
-            if (!System.Text.RegularExpressions.Regex.IsMatch(stringToEval, @"^[a-z0-9\_\.\-]+$"))
+            if (!System.Text.RegularExpressions.Regex.IsMatch(result, @"^[a-z0-9\_\.\-]+$"))
             {
                 throw new Exception ("S3 File name has invalid characters (valid characters: a-z, 0-9, _, ., -)");
             }
@@ -96,7 +96,7 @@ namespace CSS3Api
                 result = result.Substring (0, result.Length - 1);
             }
 
-            if (!System.Text.RegularExpressions.Regex.IsMatch(stringToEval, "^[a-z0-9]"))
+            if (!System.Text.RegularExpressions.Regex.IsMatch(result, "^[a-z0-9]"))
             {
                 throw new Exception ("S3 File name must begin with a letter or a number");
             }

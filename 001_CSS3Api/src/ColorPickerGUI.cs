@@ -87,7 +87,7 @@ public class ColorPickerGUI : MonoBehaviour {
 			DrawPointer();
 		}
 		
-		if(pickerRect.Contains(GUIUtility.GUIToScreenPoint(Event.current.mousePosition))) {
+		if(showPicker && pickerRect.Contains(GUIUtility.GUIToScreenPoint(Event.current.mousePosition))) {
 			MouseOverGUI.mouseOverGUI = true;
 		}
 	}

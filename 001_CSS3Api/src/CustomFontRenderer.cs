@@ -185,7 +185,7 @@ public class CustomFontRenderer : MonoBehaviour {
             }
         }
 
-        Texture2D texOut = new Texture2D((int)texSize.x, (int)texSize.y, TextureFormat.ARGB32, false);
+        Texture2D texOut = new Texture2D(Mathf.Max(1, (int)texSize.x), (int)texSize.y, TextureFormat.ARGB32, false);
         Color[] texPixels = texOut.GetPixels();
         for (int i = 0; i < texPixels.Length; i++) {
             texPixels[i] = new Color(1.0f, 1.0f, 1.0f, 0.0f);
@@ -199,10 +199,10 @@ public class CustomFontRenderer : MonoBehaviour {
             for (int x = 0; x < fc.width; x++) {
                 for (int y = 0; y < fc.height; y++) {
                     int readX = x + fc.x;
-                    int readY = fontCommon.scaleH - (fc.y + y);
+                    int readY = fontCommon.scaleH - 1 - (fc.y + y);
                     Color readPixel = charTexture.GetPixel(readX, readY);
                     int writeX = (int)writePos.x + x + fc.xOffset;
-                    int writeY = (int)fontCommon.lineHeight - ((int)writePos.y + y + fc.yOffset);
+                    int writeY = (int)fontCommon.lineHeight - 1 - ((int)writePos.y + y + fc.yOffset);
                     texOut.SetPixel(writeX, writeY, readPixel);
                 }
             }

@@ -381,7 +381,7 @@ public static class DataManifest
 
     public static void GetAllModelsObjectsCount()
     {
-        Dictionary<string, int> objectCountList = new Dictionary<string, int>();
+        List<KeyValuePair<string, int>> objectCountList = new List<KeyValuePair<string, int>>();
 
         foreach (CSData_ManifestItem item in dataManifest)
         {
@@ -414,7 +414,7 @@ public static class DataManifest
             objectDocument.Load(stream);
 
             XmlNodeList objectListElements = objectDocument.GetElementsByTagName("CSObjectInfo");
-            objectCountList.Add(item.title, objectListElements.Count);
+            objectCountList.Add(new KeyValuePair<string, int>(item.title, objectListElements.Count));
 
             stream.Dispose();
         }

@@ -35,19 +35,19 @@ public class DrawCoordinateSystem : MonoBehaviour {
 		// Draw lines
 		GL.Begin( GL.LINES );
 			GL.Color(Color.red);
-			GL.Vertex( -1.0f*xAxisStart );
+			GL.Vertex( reference.TransformPoint(-lineLenght * Vector3.right) );
 			GL.Vertex( xAxisStart );
 		GL.End();
 		
 		GL.Begin( GL.LINES );
 			GL.Color(Color.green);
-			GL.Vertex( -1.0f*yAxisStart );
+			GL.Vertex( reference.TransformPoint(-lineLenght * Vector3.up) );
 			GL.Vertex(  yAxisStart );
 		GL.End();
 		
 		GL.Begin( GL.LINES );
 			GL.Color(Color.blue);
-			GL.Vertex( -1.0f*zAxisStart );
+			GL.Vertex( reference.TransformPoint(-lineLenght * Vector3.forward) );
 			GL.Vertex( zAxisStart);
 		GL.End();
 		GL.PopMatrix();

@@ -57,7 +57,7 @@ public class DrawLeftDock : MonoBehaviour
 
     public void HidePresenter()
     {
-        if ((!_presenterIsShown && _inTranstion))
+        if ((!_presenterIsShown || _inTranstion))
             return;
 
         StartCoroutine(MoveInterface());
@@ -300,13 +300,15 @@ public class DrawLeftDock : MonoBehaviour
         if (dissectButtons.Count == 0 && labelButtons.Count == 0)
         {
             GUI.Box(new Rect(144, yPos, 40, 47), string.Empty, "ButtonDock_Bottom");
-            cameraButtons.Last().DrawButton(new Vector2(144, yPos) + new Vector2(13, 2));
+            if (cameraButtons.Count > 1)
+                cameraButtons.Last().DrawButton(new Vector2(144, yPos) + new Vector2(13, 2));
             yPos += 47;
         }
         else
         {
             GUI.Box(new Rect(144, yPos, 40, 88), string.Empty, "ButtonDock_Joiner");
-            cameraButtons.Last().DrawButton(new Vector2(144, yPos) + new Vector2(13, 2));
+            if (cameraButtons.Count > 1)
+                cameraButtons.Last().DrawButton(new Vector2(144, yPos) + new Vector2(13, 2));
             yPos += 88;
         }
 
@@ -331,13 +333,15 @@ public class DrawLeftDock : MonoBehaviour
         if (labelButtons.Count == 0)
         {
             GUI.Box(new Rect(144, yPos, 40, 47), string.Empty, "ButtonDock_Bottom");
-            dissectButtons.Last().DrawButton(new Vector2(144, yPos) + new Vector2(13, 2));
+            if (dissectButtons.Count > 1)
+                dissectButtons.Last().DrawButton(new Vector2(144, yPos) + new Vector2(13, 2));
             yPos += 47;
         }
         else
         {
             GUI.Box(new Rect(144, yPos, 40, 88), string.Empty, "ButtonDock_Joiner");
-            dissectButtons.Last().DrawButton(new Vector2(144, yPos) + new Vector2(13, 2));
+            if (dissectButtons.Count > 1)
+                dissectButtons.Last().DrawButton(new Vector2(144, yPos) + new Vector2(13, 2));
             yPos += 88;
         }
 
@@ -360,7 +364,8 @@ public class DrawLeftDock : MonoBehaviour
         }
 
         GUI.Box(new Rect(144, yPos, 40, 47), string.Empty, "ButtonDock_Bottom");
-        labelButtons.Last().DrawButton(new Vector2(144, yPos) + new Vector2(13, 2));
+        if (labelButtons.Count > 1)
+            labelButtons.Last().DrawButton(new Vector2(144, yPos) + new Vector2(13, 2));
         yPos += 47;
 
         return yPos;

@@ -232,6 +232,8 @@ public class DrawLowerRightDock : MonoBehaviour
 				
 				riggedAnimationManager.PauseAnimation(isPaused);
 			}
+		
+		GUI.enabled = true;
 		GUILayout.EndHorizontal();
 		
 		GUILayout.Space(10);

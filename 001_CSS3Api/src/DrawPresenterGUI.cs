@@ -61,7 +61,8 @@ public class DrawPresenterGUI : MonoBehaviour
 		if(tmpPlayBtnState != playBtnState)
 		{
 			playBtnState = tmpPlayBtnState;
-			StartCoroutine(PlaySlideshow());
+			if(playBtnState)
+				StartCoroutine(PlaySlideshow(Mathf.Max(pm.lastSelectedSlide, 0)));
 		}
 		
 		if(maxSize < 2)

@@ -174,7 +174,7 @@ public class EditLabels : MonoBehaviour {
 			
 			//don't do anything to my transform
 			if(labelObj.transform == me){
-				appearance.opacity = 1.0f;
+				if(appearance != null) appearance.opacity = 1.0f;
 				if(!me.gameObject.active){
 					me.gameObject.active = true;
 					HiddenObjectManager.UnhideObject(me.gameObject);
@@ -182,7 +182,7 @@ public class EditLabels : MonoBehaviour {
 			}else{
 				
 				if(me.gameObject.active){	
-					appearance.opacity = 0.1f;
+					if(appearance != null) appearance.opacity = 0.1f;
 				}
 				
 			}

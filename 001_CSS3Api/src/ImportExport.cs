@@ -142,7 +142,7 @@ public class ImportExport : MonoBehaviour {
                 term = csTerm.GetTermForLanguage(language);
 
             if (term.Length > 0)
-                    if (csTerm.defaultLabel.Trim().ToLower() == term.Trim().ToLower())
+                    if (csTerm.defaultLabel.Trim().ToLower() != term.Trim().ToLower())
                         thisLine = csTerm.frame + "\t" + csTerm.defaultLabel + "\t" + term;
 
             if(thisLine.Length > 0)
@@ -267,7 +267,12 @@ public class ImportExport : MonoBehaviour {
             while ((text = textReader.ReadLine()) != null)
             {
                 string[] separatedLine = text.Split('\t');
-                frame = int.Parse(separatedLine[0]);
+                if (separatedLine.Length < 3 || !int.TryParse(separatedLine[0], out frame))
+                {
+                    Debug.Log("Skipping unreadable line: " + text);
+                    linesMissed++;
+                    continue;
+                }
                 csEnglish = separatedLine[1];
                 csLanguage = separatedLine[2];
 

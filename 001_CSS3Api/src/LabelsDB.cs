@@ -84,6 +84,7 @@ public class LabelsDB : MonoBehaviour
 
                 // cache the label by frame number
                 lookupLabelByFrame.Add(thisLabel.frame, thisLabel);
+                allLabels.Add(thisLabel);
 			}
 
 			

@@ -21,11 +21,14 @@ public class LoadCSModel : MonoBehaviour {
         BinaryReader br = new BinaryReader(fs);
 		long numBytes = fs.Length;
 		buff = br.ReadBytes((int)numBytes);
+		br.Close();
 		byte[] decryptedData = CryptKeeper.DecryptBytes(buff, pass, modelName+".csModel", "YOUR_SALT_HERE");
 		AssetBundleCreateRequest bundle = AssetBundle.CreateFromMemory(decryptedData);
 		while ( !bundle.isDone )
         	yield return null;
 		
+		if (bundle.assetBundle == null)
+			yield break;
 		modelRoot = Instantiate(bundle.assetBundle.mainAsset) as GameObject;
 		loadWasASuccess = true;
 		

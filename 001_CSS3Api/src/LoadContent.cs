@@ -78,6 +78,9 @@ public class LoadContent : MonoBehaviour {
 
 		//load data
 		yield return StartCoroutine(LoadData(dataName));
+		if (loadStage == LoadStage.error) {
+			yield break;
+		}
 
 		//now get the model
 		loadStage = LoadStage.loadingModel;
@@ -89,6 +92,9 @@ public class LoadContent : MonoBehaviour {
 		yield return null;
 
 		yield return StartCoroutine (LoadModelBytes (modelName, false));
+		if (loadStage == LoadStage.error) {
+			yield break;
+		}
 
 		loadStage = LoadStage.applyingData;
 
@@ -157,6 +163,9 @@ public class LoadContent : MonoBehaviour {
 		
 		//load data
 		yield return StartCoroutine(LoadData(dataName));
+		if (loadStage == LoadStage.error) {
+			yield break;
+		}
 		
 		//get multimodels from data
 		List<string> multiModelNamesFromData = new List<string>();
@@ -177,6 +186,9 @@ public class LoadContent : MonoBehaviour {
 		yield return null;
 		
 		yield return StartCoroutine (LoadModelBytes (modelName, false));
+		if (loadStage == LoadStage.error) {
+			yield break;
+		}
 		
 		loadStage = LoadStage.applyingData;
 		
@@ -240,6 +252,9 @@ public class LoadContent : MonoBehaviour {
 		//load data
 		yield return null;
 		yield return StartCoroutine(LoadData(dataName));
+		if (loadStage == LoadStage.error) {
+			yield break;
+		}
 		yield return null;
 
 		string modelName = DataManifest.GetModelName (dataName);
@@ -247,6 +262,9 @@ public class LoadContent : MonoBehaviour {
 		yield return null;
 		
 		yield return StartCoroutine (LoadModelBytes (modelName, true));
+		if (loadStage == LoadStage.error) {
+			yield break;
+		}
 		yield return null;
 
 		CSDataManager.ApplyData(true);
@@ -433,6 +451,9 @@ public class LoadContent : MonoBehaviour {
 		ProcessUpdate("loadData", 1.0f, "No Data to load");
 		ProcessUpdate("getModel", 0.0f, "Loading model...");
 		yield return StartCoroutine(LoadModelBytes(modelName, false));
+		if (loadStage == LoadStage.error) {
+			yield break;
+		}
 		loadStage = LoadStage.applyingData;
 		
 		yield return null;

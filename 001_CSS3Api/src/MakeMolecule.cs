@@ -49,7 +49,7 @@ public class MakeMolecule : MonoBehaviour {
 					newAtom = (GameObject) Instantiate(atomPrefabs[6]);
 				}else{
 					Debug.Log("Atom not found! " +atom.atomicNumber);
-					return;
+					continue;
 				}
 					
 			newAtom.transform.position = atom.position; 
@@ -66,6 +66,7 @@ public class MakeMolecule : MonoBehaviour {
 					if(Vector3.Distance(bond.start, go.transform.position)<0.1){ startObject = go; }
 					if(Vector3.Distance(bond.finish, go.transform.position)<0.1){ endObject = go; }
 				}
+				if(startObject == null || endObject == null){ continue; }
 				GameObject newBond = (GameObject)Instantiate(bondPrefabs[0]);
 				DrawMolecularBond bondDraw = newBond.GetComponent<DrawMolecularBond>();
 				bondDraw.bondCount = bond.bondCount;

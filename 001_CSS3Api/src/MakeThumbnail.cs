@@ -95,6 +95,9 @@ public class MakeThumbnail : MonoBehaviour {
 		
 		screenCapture.ReadPixels(new Rect(offset,0,64f,64f),0,0);
 		screenCapture.Apply();
+		camera.targetTexture = null;
+		RenderTexture.active = null;
+		Destroy(rt);
 
 	}
 

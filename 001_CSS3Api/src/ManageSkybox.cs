@@ -9,6 +9,7 @@ public class ManageSkybox : MonoBehaviour
 	public void SetSkybox(Material skybox)
 	{
 		currentSkybox = skybox;
+		RenderSettings.skybox = skybox;
 	}
 
 	public void SetSkybox(string skyboxName)

@@ -1,5 +1,5 @@
 // Stand-ins for the UnityEngine scene components the scripts use that draw, sound or simulate
-// (Unity engine replacement): TextMesh, GUITexture, Skybox, Animation, Font; they keep their settings and draw nothing.
+// (Unity engine replacement): TextMesh, GUITexture, Skybox, RenderSettings, Animation, Font; they keep their settings and draw nothing.
 using System.Collections;
 using System.Collections.Generic;
 
@@ -129,6 +129,11 @@ namespace UnityEngine
 		{
 			return new AnimationCurve(new Keyframe(timeStart, valueStart, 0f, 0f), new Keyframe(timeEnd, valueEnd, 0f, 0f));
 		}
+	}
+
+	public static class RenderSettings
+	{
+		public static Material skybox { get; set; }
 	}
 
 	public static class QualitySettings

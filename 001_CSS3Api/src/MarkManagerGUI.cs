@@ -43,12 +43,12 @@ public class MarkManagerGUI : MonoBehaviour
     void Update()
     {
         windowRect = new Rect(leftGui.getGuiXPos() + 193, Screen.height - 270, 225, 90);
-        if (colorPicker[0].showPicker)
+        if (markToEdit != null && colorPicker[0].showPicker)
         {
             markToEdit.markData.setLineColor(colorPicker[0].pickedColor);
             markToEdit.markData.setLineColorPickerPos(colorPicker[0].indicatorPos);
         }
-        if (colorPicker[1].showPicker)
+        if (markToEdit != null && colorPicker[1].showPicker)
         {
             mr.materials[0].color = colorPicker[1].pickedColor;
             markToEdit.markData.setMarkColor(colorPicker[1].pickedColor);

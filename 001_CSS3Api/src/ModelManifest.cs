@@ -72,7 +72,7 @@ public static class ModelManifest {
         manifestContents = dli.wwwText;
         ReadXMLString();
 
-        if (saveLocally)
+        if (saveLocally && !errorWasThrown)
             SaveManifestLocally();
     }
 
@@ -140,6 +140,8 @@ public static class ModelManifest {
     private static void ReadXMLString()
     {
         //Convert the string to a stream
+        try
+        {
         byte[] byteArray = System.Text.Encoding.UTF8.GetBytes(manifestContents);
         MemoryStream stream = new MemoryStream(byteArray);
         stream.Flush();
@@ -182,6 +184,16 @@ public static class ModelManifest {
             {
                 modelManifestList.Add(newItem.modelName, newItem);
             }
+        }
+
+        }
+        catch (System.Exception e)
+        {
+            errorWasThrown = true;
+            errorMessage = "Could not read model manifest";
+            manifestIsReady = false;
+            LogManager.AddError("XML Error: " + e.Message, "ReadXMLString/ModelManifest");
+            return;
         }
 
         LogManager.AddLogItem("Seccessfully read model manifest from string. " + modelManifestList.Count.ToString() + " model items.", "ReadXMLString/ModelManifest");

@@ -191,6 +191,11 @@ public class MouseSelection : MonoBehaviour
 
             if (Vector2.Distance(firstClick, Input.mousePosition) < 10.0f)
             {
+                if (!Input.GetMouseButton(0))
+                {
+                    UpdateVisibility();
+                    yield break;
+                }
                 yield return null;
             }
             else if (Vector2.Distance(previousMouse, Input.mousePosition) == 0)

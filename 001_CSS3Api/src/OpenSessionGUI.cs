@@ -189,7 +189,7 @@ public class OpenSessionGUI : MonoBehaviour
                     newItem.myThumb = tmpItem.GetMyThumbnail();
                 }
             }
-        } catch(IOException ex) {
+        } catch(Exception ex) {
             Debug.Log("Exception caught: " + ex.Message);
         }
 

@@ -335,7 +335,7 @@ public class SessionManager : MonoBehaviour
 				currentSession = CSSession.DeserializeStringToCSSession(reader.ReadToEnd());
 			}
 		}
-		catch (IOException e)
+		catch (Exception e)
 		{
 			string msg = "Exception: " + e.Message;
 			Debug.Log(msg);
@@ -426,7 +426,7 @@ public class SessionManager : MonoBehaviour
 							return session;
 					}
 				}
-				catch (IOException e)
+				catch (Exception e)
 				{
 					Debug.Log("Exception caught: " + e.Message);
 					continue;

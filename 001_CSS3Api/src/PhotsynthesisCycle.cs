@@ -52,6 +52,7 @@ public class PhotsynthesisCycle : MonoBehaviour
         Vector3 initialPos = particles[0].position;
 
         bool lightrayStarted = false;
+        waitingForLight = true;
 
         while (passedTime < absorbTime)
         {

@@ -76,7 +76,8 @@ public class SessionManager : MonoBehaviour
 					currentSession.sessionFilename = session.sessionFilename;
 			}
 
-			SaveSession_Local();
+			try { SaveSession_Local(); }
+			catch (Exception) { if (!availableOnWeb) throw; }
 
 			if (availableOnWeb)
 			{
@@ -312,6 +313,7 @@ public class SessionManager : MonoBehaviour
 		catch (Exception e)
 		{
 			Debug.Log("Exception caught " + e.Message);
+			throw;
 		}
 	}
 

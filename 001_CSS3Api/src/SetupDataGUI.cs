@@ -148,7 +148,7 @@ public class SetupDataGUI : MonoBehaviour {
 		{
 			if (item.modelName != null)
 			{
-				modelDataDictionary.Add(item.modelName, item);
+				modelDataDictionary[item.modelName] = item;
 				continue;
 			}
 			
@@ -172,7 +172,7 @@ public class SetupDataGUI : MonoBehaviour {
 				XmlNode modelNode = doc.GetElementsByTagName("modelName")[0];
 				if (modelNode != null)
 				{
-					modelDataDictionary.Add(modelNode.InnerText, item);
+					modelDataDictionary[modelNode.InnerText] = item;
 					item.modelName = modelNode.InnerText;
 				} else {
 					Debug.Log("Warning! Could not get model name");

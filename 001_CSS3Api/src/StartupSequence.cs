@@ -183,8 +183,8 @@ public class StartupSequence : MonoBehaviour
             if (!string.IsNullOrEmpty(urlSession))
             {
                 LogManager.AddLogItem("Requesting session: " + urlSession, "CheckForExplicitSessions");
-                StartCoroutine(GetWebSession(urlSession));
-                explicitSession = true;
+                yield return StartCoroutine(GetWebSession(urlSession));
+                explicitSession = WebSession.sessionIsReady;
             }
         }
         else

@@ -93,13 +93,17 @@ public class UndoManager_old : MonoBehaviour {
                 if (isActive != child.active) {
                     if (isActive) {
                         child.active = true;
-                        StartCoroutine(childAppear.RestoreFromHidden());
+                        if (childAppear)
+                            StartCoroutine(childAppear.RestoreFromHidden());
                     } else {
-                        StartCoroutine(childAppear.FadeToHidden());
+                        if (childAppear)
+                            StartCoroutine(childAppear.FadeToHidden());
+                        else
+                            child.active = false;
                     }
                 } else {
                     float opacity;
-                    if (stateToApply.objectOpacity.TryGetValue(childTransform, out opacity)) {
+                    if (childAppear && stateToApply.objectOpacity.TryGetValue(childTransform, out opacity)) {
                         childAppear.opacity = opacity;
                     }
                 }

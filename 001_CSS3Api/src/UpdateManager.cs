@@ -333,6 +333,13 @@ public class UpdateManager : MonoBehaviour
 
 
 
+        if (filesErroredOut.Count > 0)
+        {
+            errorThrown = true;
+            currentUpdateState = updateState.error;
+            yield break;
+        }
+
         installerReady = true;
         currentUpdateState = updateState.verifyRestart;
 

@@ -230,7 +230,7 @@ public class VideoCaptureManager : MonoBehaviour
         }
 
         //Test for mac
-        else if (Application.platform == RuntimePlatform.OSXEditor)
+        else if (Application.platform == RuntimePlatform.OSXPlayer)
         {
             url = PathManager.distributionURL + "/cs_sims/Debut_i.dmg";
             localPath = PathManager.userApplicationData + PathManager.pathSlash + "Debut_i.dmg";
@@ -275,6 +275,7 @@ public class VideoCaptureManager : MonoBehaviour
         {
             LogManager.AddWarning("Could not write bytes locally", "VideoCaptureManager/DownloadAndRunVideoCaptureInstaller");                
             downloadState = DownloadState.error;
+            yield break;
         }
 
         yield return null;
@@ -301,6 +302,7 @@ public class VideoCaptureManager : MonoBehaviour
         {
 			LogManager.AddError(e.Message, "VideoCaptureManager/DownloadAndRunVideoCaptureInstaller");
             downloadState = DownloadState.error;
+            yield break;
         }
 
         downloadState = DownloadState.complete;

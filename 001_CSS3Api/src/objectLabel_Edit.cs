@@ -189,6 +189,10 @@ public class objectLabel_Edit : MonoBehaviour {
                     currentCustomLabel = new CustomLabel(selectedGO.name, CSTermManager.currentLanguage, objLabel.primaryLabel, objLabel.primaryLabel); 
                     sessionManager.currentSession.customLabels.Add(currentCustomLabel);
                 }
+                else {
+                    currentCustomLabel = new CustomLabel();
+                    selectedGO = null;
+                }
             }
         }
         yield return null;

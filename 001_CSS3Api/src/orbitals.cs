@@ -206,6 +206,7 @@ public class Orbitals : MonoBehaviour
             return;
         }
         CalculateCloud(currentCloud);
+        transform.eulerAngles = Vector3.zero;
         transform.localScale = currentCloud.scaleSize * Vector3.one;
         DrawCurrentCloud();
     }
@@ -857,7 +858,7 @@ public class Orbitals : MonoBehaviour
     {
         float r = pos.magnitude;
         float rho = 2 * Z * r / 7f;
-        float N = (1f / 2160f) * (5040f - 15120f * rho + 12600 * Mathf.Pow(rho, 2f) - 4200f * Mathf.Pow(rho, 3f) + 630f * Mathf.Pow(rho, 4f) - 42f * Mathf.Pow(rho, 5f) + Mathf.Pow(rho, 6f)) * Mathf.Pow(Z, 1f) * Mathf.Exp(-1 * rho / 2f);
+        float N = (1f / 2160f) * rho * (6720f - 8400f * rho + 3360f * Mathf.Pow(rho, 2f) - 560f * Mathf.Pow(rho, 3f) + 40f * Mathf.Pow(rho, 4f) - Mathf.Pow(rho, 5f)) * Mathf.Pow(Z, 1f) * Mathf.Exp(-1 * rho / 2f);
         float solid = Mathf.Sqrt(3) * pos.x / r * Mathf.Sqrt(0.7853982f);
         float final = N * solid;
         return final * 10f;

@@ -164,11 +164,32 @@ public class SessionTests : ProgramTest
 		Assert.False(web.isLocal);
 	}
 
+	// A7: a local file that can't be written: saved only there, the session is not saved, and says so; on the web too, it is
+	[Fact]
+	public void SaveSessionToAnUnwritableFileSaysSoOrSavesOnTheWeb()
+	{
+		LogInToSessionManager();
+		NewHeart();
+		Ball();
+		Directory.CreateDirectory(Path.Combine(temp, "home/Sessions/my_heart.csSession"));
+		Menu("Click here to save your current session");
+		Engine.Click(Engine.Controls.First(c => c.Owner == "DrawSessionManager" && c.Kind == "TextField").Index);
+		Engine.Type("My heart");
+		Engine.Click("Save on the web too");
+		Engine.Click(Engine.Controls.Last(c => c.Text == "Save Session").Index);
+		Assert.Contains(Engine.Controls, c => c.Text.StartsWith("The session could not be saved"));
+		Engine.Click("Save on the web too");
+		Engine.Click(Engine.Controls.Last(c => c.Text == "Save Session").Index);
+		Assert.True(Engine.RunUntil(() => LogManager.logList.Any(l => l.owner == "SessionManager/OnUpdateWebSessionCompleted"), 5f));
+		Assert.Contains(Engine.Controls, c => c.Text == "Session saved.");
+	}
+
 	// A8: Open Session applies a local, a web and a CSX session (read over https from the CSX host) to the scene (data, model, the hidden part, the others at home)
 	[Fact]
 	public void OpenSessionAppliesLocalWebAndCsxSessions()
 	{
 		LocalSession("hidden_aorta.csSession", SessionXml("Hidden aorta", "Heart", "Aorta"));
+		LocalSession("broken.csSession", "<CSSession><sessionName>"); // left out of the list
 		Upload("sessions/teacher/heart-tour.csSession", SessionXml("Heart tour", "Lungs", "Trachea"));
 		OpenSessionList(true);
 		OpenItem("Hidden aorta");
@@ -246,6 +267,20 @@ public class SessionTests : ProgramTest
 		Assert.True(Engine.RunUntil(() => LogManager.logList.Any(l => l.owner == "SessionManager/OnGetWebSessionFailed"), 5f));
 		Assert.Equal("Heart", CSDataManager.currentDataName);
 		Assert.True(CSModelManager.children.Values.All(g => g.active));
+	}
+
+	// a session of data that the data manifest doesn't hold: the load stops there, with the error
+	[Fact]
+	public void SessionOfUnknownDataStopsAtTheData()
+	{
+		LocalSession("nope.csSession", SessionXml("Nope", "Nope", "Aorta"));
+		OpenSessionList(true);
+		OpenItem("Nope");
+		LoadContent load = Find<LoadContent>();
+		Assert.True(Engine.RunUntil(() => load.loadStage == LoadContent.LoadStage.error, 5f));
+		Engine.Wait(3f);
+		Assert.Equal(LoadContent.LoadStage.error, load.loadStage);
+		Assert.Equal("", ExceptionsLogged());
 	}
 
 	// A9: the trash icon and "Delete Session" remove the local file and the S3 object

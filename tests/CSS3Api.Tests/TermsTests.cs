@@ -24,7 +24,8 @@ public class TermsTests : ProgramTest
 		Assert.DoesNotContain("<frame>6009</frame>", saved);
 	}
 
-	// export the terms missing from Arabic to the user's documents, fill one in, import it back into the data folder
+	// export the terms missing from Arabic to the user's documents, fill one in, import it (under the export's header) back into
+	// the data folder; export all the Arabic terms
 	[Fact]
 	public void ImportExportExportsAndImportsALabelList()
 	{
@@ -37,11 +38,14 @@ public class TermsTests : ProgramTest
 		Assert.Equal("Frame\tEnglish\tArabic", missing[0]);
 		Assert.Contains("4524\tClick here to start a new session\t", missing);
 		Assert.DoesNotContain(missing, l => l.StartsWith("6009")); // a duplicate of 6005 is left out
-		File.WriteAllText(Path.Combine(terms, "import/Arabic_done.txt"), "4524\tClick here to start a new session\tانقر هنا لبدء جلسة جديدة\n9999\tNone\tلا شيء\n");
+		File.WriteAllText(Path.Combine(terms, "import/Arabic_done.txt"), missing[0] + "\n4524\tClick here to start a new session\tانقر هنا لبدء جلسة جديدة\n9999\tNone\tلا شيء\n");
 		Engine.Click("Import into Arabic from a text file");
 		Engine.Click("Arabic_done.txt");
-		Assert.Contains(Engine.Controls, c => c.Text.EndsWith("There were 1 modifications and 1 issues."));
+		Assert.Contains(Engine.Controls, c => c.Text.EndsWith("There were 1 modifications and 2 issues.")); // the header and 9999
 		Assert.Contains("انقر هنا لبدء جلسة جديدة", File.ReadAllText(Path.Combine(data, "csTerms.xml")));
+		Engine.Click("Okay");
+		Engine.Click("Export all Arabic terms to an Excel file");
+		Assert.Contains("4522\tSession Manager\tمدير الجلسات", File.ReadAllLines(Directory.GetFiles(Path.Combine(terms, "export"), "Arabic_AllCurrentTerms_*.xls").Single()));
 		Assert.Equal("", ExceptionsLogged());
 	}
 }

@@ -353,7 +353,7 @@ namespace UnityEngine
 		// as the engine's: a coroutine that waits on this one (yield return StartCoroutine(...)) goes on as it ends, in that frame
 		static void Continue(Coroutine c)
 		{
-			foreach (Coroutine w in s_coroutines.ToArray()) if (w.m_wait == (object)c && !w.m_done) Step(w);
+			foreach (Coroutine w in s_coroutines.ToArray()) if (w.m_wait == c && !w.m_done) Step(w);
 		}
 
 		static bool Ready(Coroutine c, bool endOfFrame)
@@ -443,7 +443,7 @@ namespace UnityEngine
 			foreach (KeyValuePair<Object, Object> kv in map)
 				if (kv.Key is Component) CopyFields((Component)kv.Key, (Component)kv.Value, map);
 			SyncTree(root);
-			return g != null ? (Object)root : map[comp];
+			return g != null ? root : map[comp];
 		}
 
 		static GameObject CloneNode(GameObject src, GameObject parent, Dictionary<Object, Object> map)

@@ -15,7 +15,7 @@ namespace StepBasic
         public Product(TCollection.HAsciiString aId, TCollection.HAsciiString aName, TCollection.HAsciiString aDescription) : base(IntPtr.Zero)
         {
             try {
-                handle = StepBasic_Product_Create_0((IntPtr)aId, (IntPtr)aName, (IntPtr)aDescription);
+                handle = StepBasic_Product_Create_0(aId, aName, aDescription);
             } catch (SEHException) {
                 throw new OpenCascade.Exception();
             } catch (AccessViolationException) {

@@ -15,7 +15,7 @@ namespace StepGeom
         public HArray1OfCartesianPoint(int Low, int Up, CartesianPoint V) : base(IntPtr.Zero)
         {
             try {
-                handle = StepGeom_HArray1OfCartesianPoint_Create_1(Low, Up, (IntPtr)V);
+                handle = StepGeom_HArray1OfCartesianPoint_Create_1(Low, Up, V);
             } catch (SEHException) {
                 throw new OpenCascade.Exception();
             } catch (AccessViolationException) {

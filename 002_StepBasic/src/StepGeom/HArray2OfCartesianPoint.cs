@@ -15,7 +15,7 @@ namespace StepGeom
         public HArray2OfCartesianPoint(int R1, int R2, int C1, int C2, CartesianPoint V) : base(IntPtr.Zero)
         {
             try {
-                handle = StepGeom_HArray2OfCartesianPoint_Create_1(R1, R2, C1, C2, (IntPtr)V);
+                handle = StepGeom_HArray2OfCartesianPoint_Create_1(R1, R2, C1, C2, V);
             } catch (SEHException) {
                 throw new OpenCascade.Exception();
             } catch (AccessViolationException) {

@@ -15,7 +15,7 @@ namespace StepRepr
         public ShapeAspect(TCollection.HAsciiString aName, TCollection.HAsciiString aDescription, StepData.Logical aProductDefinitional) : base(IntPtr.Zero)
         {
             try {
-                handle = StepRepr_ShapeAspect_Create_0((IntPtr)aName, (IntPtr)aDescription, aProductDefinitional);
+                handle = StepRepr_ShapeAspect_Create_0(aName, aDescription, aProductDefinitional);
             } catch (SEHException) {
                 throw new OpenCascade.Exception();
             } catch (AccessViolationException) {

@@ -15,7 +15,7 @@ namespace StepShape
         public ConnectedFaceSet(TCollection.HAsciiString aName, params FaceSurface[] aCfsFaces) : base(IntPtr.Zero)
         {
             try {
-                handle = StepShape_ConnectedFaceSet_Create_0((IntPtr)aName, Array.ConvertAll(aCfsFaces, f => (IntPtr)f), aCfsFaces.Length);
+                handle = StepShape_ConnectedFaceSet_Create_0(aName, Array.ConvertAll(aCfsFaces, f => (IntPtr)f), aCfsFaces.Length);
             } catch (SEHException) {
                 throw new OpenCascade.Exception();
             } catch (AccessViolationException) {

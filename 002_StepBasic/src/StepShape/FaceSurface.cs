@@ -15,7 +15,7 @@ namespace StepShape
         public FaceSurface(TCollection.HAsciiString aName, StepGeom.Surface aFaceGeometry, bool aSameSense) : base(IntPtr.Zero)
         {
             try {
-                handle = StepShape_FaceSurface_Create_0((IntPtr)aName, (IntPtr)aFaceGeometry, aSameSense);
+                handle = StepShape_FaceSurface_Create_0(aName, aFaceGeometry, aSameSense);
             } catch (SEHException) {
                 throw new OpenCascade.Exception();
             } catch (AccessViolationException) {

@@ -48,8 +48,8 @@ OCX int ChFiDS_Stripe_Curve_38(void* h, int first) { return Guard(0, [&] { retur
 OCX void ChFiDS_Stripe_SetCurve_39(void* h, int i, int first) { Guard([&] { H<C>(h)->SetCurve(i, first != 0); }); }
 OCX void* ChFiDS_Stripe_PCurve_40(void* h, int first) { return TRANS(H<C>(h)->PCurve(first != 0)); }
 OCX void* ChFiDS_Stripe_ChangePCurve_41(void* h, int first) { return TRANS(H<C>(h)->ChangePCurve(first != 0)); }
-OCX int ChFiDS_Stripe_Orientation_42(void* h, int onS) { return Guard(0, [&] { return (int)H<C>(h)->Orientation((Standard_Integer)onS); }); }
-OCX void ChFiDS_Stripe_SetOrientation_43(void* h, int o, int onS) { Guard([&] { H<C>(h)->SetOrientation((TopAbs_Orientation)o, (Standard_Integer)onS); }); }
+OCX int ChFiDS_Stripe_Orientation_42(void* h, int onS) { return Guard(0, [&] { return (int)H<C>(h)->Orientation(onS); }); }
+OCX void ChFiDS_Stripe_SetOrientation_43(void* h, int o, int onS) { Guard([&] { H<C>(h)->SetOrientation((TopAbs_Orientation)o, onS); }); }
 OCX int ChFiDS_Stripe_Orientation_44(void* h, int first) { return Guard(0, [&] { return (int)H<C>(h)->Orientation(first != 0); }); }
 OCX void ChFiDS_Stripe_SetOrientation_45(void* h, int o, int first) { Guard([&] { H<C>(h)->SetOrientation((TopAbs_Orientation)o, first != 0); }); }
 OCX int ChFiDS_Stripe_IndexPoint_46(void* h, int first, int onS) { return Guard(0, [&] { return H<C>(h)->IndexPoint(first != 0, onS); }); }

@@ -1,4 +1,4 @@
-// Replacement for OCasToDotNet: BRepAdaptor.HArray1OfCurve, an array of edge curves (job B14).
+// Replacement for OCasToDotNet: BRepAdaptor.HArray1OfCurve, an array of edge curves.
 #include "OCasToDotNet.hxx"
 #include <BRepAdaptor_HArray1OfCurve.hxx>
 

@@ -1,4 +1,4 @@
-// Replacement for OCasToDotNet: BRepAdaptor.Surface made on a face, the surface BRepLProp.SurfaceTool reads (job B4).
+// Replacement for OCasToDotNet: BRepAdaptor.Surface made on a face, the surface BRepLProp.SurfaceTool reads.
 #include "OCasToDotNet.hxx"
 #include <BRepAdaptor_Surface.hxx>
 

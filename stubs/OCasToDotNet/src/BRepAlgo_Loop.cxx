@@ -1,4 +1,4 @@
-// Replacement for OCasToDotNet: BRepAlgo.Loop (job B2).
+// Replacement for OCasToDotNet: BRepAlgo.Loop.
 #include "OCasToDotNet.hxx"
 #include <BRepAlgo_Loop.hxx>
 #include <TopTools_DataMapOfShapeShape.hxx>

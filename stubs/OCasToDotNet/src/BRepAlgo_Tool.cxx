@@ -1,4 +1,4 @@
-// Replacement for OCasToDotNet: BRepAlgo.Tool (job B2). OCCT 7.6 keeps Deboucle3D in BRepOffset_Tool;
+// Replacement for OCasToDotNet: BRepAlgo.Tool. OCCT 7.6 keeps Deboucle3D in BRepOffset_Tool;
 // the class itself, which has no state, is written from its name.
 #include "OCasToDotNet.hxx"
 #include <BRepOffset_Tool.hxx>

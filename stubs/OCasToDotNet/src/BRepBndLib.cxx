@@ -1,4 +1,4 @@
-// Replacement for OCasToDotNet: BRepBndLib (BRepBndLib.General, job B4).
+// Replacement for OCasToDotNet: BRepBndLib (BRepBndLib.General).
 #include "OCasToDotNet.hxx"
 #include <BRepBndLib.hxx>
 #include <Bnd_Box.hxx>

@@ -1,4 +1,4 @@
-// Replacement for OCasToDotNet: BRepLProp.SurfaceTool (job B4).
+// Replacement for OCasToDotNet: BRepLProp.SurfaceTool.
 #include "OCasToDotNet.hxx"
 #include <BRepLProp_SurfaceTool.hxx>
 #include <BRepAdaptor_Surface.hxx>

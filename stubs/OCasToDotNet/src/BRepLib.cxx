@@ -1,4 +1,4 @@
-// Replacement for OCasToDotNet: BRepLib (BRepLib.General, job B2).
+// Replacement for OCasToDotNet: BRepLib (BRepLib.General).
 #include "OCasToDotNet.hxx"
 #include <BRepLib.hxx>
 #include <Geom_Plane.hxx>

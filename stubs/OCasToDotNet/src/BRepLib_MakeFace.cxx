@@ -1,4 +1,4 @@
-// Replacement for OCasToDotNet: BRepLib.MakeFace (job B2).
+// Replacement for OCasToDotNet: BRepLib.MakeFace.
 #include "OCasToDotNet.hxx"
 #include <BRepLib_MakeFace.hxx>
 #include <Geom_Surface.hxx>

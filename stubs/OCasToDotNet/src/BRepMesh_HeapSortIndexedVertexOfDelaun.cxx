@@ -1,4 +1,4 @@
-// Replacement for OCasToDotNet: BRepMesh.HeapSortIndexedVertexOfDelaun (job B13). OCCT 7.6 no
+// Replacement for OCasToDotNet: BRepMesh.HeapSortIndexedVertexOfDelaun. OCCT 7.6 no
 // longer has this instance of TCollection's heap sort, a class without state; it is written from its name:
 // Sort orders an array of vertex indices with the comparator's IsLower.
 #include "OCasToDotNet.hxx"

@@ -1,4 +1,4 @@
-// Replacement for OCasToDotNet: BRepMesh.HeapSortVertexOfDelaun (job B13). OCCT 7.6 no longer has
+// Replacement for OCasToDotNet: BRepMesh.HeapSortVertexOfDelaun. OCCT 7.6 no longer has
 // this instance of TCollection's heap sort, a class without state; it is written from its name.
 #include "OCasToDotNet.hxx"
 

@@ -1,4 +1,4 @@
-// Replacement for OCasToDotNet: BRepMesh.PairOfPolygon (job B13). OCCT 7.6 no longer has the class;
+// Replacement for OCasToDotNet: BRepMesh.PairOfPolygon. OCCT 7.6 no longer has the class;
 // it is written here from its name and callers: the first and the last polygon of an edge on the
 // triangulations of its faces.
 #include "OCasToDotNet.hxx"

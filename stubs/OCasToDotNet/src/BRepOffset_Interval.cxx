@@ -1,4 +1,4 @@
-// Replacement for OCasToDotNet: BRepOffset.Interval (job B2).
+// Replacement for OCasToDotNet: BRepOffset.Interval.
 #include "OCasToDotNet.hxx"
 #include <BRepOffset_Interval.hxx>
 

@@ -1,4 +1,4 @@
-// Replacement for OCasToDotNet: BRepOffset.MakeLoops (job B2).
+// Replacement for OCasToDotNet: BRepOffset.MakeLoops.
 #include "OCasToDotNet.hxx"
 #include <BRepOffset_MakeLoops.hxx>
 #include <BRepOffset_Analyse.hxx>

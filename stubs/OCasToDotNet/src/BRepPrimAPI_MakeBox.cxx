@@ -1,4 +1,4 @@
-// Replacement for OCasToDotNet: BRepPrimAPI.MakeBox (job B1).
+// Replacement for OCasToDotNet: BRepPrimAPI.MakeBox.
 #include "OCasToDotNet.hxx"
 #include <BRepPrimAPI_MakeBox.hxx>
 

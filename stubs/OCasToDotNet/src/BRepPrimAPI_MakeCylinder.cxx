@@ -1,4 +1,4 @@
-// Replacement for OCasToDotNet: BRepPrimAPI.MakeCylinder (job B1).
+// Replacement for OCasToDotNet: BRepPrimAPI.MakeCylinder.
 #include "OCasToDotNet.hxx"
 #include <BRepPrimAPI_MakeCylinder.hxx>
 

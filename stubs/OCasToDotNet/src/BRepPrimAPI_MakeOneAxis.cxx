@@ -1,4 +1,4 @@
-// Replacement for OCasToDotNet: BRepPrimAPI.MakeOneAxis, the solid of a sphere or cylinder maker (job B1).
+// Replacement for OCasToDotNet: BRepPrimAPI.MakeOneAxis, the solid of a sphere or cylinder maker.
 #include "OCasToDotNet.hxx"
 #include <BRepPrimAPI_MakeOneAxis.hxx>
 

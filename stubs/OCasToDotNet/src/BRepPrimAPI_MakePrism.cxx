@@ -1,4 +1,4 @@
-// Replacement for OCasToDotNet: BRepPrimAPI.MakePrism (job B1).
+// Replacement for OCasToDotNet: BRepPrimAPI.MakePrism.
 #include "OCasToDotNet.hxx"
 #include <BRepPrimAPI_MakePrism.hxx>
 

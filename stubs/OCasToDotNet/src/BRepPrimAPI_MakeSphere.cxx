@@ -1,4 +1,4 @@
-// Replacement for OCasToDotNet: BRepPrimAPI.MakeSphere (job B1).
+// Replacement for OCasToDotNet: BRepPrimAPI.MakeSphere.
 #include "OCasToDotNet.hxx"
 #include <BRepPrimAPI_MakeSphere.hxx>
 

@@ -1,4 +1,4 @@
-// Replacement for OCasToDotNet: BRepPrimAPI.MakeSweep (job B1).
+// Replacement for OCasToDotNet: BRepPrimAPI.MakeSweep.
 #include "OCasToDotNet.hxx"
 #include <BRepPrimAPI_MakeSweep.hxx>
 

@@ -1,4 +1,4 @@
-// Replacement for OCasToDotNet: BRepPrimAPI.MakeWedge (job B1).
+// Replacement for OCasToDotNet: BRepPrimAPI.MakeWedge.
 #include "OCasToDotNet.hxx"
 #include <BRepPrimAPI_MakeWedge.hxx>
 

@@ -1,4 +1,4 @@
-// Replacement for OCasToDotNet: BRepPrim.Builder (jobs B1, B2).
+// Replacement for OCasToDotNet: BRepPrim.Builder.
 #include "OCasToDotNet.hxx"
 #include <BRepPrim_Builder.hxx>
 #include <TopoDS.hxx>

@@ -1,4 +1,4 @@
-// Replacement for OCasToDotNet: BRepPrim.Cone (job B1).
+// Replacement for OCasToDotNet: BRepPrim.Cone.
 #include "OCasToDotNet.hxx"
 #include <BRepPrim_Cone.hxx>
 

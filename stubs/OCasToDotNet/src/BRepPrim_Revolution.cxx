@@ -1,4 +1,4 @@
-// Replacement for OCasToDotNet: BRepPrim.Revolution (job B1).
+// Replacement for OCasToDotNet: BRepPrim.Revolution.
 #include "OCasToDotNet.hxx"
 #include <BRepPrim_Revolution.hxx>
 #include <Geom_Curve.hxx>

@@ -1,4 +1,4 @@
-// Replacement for OCasToDotNet: BRepSweep.Builder (job B1).
+// Replacement for OCasToDotNet: BRepSweep.Builder.
 #include "OCasToDotNet.hxx"
 #include <BRepSweep_Builder.hxx>
 

@@ -1,4 +1,4 @@
-// Replacement for OCasToDotNet: BRepSweep.Tool (job B1).
+// Replacement for OCasToDotNet: BRepSweep.Tool.
 #include "OCasToDotNet.hxx"
 #include <BRepSweep_Tool.hxx>
 

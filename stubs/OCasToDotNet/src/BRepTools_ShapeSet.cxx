@@ -1,4 +1,4 @@
-// Replacement for OCasToDotNet: BRepTools.ShapeSet (job B13).
+// Replacement for OCasToDotNet: BRepTools.ShapeSet.
 #include "OCasToDotNet.hxx"
 #include <BRepTools_ShapeSet.hxx>
 #include <BRep_Builder.hxx>

@@ -1,4 +1,4 @@
-// Replacement for OCasToDotNet: BRep.Builder (job B2).
+// Replacement for OCasToDotNet: BRep.Builder.
 #include "OCasToDotNet.hxx"
 #include <BRep_Builder.hxx>
 #include <Geom_Surface.hxx>

@@ -1,4 +1,4 @@
-// Replacement for OCasToDotNet: Bnd.Box made empty, the box BRepBndLib fills (job B4).
+// Replacement for OCasToDotNet: Bnd.Box made empty, the box BRepBndLib fills.
 #include "OCasToDotNet.hxx"
 #include <Bnd_Box.hxx>
 

@@ -1,4 +1,4 @@
-// Replacement for OCasToDotNet: Bnd.HArray1OfSphere, an array of bounding spheres (job B14).
+// Replacement for OCasToDotNet: Bnd.HArray1OfSphere, an array of bounding spheres.
 #include "OCasToDotNet.hxx"
 #include <Bnd_HArray1OfSphere.hxx>
 

@@ -1,4 +1,4 @@
-// Replacement for OCasToDotNet: CDF.MetaDataDriverFactory, the factory building a meta-data driver (job B16).
+// Replacement for OCasToDotNet: CDF.MetaDataDriverFactory, the factory building a meta-data driver.
 #include "StepOcx.hxx"
 #include <CDF_MetaDataDriverFactory.hxx>
 #include <CDF_MetaDataDriver.hxx>

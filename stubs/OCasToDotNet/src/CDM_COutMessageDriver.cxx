@@ -1,5 +1,5 @@
 // Replacement for OCasToDotNet: CDM.COutMessageDriver, which OCCT 7.6 no longer has: the documents' messages
-// written to the standard output, done as OCCT 7.6 does it, by a Message_Messenger printing to std::cout (job B16).
+// written to the standard output, done as OCCT 7.6 does it, by a Message_Messenger printing to std::cout.
 #include "StepOcx.hxx"
 #include <Message_Messenger.hxx>
 

@@ -1,5 +1,5 @@
 // Replacement for OCasToDotNet: CDM.NullMessageDriver, which OCCT 7.6 no longer has: the documents' messages
-// dropped, done as a Message_Messenger without printers (job B16).
+// dropped, done as a Message_Messenger without printers.
 #include "StepOcx.hxx"
 #include <Message_Messenger.hxx>
 #include <Message_PrinterOStream.hxx>

@@ -1,4 +1,4 @@
-// Replacement for OCasToDotNet: ChFiDS.SequenceOfSpine, a sequence of fillet spines (job B14).
+// Replacement for OCasToDotNet: ChFiDS.SequenceOfSpine, a sequence of fillet spines.
 #include "OCasToDotNet.hxx"
 #include <ChFiDS_SequenceOfSpine.hxx>
 

@@ -1,4 +1,4 @@
-// Replacement for OCasToDotNet: ChFiDS.Stripe, the data of a fillet along its spine (job B15).
+// Replacement for OCasToDotNet: ChFiDS.Stripe, the data of a fillet along its spine.
 #include "StepOcx.hxx"
 #include <ChFiDS_Stripe.hxx>
 #include <ChFiDS_Spine.hxx>

@@ -1,4 +1,4 @@
-// Replacement for OCasToDotNet: ChFiKPart.ComputeData, the computer of fillet data on particular surfaces (job B15).
+// Replacement for OCasToDotNet: ChFiKPart.ComputeData, the computer of fillet data on particular surfaces.
 #include "StepOcx.hxx"
 #include <ChFiKPart_ComputeData.hxx>
 

@@ -1,4 +1,4 @@
-// Replacement for OCasToDotNet: ElCLib (ElCLib.General, job B3), generated from the member list of the wrapper.
+// Replacement for OCasToDotNet: ElCLib (ElCLib.General), generated from the member list of the wrapper.
 #include "OCasToDotNet.hxx"
 #include <ElCLib.hxx>
 #include <gp_Lin.hxx>

@@ -1,4 +1,4 @@
-// Replacement for OCasToDotNet: Extrema.Array2OfPOnSurf (job B4).
+// Replacement for OCasToDotNet: Extrema.Array2OfPOnSurf.
 #include "OCasToDotNet.hxx"
 #include <Extrema_Array2OfPOnSurf.hxx>
 

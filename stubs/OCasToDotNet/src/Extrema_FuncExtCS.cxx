@@ -1,4 +1,4 @@
-// Replacement for OCasToDotNet: Extrema.FuncExtCS (job B4).
+// Replacement for OCasToDotNet: Extrema.FuncExtCS.
 #include "OCasToDotNet.hxx"
 #include <Extrema_FuncExtCS.hxx>
 

@@ -1,4 +1,4 @@
-// Replacement for OCasToDotNet: Extrema.FuncExtSS (job B4).
+// Replacement for OCasToDotNet: Extrema.FuncExtSS.
 #include "OCasToDotNet.hxx"
 #include <Extrema_FuncExtSS.hxx>
 

@@ -1,4 +1,4 @@
-// Replacement for OCasToDotNet: Extrema.HArray1OfPOnCurv (job B4).
+// Replacement for OCasToDotNet: Extrema.HArray1OfPOnCurv.
 #include "OCasToDotNet.hxx"
 #include <Extrema_HArray1OfPOnCurv.hxx>
 

@@ -1,4 +1,4 @@
-// Replacement for OCasToDotNet: Extrema.HArray2OfPOnSurf (job B4).
+// Replacement for OCasToDotNet: Extrema.HArray2OfPOnSurf.
 #include "OCasToDotNet.hxx"
 #include <Extrema_HArray2OfPOnSurf.hxx>
 

@@ -1,4 +1,4 @@
-// Replacement for OCasToDotNet: Extrema.SequenceOfPOnSurf, a sequence of points on a surface (job B14).
+// Replacement for OCasToDotNet: Extrema.SequenceOfPOnSurf, a sequence of points on a surface.
 #include "OCasToDotNet.hxx"
 #include <Extrema_SequenceOfPOnSurf.hxx>
 

@@ -1,4 +1,4 @@
-// Replacement for OCasToDotNet: GCE2d.MakeArcOfEllipse (job B3).
+// Replacement for OCasToDotNet: GCE2d.MakeArcOfEllipse.
 #include "OCasToDotNet.hxx"
 #include <GCE2d_MakeArcOfEllipse.hxx>
 #include <Geom2d_TrimmedCurve.hxx>

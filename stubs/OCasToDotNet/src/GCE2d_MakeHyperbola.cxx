@@ -1,4 +1,4 @@
-// Replacement for OCasToDotNet: GCE2d.MakeHyperbola (job B3).
+// Replacement for OCasToDotNet: GCE2d.MakeHyperbola.
 #include "OCasToDotNet.hxx"
 #include <GCE2d_MakeHyperbola.hxx>
 #include <Geom2d_Hyperbola.hxx>

@@ -1,4 +1,4 @@
-// Replacement for OCasToDotNet: GCE2d.MakeSegment (job B3).
+// Replacement for OCasToDotNet: GCE2d.MakeSegment.
 #include "OCasToDotNet.hxx"
 #include <GCE2d_MakeSegment.hxx>
 #include <Geom2d_TrimmedCurve.hxx>

@@ -1,4 +1,4 @@
-// Replacement for OCasToDotNet: GC.MakeCylindricalSurface (job B3).
+// Replacement for OCasToDotNet: GC.MakeCylindricalSurface.
 #include "OCasToDotNet.hxx"
 #include <GC_MakeCylindricalSurface.hxx>
 #include <Geom_CylindricalSurface.hxx>

@@ -1,4 +1,4 @@
-// Replacement for OCasToDotNet: GProp.GProps (job B4).
+// Replacement for OCasToDotNet: GProp.GProps.
 #include "OCasToDotNet.hxx"
 #include <GProp_GProps.hxx>
 #include <GProp_PrincipalProps.hxx>

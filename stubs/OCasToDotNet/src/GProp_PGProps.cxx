@@ -1,4 +1,4 @@
-// Replacement for OCasToDotNet: GProp.PGProps (job B4).
+// Replacement for OCasToDotNet: GProp.PGProps.
 #include "OCasToDotNet.hxx"
 #include <GProp_PGProps.hxx>
 

@@ -1,4 +1,4 @@
-// Replacement for OCasToDotNet: GProp.SelGProps (job B4).
+// Replacement for OCasToDotNet: GProp.SelGProps.
 #include "OCasToDotNet.hxx"
 #include <GProp_SelGProps.hxx>
 #include <gp_Cylinder.hxx>

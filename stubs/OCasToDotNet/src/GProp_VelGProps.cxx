@@ -1,4 +1,4 @@
-// Replacement for OCasToDotNet: GProp.VelGProps (job B4).
+// Replacement for OCasToDotNet: GProp.VelGProps.
 #include "OCasToDotNet.hxx"
 #include <GProp_VelGProps.hxx>
 #include <gp_Cylinder.hxx>

@@ -1,4 +1,4 @@
-// Replacement for OCasToDotNet: Geom2d.AxisPlacement (job B3).
+// Replacement for OCasToDotNet: Geom2d.AxisPlacement.
 #include "OCasToDotNet.hxx"
 #include <Geom2d_AxisPlacement.hxx>
 #include <gp_Trsf2d.hxx>

@@ -1,4 +1,4 @@
-// Replacement for OCasToDotNet: Geom2d.CartesianPoint (job B3).
+// Replacement for OCasToDotNet: Geom2d.CartesianPoint.
 #include "OCasToDotNet.hxx"
 #include <Geom2d_CartesianPoint.hxx>
 #include <gp_Trsf2d.hxx>

@@ -1,4 +1,4 @@
-// Replacement for OCasToDotNet: Geom2d.Point (job B3).
+// Replacement for OCasToDotNet: Geom2d.Point.
 #include "OCasToDotNet.hxx"
 #include <Geom2d_Point.hxx>
 

@@ -1,4 +1,4 @@
-// Replacement for OCasToDotNet: Geom2d.Vector (job B3).
+// Replacement for OCasToDotNet: Geom2d.Vector.
 #include "OCasToDotNet.hxx"
 #include <Geom2d_Vector.hxx>
 

@@ -1,4 +1,4 @@
-// Replacement for OCasToDotNet: GeomPlate.SequenceOfAij, a sequence of plate coefficients (job B14).
+// Replacement for OCasToDotNet: GeomPlate.SequenceOfAij, a sequence of plate coefficients.
 #include "OCasToDotNet.hxx"
 #include <GeomPlate_SequenceOfAij.hxx>
 

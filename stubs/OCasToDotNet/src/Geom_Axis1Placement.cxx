@@ -1,4 +1,4 @@
-// Replacement for OCasToDotNet: Geom.Axis1Placement (job B3).
+// Replacement for OCasToDotNet: Geom.Axis1Placement.
 #include "OCasToDotNet.hxx"
 #include <Geom_Axis1Placement.hxx>
 #include <gp_Trsf.hxx>

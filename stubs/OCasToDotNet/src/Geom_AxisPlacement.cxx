@@ -1,4 +1,4 @@
-// Replacement for OCasToDotNet: Geom.AxisPlacement (job B3).
+// Replacement for OCasToDotNet: Geom.AxisPlacement.
 #include "OCasToDotNet.hxx"
 #include <Geom_AxisPlacement.hxx>
 

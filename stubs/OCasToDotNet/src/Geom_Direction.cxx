@@ -1,4 +1,4 @@
-// Replacement for OCasToDotNet: Geom.Direction (job B3).
+// Replacement for OCasToDotNet: Geom.Direction.
 #include "OCasToDotNet.hxx"
 #include <Geom_Direction.hxx>
 #include <gp_Trsf.hxx>

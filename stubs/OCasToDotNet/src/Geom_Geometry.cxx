@@ -1,4 +1,4 @@
-// Replacement for OCasToDotNet: Geom.Geometry (job B3).
+// Replacement for OCasToDotNet: Geom.Geometry.
 #include "OCasToDotNet.hxx"
 #include <Geom_Geometry.hxx>
 #include <gp_Trsf.hxx>

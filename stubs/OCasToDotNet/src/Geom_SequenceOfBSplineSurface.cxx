@@ -1,4 +1,4 @@
-// Replacement for OCasToDotNet: Geom.SequenceOfBSplineSurface, a sequence of B-spline surfaces (job B14).
+// Replacement for OCasToDotNet: Geom.SequenceOfBSplineSurface, a sequence of B-spline surfaces.
 #include "OCasToDotNet.hxx"
 #include <Geom_SequenceOfBSplineSurface.hxx>
 

@@ -1,4 +1,4 @@
-// Replacement for OCasToDotNet: Geom.SweptSurface, a surface swept by a curve (job B3).
+// Replacement for OCasToDotNet: Geom.SweptSurface, a surface swept by a curve.
 #include "StepOcx.hxx"
 #include <Geom_SweptSurface.hxx>
 #include <Geom_Curve.hxx>

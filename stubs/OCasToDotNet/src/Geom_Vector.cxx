@@ -1,4 +1,4 @@
-// Replacement for OCasToDotNet: Geom.Vector (job B3).
+// Replacement for OCasToDotNet: Geom.Vector.
 #include "OCasToDotNet.hxx"
 #include <Geom_Vector.hxx>
 

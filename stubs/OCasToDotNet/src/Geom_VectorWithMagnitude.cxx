@@ -1,4 +1,4 @@
-// Replacement for OCasToDotNet: Geom.VectorWithMagnitude (job B3).
+// Replacement for OCasToDotNet: Geom.VectorWithMagnitude.
 #include "OCasToDotNet.hxx"
 #include <Geom_VectorWithMagnitude.hxx>
 #include <gp_Trsf.hxx>

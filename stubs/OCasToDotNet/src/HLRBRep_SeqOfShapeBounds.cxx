@@ -1,4 +1,4 @@
-// Replacement for OCasToDotNet: HLRBRep.SeqOfShapeBounds (job B13).
+// Replacement for OCasToDotNet: HLRBRep.SeqOfShapeBounds.
 #include "OCasToDotNet.hxx"
 #include <HLRBRep_SeqOfShapeBounds.hxx>
 

@@ -1,4 +1,4 @@
-// Replacement for OCasToDotNet: HLRBRep.ShapeBounds (job B13).
+// Replacement for OCasToDotNet: HLRBRep.ShapeBounds.
 #include "OCasToDotNet.hxx"
 #include <HLRBRep_ShapeBounds.hxx>
 #include <HLRTopoBRep_OutLiner.hxx>

@@ -1,4 +1,4 @@
-// Replacement for OCasToDotNet: IGESAppli.ElementResults, results on the elements of a finite element model (job B12).
+// Replacement for OCasToDotNet: IGESAppli.ElementResults, results on the elements of a finite element model.
 // As IGESAppli.NodalResults: Init refuses lists that are missing or do not match and keeps what it had; the
 // results are refused until given rather than read through a null handle.
 #include "StepOcx.hxx"

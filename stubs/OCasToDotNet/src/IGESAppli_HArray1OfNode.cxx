@@ -1,4 +1,4 @@
-// Replacement for OCasToDotNet: IGESAppli.HArray1OfNode, made with its nodes not yet given (job B12).
+// Replacement for OCasToDotNet: IGESAppli.HArray1OfNode, made with its nodes not yet given.
 #include "StepOcx.hxx"
 #include <IGESAppli_HArray1OfNode.hxx>
 

@@ -1,4 +1,4 @@
-// Replacement for OCasToDotNet: IGESAppli.NodalResults, results at the nodes of a finite element model (job B12).
+// Replacement for OCasToDotNet: IGESAppli.NodalResults, results at the nodes of a finite element model.
 // Init refuses lists that do not match (Standard_DimensionMismatch) and keeps what it had; the lists of
 // results never given are refused rather than read through a null handle.
 #include "StepOcx.hxx"

@@ -1,4 +1,4 @@
-// Replacement for OCasToDotNet: IGESGeom.Plane, made as the unbounded plane A.X + B.Y + C.Z = D (job B12).
+// Replacement for OCasToDotNet: IGESGeom.Plane, made as the unbounded plane A.X + B.Y + C.Z = D.
 #include "OCasToDotNet.hxx"
 #include <IGESGeom_Plane.hxx>
 

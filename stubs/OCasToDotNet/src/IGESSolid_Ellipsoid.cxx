@@ -1,4 +1,4 @@
-// Replacement for OCasToDotNet: IGESSolid.Ellipsoid (job B12).
+// Replacement for OCasToDotNet: IGESSolid.Ellipsoid.
 #include "StepOcx.hxx"
 #include <IGESSolid_Ellipsoid.hxx>
 #define C IGESSolid_Ellipsoid

@@ -1,4 +1,4 @@
-// Replacement for OCasToDotNet: IGESSolid.ToolEllipsoid, the tool that reads, writes and checks an IGES ellipsoid (job B12).
+// Replacement for OCasToDotNet: IGESSolid.ToolEllipsoid, the tool that reads, writes and checks an IGES ellipsoid.
 #include "OCasToDotNet.hxx"
 #include <IGESSolid_ToolEllipsoid.hxx>
 

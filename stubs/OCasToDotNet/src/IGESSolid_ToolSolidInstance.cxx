@@ -1,4 +1,4 @@
-// Replacement for OCasToDotNet: IGESSolid.ToolSolidInstance, the tool that reads, writes and checks an IGES solid instance (job B12).
+// Replacement for OCasToDotNet: IGESSolid.ToolSolidInstance, the tool that reads, writes and checks an IGES solid instance.
 #include "OCasToDotNet.hxx"
 #include <IGESSolid_ToolSolidInstance.hxx>
 

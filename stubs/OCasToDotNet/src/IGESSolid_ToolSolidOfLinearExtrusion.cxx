@@ -1,4 +1,4 @@
-// Replacement for OCasToDotNet: IGESSolid.ToolSolidOfLinearExtrusion, the tool that reads, writes and checks an IGES solid of linear extrusion (job B12).
+// Replacement for OCasToDotNet: IGESSolid.ToolSolidOfLinearExtrusion, the tool that reads, writes and checks an IGES solid of linear extrusion.
 #include "OCasToDotNet.hxx"
 #include <IGESSolid_ToolSolidOfLinearExtrusion.hxx>
 

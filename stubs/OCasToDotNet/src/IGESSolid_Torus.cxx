@@ -1,4 +1,4 @@
-// Replacement for OCasToDotNet: IGESSolid.Torus (job B12).
+// Replacement for OCasToDotNet: IGESSolid.Torus.
 #include "StepOcx.hxx"
 #include <IGESSolid_Torus.hxx>
 #define C IGESSolid_Torus

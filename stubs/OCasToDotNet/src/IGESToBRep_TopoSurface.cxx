@@ -1,4 +1,4 @@
-// Replacement for OCasToDotNet: IGESToBRep.TopoSurface, IGES surfaces transferred into faces (job B12).
+// Replacement for OCasToDotNet: IGESToBRep.TopoSurface, IGES surfaces transferred into faces.
 // An entity that is not there is refused (a null shape) before IGES's transfer messages are sent.
 #include "StepOcx.hxx"
 #include <IGESToBRep_TopoSurface.hxx>

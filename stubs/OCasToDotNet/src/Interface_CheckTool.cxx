@@ -1,4 +1,4 @@
-// Replacement for OCasToDotNet: Interface.CheckTool, the checks of a model's entities (job B11).
+// Replacement for OCasToDotNet: Interface.CheckTool, the checks of a model's entities.
 #include "StepOcx.hxx"
 #include <Interface_CheckTool.hxx>
 #include <Interface_Check.hxx>

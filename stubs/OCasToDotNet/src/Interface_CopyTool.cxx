@@ -1,4 +1,4 @@
-// Replacement for OCasToDotNet: Interface.CopyTool, copies the entities of a model into another (job B11).
+// Replacement for OCasToDotNet: Interface.CopyTool, copies the entities of a model into another.
 #include "StepOcx.hxx"
 #include <Interface_CopyTool.hxx>
 #include <Interface_CopyControl.hxx>

@@ -1,4 +1,4 @@
-// Replacement for OCasToDotNet: Interface.FileParameter, a parameter read from a file (job B11).
+// Replacement for OCasToDotNet: Interface.FileParameter, a parameter read from a file.
 #include "StepOcx.hxx"
 #include <Interface_FileParameter.hxx>
 

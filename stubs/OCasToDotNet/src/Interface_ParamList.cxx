@@ -1,4 +1,4 @@
-// Replacement for OCasToDotNet: Interface.ParamList, the parameters of a file record (job B11).
+// Replacement for OCasToDotNet: Interface.ParamList, the parameters of a file record.
 #include "StepOcx.hxx"
 #include <Interface_ParamList.hxx>
 #include <Standard_OutOfRange.hxx>

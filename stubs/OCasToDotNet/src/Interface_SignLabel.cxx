@@ -1,4 +1,4 @@
-// Replacement for OCasToDotNet: Interface.SignLabel, the signature giving an entity's label (job B11).
+// Replacement for OCasToDotNet: Interface.SignLabel, the signature giving an entity's label.
 #include "StepOcx.hxx"
 #include <Interface_SignLabel.hxx>
 

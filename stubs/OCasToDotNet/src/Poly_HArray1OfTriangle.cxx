@@ -1,4 +1,4 @@
-// Replacement for OCasToDotNet: Poly.HArray1OfTriangle, an array of mesh triangles (job B14).
+// Replacement for OCasToDotNet: Poly.HArray1OfTriangle, an array of mesh triangles.
 #include "OCasToDotNet.hxx"
 #include <Poly_HArray1OfTriangle.hxx>
 

@@ -1,5 +1,5 @@
 // Replacement for OCasToDotNet: STEPConstruct.AP203Context, the AP203 data (people, dates, security, approval)
-// of a part or an assembly, its defaults and roles (job B5).
+// of a part or an assembly, its defaults and roles.
 #include "StepOcx.hxx"
 #include <StepBasic_Approval.hxx>
 #include <StepBasic_ApprovalRole.hxx>

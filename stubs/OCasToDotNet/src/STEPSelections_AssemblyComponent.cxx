@@ -1,4 +1,4 @@
-// Replacement for OCasToDotNet: STEPSelections.AssemblyComponent, a part of an assembly (job B11).
+// Replacement for OCasToDotNet: STEPSelections.AssemblyComponent, a part of an assembly.
 #include "StepOcx.hxx"
 #include <STEPSelections_AssemblyComponent.hxx>
 #include <STEPSelections_HSequenceOfAssemblyLink.hxx>

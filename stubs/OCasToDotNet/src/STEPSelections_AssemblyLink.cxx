@@ -1,4 +1,4 @@
-// Replacement for OCasToDotNet: STEPSelections.AssemblyLink, a usage of a component in an assembly (job B11).
+// Replacement for OCasToDotNet: STEPSelections.AssemblyLink, a usage of a component in an assembly.
 #include "StepOcx.hxx"
 #include <STEPSelections_AssemblyLink.hxx>
 #include <STEPSelections_AssemblyComponent.hxx>

@@ -1,5 +1,5 @@
 // Replacement for OCasToDotNet: STEPSelections.Counter, the faces, shells, solids, edges and wires found under
-// an entity of a graph, as instances and as sources (job B11).
+// an entity of a graph, as instances and as sources.
 #include "StepOcx.hxx"
 #include <STEPSelections_Counter.hxx>
 #include <Interface_Graph.hxx>

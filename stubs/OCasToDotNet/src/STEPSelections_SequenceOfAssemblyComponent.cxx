@@ -1,4 +1,4 @@
-// Replacement for OCasToDotNet: STEPSelections.SequenceOfAssemblyComponent, the components of an assembly (job B11).
+// Replacement for OCasToDotNet: STEPSelections.SequenceOfAssemblyComponent, the components of an assembly.
 #include "StepOcx.hxx"
 #include <STEPSelections_SequenceOfAssemblyComponent.hxx>
 #include <STEPSelections_AssemblyComponent.hxx>

@@ -1,4 +1,4 @@
-// Replacement for OCasToDotNet: ShapeFix.Root, the precision and tolerances of shape healing and their context (job B15).
+// Replacement for OCasToDotNet: ShapeFix.Root, the precision and tolerances of shape healing and their context.
 #include "StepOcx.hxx"
 #include <ShapeFix_Root.hxx>
 #include <Message_Msg.hxx>

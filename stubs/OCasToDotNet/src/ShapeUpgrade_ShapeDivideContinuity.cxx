@@ -1,4 +1,4 @@
-// Replacement for OCasToDotNet: ShapeUpgrade.ShapeDivideContinuity, a shape to split where it is not continuous (job B15).
+// Replacement for OCasToDotNet: ShapeUpgrade.ShapeDivideContinuity, a shape to split where it is not continuous.
 #include "StepOcx.hxx"
 #include <ShapeUpgrade_ShapeDivideContinuity.hxx>
 #define C ShapeUpgrade_ShapeDivideContinuity

@@ -1,4 +1,4 @@
-// Replacement for OCasToDotNet: ShapeUpgrade.SplitCurve3dContinuity (job B15). A splitter given no curve
+// Replacement for OCasToDotNet: ShapeUpgrade.SplitCurve3dContinuity. A splitter given no curve
 // is refused: Compute does nothing and GetCurve is null.
 #include "StepOcx.hxx"
 #include <ShapeUpgrade_SplitCurve3dContinuity.hxx>

@@ -1,4 +1,4 @@
-// Replacement for OCasToDotNet: Standard.Failure (job B17). An OCCT exception cannot cross into
+// Replacement for OCasToDotNet: Standard.Failure. An OCCT exception cannot cross into
 // .NET, so Raise, Reraise and Jump end in the library's catch, and Caught (which OCCT 7.6 no longer
 // has) answers the last failure caught there; a null handle refused after it does not replace it.
 // Debian's OCCT converts signals: Jump goes to the innermost Standard_ErrorHandler, so Jump is given one

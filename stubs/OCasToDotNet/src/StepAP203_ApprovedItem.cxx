@@ -1,4 +1,4 @@
-// Replacement for OCasToDotNet: StepAP203.ApprovedItem, the select of what an approval is given to (job B5).
+// Replacement for OCasToDotNet: StepAP203.ApprovedItem, the select of what an approval is given to.
 #include "StepOcx.hxx"
 #include <StepAP203_ApprovedItem.hxx>
 #include <StepAP203_Change.hxx>

@@ -1,4 +1,4 @@
-// Replacement for OCasToDotNet: StepAP203.CcDesignContract, a contract assigned to design items (job B5).
+// Replacement for OCasToDotNet: StepAP203.CcDesignContract, a contract assigned to design items.
 #include "StepOcx.hxx"
 #include <StepAP203_CcDesignContract.hxx>
 #include <StepAP203_HArray1OfContractedItem.hxx>

@@ -1,4 +1,4 @@
-// Replacement for OCasToDotNet: StepAP203.CcDesignSpecificationReference, a document referred to by design items (job B5).
+// Replacement for OCasToDotNet: StepAP203.CcDesignSpecificationReference, a document referred to by design items.
 #include "StepOcx.hxx"
 #include <StepAP203_CcDesignSpecificationReference.hxx>
 #include <StepAP203_HArray1OfSpecifiedItem.hxx>

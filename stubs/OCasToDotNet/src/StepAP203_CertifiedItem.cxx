@@ -1,4 +1,4 @@
-// Replacement for OCasToDotNet: StepAP203.CertifiedItem, the select of what a certification is given to (job B5).
+// Replacement for OCasToDotNet: StepAP203.CertifiedItem, the select of what a certification is given to.
 #include "StepOcx.hxx"
 #include <StepAP203_CertifiedItem.hxx>
 #include <StepRepr_SuppliedPartRelationship.hxx>

@@ -1,4 +1,4 @@
-// Replacement for OCasToDotNet: StepAP203.Change, an action assigned to the work items it changes (job B5).
+// Replacement for OCasToDotNet: StepAP203.Change, an action assigned to the work items it changes.
 #include "StepOcx.hxx"
 #include <StepAP203_Change.hxx>
 #include <StepAP203_HArray1OfWorkItem.hxx>

@@ -1,4 +1,4 @@
-// Replacement for OCasToDotNet: StepAP203.HArray1OfCertifiedItem, the items a certification is given to (job B14).
+// Replacement for OCasToDotNet: StepAP203.HArray1OfCertifiedItem, the items a certification is given to.
 #include "StepOcx.hxx"
 #include <StepAP203_HArray1OfCertifiedItem.hxx>
 #define C StepAP203_HArray1OfCertifiedItem

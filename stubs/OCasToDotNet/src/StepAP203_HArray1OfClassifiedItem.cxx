@@ -1,4 +1,4 @@
-// Replacement for OCasToDotNet: StepAP203.HArray1OfClassifiedItem, the items a security classification is given to (job B14).
+// Replacement for OCasToDotNet: StepAP203.HArray1OfClassifiedItem, the items a security classification is given to.
 #include "StepOcx.hxx"
 #include <StepAP203_HArray1OfClassifiedItem.hxx>
 #define C StepAP203_HArray1OfClassifiedItem

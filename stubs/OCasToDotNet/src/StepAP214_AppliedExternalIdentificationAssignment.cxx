@@ -1,4 +1,4 @@
-// Replacement for OCasToDotNet: StepAP214.AppliedExternalIdentificationAssignment (job B5).
+// Replacement for OCasToDotNet: StepAP214.AppliedExternalIdentificationAssignment.
 #include "StepOcx.hxx"
 #include <StepAP214_AppliedExternalIdentificationAssignment.hxx>
 #include <StepBasic_IdentificationRole.hxx>

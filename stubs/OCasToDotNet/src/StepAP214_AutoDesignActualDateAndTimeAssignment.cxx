@@ -1,4 +1,4 @@
-// Replacement for OCasToDotNet: StepAP214.AutoDesignActualDateAndTimeAssignment, a date and time assigned to auto design items (job B5).
+// Replacement for OCasToDotNet: StepAP214.AutoDesignActualDateAndTimeAssignment, a date and time assigned to auto design items.
 #include "StepOcx.hxx"
 #include <StepAP214_AutoDesignActualDateAndTimeAssignment.hxx>
 #include <StepBasic_DateAndTime.hxx>

@@ -1,4 +1,4 @@
-// Replacement for OCasToDotNet: StepAP214.AutoDesignApprovalAssignment, an approval assigned to auto design items (job B5).
+// Replacement for OCasToDotNet: StepAP214.AutoDesignApprovalAssignment, an approval assigned to auto design items.
 #include "StepOcx.hxx"
 #include <StepAP214_AutoDesignApprovalAssignment.hxx>
 #include <StepBasic_Approval.hxx>

@@ -1,4 +1,4 @@
-// Replacement for OCasToDotNet: StepAP214.AutoDesignDocumentReference, a document referred to by auto design items (job B5).
+// Replacement for OCasToDotNet: StepAP214.AutoDesignDocumentReference, a document referred to by auto design items.
 #include "StepOcx.hxx"
 #include <StepAP214_AutoDesignDocumentReference.hxx>
 #include <StepBasic_Document.hxx>

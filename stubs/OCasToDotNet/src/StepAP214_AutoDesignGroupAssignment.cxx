@@ -1,4 +1,4 @@
-// Replacement for OCasToDotNet: StepAP214.AutoDesignGroupAssignment, a group assigned to auto design items (job B5).
+// Replacement for OCasToDotNet: StepAP214.AutoDesignGroupAssignment, a group assigned to auto design items.
 #include "StepOcx.hxx"
 #include <StepAP214_AutoDesignGroupAssignment.hxx>
 #include <StepBasic_Group.hxx>

@@ -1,4 +1,4 @@
-// Replacement for OCasToDotNet: StepAP214.AutoDesignPersonAndOrganizationAssignment, a person and organization assigned to auto design items (job B5).
+// Replacement for OCasToDotNet: StepAP214.AutoDesignPersonAndOrganizationAssignment, a person and organization assigned to auto design items.
 #include "StepOcx.hxx"
 #include <StepAP214_AutoDesignPersonAndOrganizationAssignment.hxx>
 #include <StepBasic_PersonAndOrganization.hxx>

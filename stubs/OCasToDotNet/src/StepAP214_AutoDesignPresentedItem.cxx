@@ -1,4 +1,4 @@
-// Replacement for OCasToDotNet: StepAP214.AutoDesignPresentedItem, the auto design items a presentation shows (job B5).
+// Replacement for OCasToDotNet: StepAP214.AutoDesignPresentedItem, the auto design items a presentation shows.
 #include "StepOcx.hxx"
 #include <StepAP214_AutoDesignPresentedItem.hxx>
 #define C StepAP214_AutoDesignPresentedItem

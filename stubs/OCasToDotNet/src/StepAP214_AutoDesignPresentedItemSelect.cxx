@@ -1,4 +1,4 @@
-// Replacement for OCasToDotNet: StepAP214.AutoDesignPresentedItemSelect, the select of what an auto design presented item presents (job B5).
+// Replacement for OCasToDotNet: StepAP214.AutoDesignPresentedItemSelect, the select of what an auto design presented item presents.
 #include "StepOcx.hxx"
 #include <StepAP214_AutoDesignPresentedItemSelect.hxx>
 #include <StepBasic_ProductDefinitionRelationship.hxx>

@@ -1,4 +1,4 @@
-// Replacement for OCasToDotNet: StepAP214.AutoDesignReferencingItem, the select of what an auto design document reference refers to (job B5).
+// Replacement for OCasToDotNet: StepAP214.AutoDesignReferencingItem, the select of what an auto design document reference refers to.
 #include "StepOcx.hxx"
 #include <StepAP214_AutoDesignReferencingItem.hxx>
 #include <StepBasic_Approval.hxx>

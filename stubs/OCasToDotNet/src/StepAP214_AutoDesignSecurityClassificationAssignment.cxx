@@ -1,4 +1,4 @@
-// Replacement for OCasToDotNet: StepAP214.AutoDesignSecurityClassificationAssignment, a security classification assigned to approvals (job B5).
+// Replacement for OCasToDotNet: StepAP214.AutoDesignSecurityClassificationAssignment, a security classification assigned to approvals.
 #include "StepOcx.hxx"
 #include <StepAP214_AutoDesignSecurityClassificationAssignment.hxx>
 #include <StepBasic_SecurityClassification.hxx>

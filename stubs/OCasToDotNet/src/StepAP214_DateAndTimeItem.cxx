@@ -1,4 +1,4 @@
-// Replacement for OCasToDotNet: StepAP214.DateAndTimeItem, the select of what a date and time is assigned to (job B5).
+// Replacement for OCasToDotNet: StepAP214.DateAndTimeItem, the select of what a date and time is assigned to.
 #include "StepOcx.hxx"
 #include <StepAP214_DateAndTimeItem.hxx>
 #include <StepBasic_ApprovalPersonOrganization.hxx>

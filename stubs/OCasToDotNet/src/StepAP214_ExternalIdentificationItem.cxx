@@ -1,4 +1,4 @@
-// Replacement for OCasToDotNet: StepAP214.ExternalIdentificationItem, the select of what an external identification is assigned to (job B5).
+// Replacement for OCasToDotNet: StepAP214.ExternalIdentificationItem, the select of what an external identification is assigned to.
 #include "StepOcx.hxx"
 #include <StepAP214_ExternalIdentificationItem.hxx>
 #include <StepBasic_DocumentFile.hxx>

@@ -1,4 +1,4 @@
-// Replacement for OCasToDotNet: StepAP214.ExternallyDefinedGeneralProperty (job B5).
+// Replacement for OCasToDotNet: StepAP214.ExternallyDefinedGeneralProperty.
 #include "StepOcx.hxx"
 #include <StepAP214_ExternallyDefinedGeneralProperty.hxx>
 #include <StepBasic_ExternalSource.hxx>

@@ -1,4 +1,4 @@
-// Replacement for OCasToDotNet: StepAP214.GroupItem, the select of what a group holds (job B5).
+// Replacement for OCasToDotNet: StepAP214.GroupItem, the select of what a group holds.
 #include "StepOcx.hxx"
 #include <StepAP214_GroupItem.hxx>
 #include <StepGeom_GeometricRepresentationItem.hxx>

@@ -1,4 +1,4 @@
-// Replacement for OCasToDotNet: StepAP214.HArray1OfAutoDesignDateAndPersonItem, the items of an assignment (job B5).
+// Replacement for OCasToDotNet: StepAP214.HArray1OfAutoDesignDateAndPersonItem, the items of an assignment.
 #include "StepOcx.hxx"
 #include <StepAP214_HArray1OfAutoDesignDateAndPersonItem.hxx>
 #define C StepAP214_HArray1OfAutoDesignDateAndPersonItem

@@ -1,4 +1,4 @@
-// Replacement for OCasToDotNet: StepAP214.HArray1OfAutoDesignGeneralOrgItem, the items of an assignment (job B5).
+// Replacement for OCasToDotNet: StepAP214.HArray1OfAutoDesignGeneralOrgItem, the items of an assignment.
 #include "StepOcx.hxx"
 #include <StepAP214_HArray1OfAutoDesignGeneralOrgItem.hxx>
 #define C StepAP214_HArray1OfAutoDesignGeneralOrgItem

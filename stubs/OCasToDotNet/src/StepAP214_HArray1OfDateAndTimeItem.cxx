@@ -1,4 +1,4 @@
-// Replacement for OCasToDotNet: StepAP214.HArray1OfDateAndTimeItem, the items of an assignment (job B5).
+// Replacement for OCasToDotNet: StepAP214.HArray1OfDateAndTimeItem, the items of an assignment.
 #include "StepOcx.hxx"
 #include <StepAP214_HArray1OfDateAndTimeItem.hxx>
 #define C StepAP214_HArray1OfDateAndTimeItem

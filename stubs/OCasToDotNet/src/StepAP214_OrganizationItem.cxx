@@ -1,4 +1,4 @@
-// Replacement for OCasToDotNet: StepAP214.OrganizationItem, the select of what an organization is assigned to (job B5).
+// Replacement for OCasToDotNet: StepAP214.OrganizationItem, the select of what an organization is assigned to.
 #include "StepOcx.hxx"
 #include <StepAP214_OrganizationItem.hxx>
 #include <StepAP214_AppliedOrganizationAssignment.hxx>

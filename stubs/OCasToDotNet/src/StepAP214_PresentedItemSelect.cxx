@@ -1,4 +1,4 @@
-// Replacement for OCasToDotNet: StepAP214.PresentedItemSelect, the select of what a presented item presents (job B5).
+// Replacement for OCasToDotNet: StepAP214.PresentedItemSelect, the select of what a presented item presents.
 #include "StepOcx.hxx"
 #include <StepAP214_PresentedItemSelect.hxx>
 #include <StepBasic_ProductDefinitionRelationship.hxx>

@@ -1,4 +1,4 @@
-// Replacement for OCasToDotNet: StepAP214.Protocol, the protocol of the AP214 schema (job B5).
+// Replacement for OCasToDotNet: StepAP214.Protocol, the protocol of the AP214 schema.
 #include "StepOcx.hxx"
 #include <StepAP214_Protocol.hxx>
 #define C StepAP214_Protocol

@@ -1,4 +1,4 @@
-// Replacement for OCasToDotNet: StepAP214.RepItemGroup, a group that is a representation item (job B5).
+// Replacement for OCasToDotNet: StepAP214.RepItemGroup, a group that is a representation item.
 #include "StepOcx.hxx"
 #include <StepAP214_RepItemGroup.hxx>
 #include <StepRepr_RepresentationItem.hxx>

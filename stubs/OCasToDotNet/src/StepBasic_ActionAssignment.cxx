@@ -1,4 +1,4 @@
-// Replacement for OCasToDotNet: StepBasic.ActionAssignment, the assignment of an action (job B5).
+// Replacement for OCasToDotNet: StepBasic.ActionAssignment, the assignment of an action.
 #include "StepOcx.hxx"
 #include <StepBasic_Action.hxx>
 #include <StepBasic_ActionAssignment.hxx>

@@ -1,4 +1,4 @@
-// Replacement for OCasToDotNet: StepBasic.ActionRequestSolution, the method that answers a request (job B5).
+// Replacement for OCasToDotNet: StepBasic.ActionRequestSolution, the method that answers a request.
 #include "StepOcx.hxx"
 #include <StepBasic_ActionMethod.hxx>
 #include <StepBasic_ActionRequestSolution.hxx>

@@ -1,4 +1,4 @@
-// Replacement for OCasToDotNet: StepBasic.ApplicationContext (job B5).
+// Replacement for OCasToDotNet: StepBasic.ApplicationContext.
 #include "StepOcx.hxx"
 #include <StepBasic_ApplicationContext.hxx>
 #define C StepBasic_ApplicationContext

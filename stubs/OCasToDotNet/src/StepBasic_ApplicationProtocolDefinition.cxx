@@ -1,4 +1,4 @@
-// Replacement for OCasToDotNet: StepBasic.ApplicationProtocolDefinition (job B5).
+// Replacement for OCasToDotNet: StepBasic.ApplicationProtocolDefinition.
 #include "StepOcx.hxx"
 #include <StepBasic_ApplicationContext.hxx>
 #include <StepBasic_ApplicationProtocolDefinition.hxx>

@@ -1,4 +1,4 @@
-// Replacement for OCasToDotNet: StepBasic.Approval (job B5).
+// Replacement for OCasToDotNet: StepBasic.Approval.
 #include "StepOcx.hxx"
 #include <StepBasic_ApprovalStatus.hxx>
 #include <StepBasic_Approval.hxx>

@@ -1,4 +1,4 @@
-// Replacement for OCasToDotNet: StepBasic.ApprovalPersonOrganization, who gave an approval in which role (job B5).
+// Replacement for OCasToDotNet: StepBasic.ApprovalPersonOrganization, who gave an approval in which role.
 #include "StepOcx.hxx"
 #include <StepBasic_Approval.hxx>
 #include <StepBasic_ApprovalPersonOrganization.hxx>

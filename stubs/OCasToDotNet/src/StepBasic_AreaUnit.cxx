@@ -1,4 +1,4 @@
-// Replacement for OCasToDotNet: StepBasic.AreaUnit, a named unit of area (job B6).
+// Replacement for OCasToDotNet: StepBasic.AreaUnit, a named unit of area.
 #include "StepOcx.hxx"
 #include <StepBasic_AreaUnit.hxx>
 

@@ -1,4 +1,4 @@
-// Replacement for OCasToDotNet: StepBasic.CalendarDate, a date by year, month and day (job B5).
+// Replacement for OCasToDotNet: StepBasic.CalendarDate, a date by year, month and day.
 #include "StepOcx.hxx"
 #include <StepBasic_CalendarDate.hxx>
 #define C StepBasic_CalendarDate

@@ -1,4 +1,4 @@
-// Replacement for OCasToDotNet: StepBasic.Certification, a named certification with its purpose and kind (job B5).
+// Replacement for OCasToDotNet: StepBasic.Certification, a named certification with its purpose and kind.
 #include "StepOcx.hxx"
 #include <StepBasic_Certification.hxx>
 #include <StepBasic_CertificationType.hxx>

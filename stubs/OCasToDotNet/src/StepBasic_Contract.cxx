@@ -1,4 +1,4 @@
-// Replacement for OCasToDotNet: StepBasic.Contract, a named contract with its purpose and kind (job B5).
+// Replacement for OCasToDotNet: StepBasic.Contract, a named contract with its purpose and kind.
 #include "StepOcx.hxx"
 #include <StepBasic_Contract.hxx>
 #include <StepBasic_ContractType.hxx>

@@ -1,4 +1,4 @@
-// Replacement for OCasToDotNet: StepBasic.ConversionBasedUnitAndLengthUnit, a length unit converted from another (job B6).
+// Replacement for OCasToDotNet: StepBasic.ConversionBasedUnitAndLengthUnit, a length unit converted from another.
 #include "StepOcx.hxx"
 #include <StepBasic_ConversionBasedUnitAndLengthUnit.hxx>
 #include <StepBasic_DimensionalExponents.hxx>

@@ -1,4 +1,4 @@
-// Replacement for OCasToDotNet: StepBasic.ConversionBasedUnitAndRatioUnit (job B6).
+// Replacement for OCasToDotNet: StepBasic.ConversionBasedUnitAndRatioUnit.
 #include "StepOcx.hxx"
 #include <StepBasic_RatioUnit.hxx>
 #include <StepBasic_ConversionBasedUnitAndRatioUnit.hxx>

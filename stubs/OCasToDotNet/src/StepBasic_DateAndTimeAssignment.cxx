@@ -1,4 +1,4 @@
-// Replacement for OCasToDotNet: StepBasic.DateAndTimeAssignment, a date and time assigned in a role (job B5).
+// Replacement for OCasToDotNet: StepBasic.DateAndTimeAssignment, a date and time assigned in a role.
 #include "StepOcx.hxx"
 #include <StepBasic_DateAndTime.hxx>
 #include <StepBasic_DateAndTimeAssignment.hxx>

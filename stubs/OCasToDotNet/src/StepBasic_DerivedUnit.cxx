@@ -1,4 +1,4 @@
-// Replacement for OCasToDotNet: StepBasic.DerivedUnit, made from its elements (job B6).
+// Replacement for OCasToDotNet: StepBasic.DerivedUnit, made from its elements.
 #include "StepOcx.hxx"
 #include <StepBasic_DerivedUnit.hxx>
 #define C StepBasic_DerivedUnit

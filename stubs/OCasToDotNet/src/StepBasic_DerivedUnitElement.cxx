@@ -1,4 +1,4 @@
-// Replacement for OCasToDotNet: StepBasic.DerivedUnitElement, a unit with its exponent (job B6).
+// Replacement for OCasToDotNet: StepBasic.DerivedUnitElement, a unit with its exponent.
 #include "StepOcx.hxx"
 #include <StepBasic_DerivedUnitElement.hxx>
 #include <StepBasic_NamedUnit.hxx>

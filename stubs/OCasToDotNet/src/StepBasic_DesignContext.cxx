@@ -1,4 +1,4 @@
-// Replacement for OCasToDotNet: StepBasic.DesignContext, the product definition context of a design (job B5).
+// Replacement for OCasToDotNet: StepBasic.DesignContext, the product definition context of a design.
 #include "StepOcx.hxx"
 #include <StepBasic_DesignContext.hxx>
 

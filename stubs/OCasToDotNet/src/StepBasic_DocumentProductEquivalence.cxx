@@ -1,4 +1,4 @@
-// Replacement for OCasToDotNet: StepBasic.DocumentProductEquivalence, a document standing for a product (job B5).
+// Replacement for OCasToDotNet: StepBasic.DocumentProductEquivalence, a document standing for a product.
 #include "StepOcx.hxx"
 #include <StepBasic_DocumentProductEquivalence.hxx>
 

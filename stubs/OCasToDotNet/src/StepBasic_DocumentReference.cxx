@@ -1,4 +1,4 @@
-// Replacement for OCasToDotNet: StepBasic.DocumentReference, the reference to a document from a source (job B5).
+// Replacement for OCasToDotNet: StepBasic.DocumentReference, the reference to a document from a source.
 #include "StepOcx.hxx"
 #include <StepBasic_Document.hxx>
 #include <StepBasic_DocumentReference.hxx>

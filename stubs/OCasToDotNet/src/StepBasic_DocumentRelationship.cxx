@@ -1,4 +1,4 @@
-// Replacement for OCasToDotNet: StepBasic.DocumentRelationship, a named relation of two documents (job B5).
+// Replacement for OCasToDotNet: StepBasic.DocumentRelationship, a named relation of two documents.
 #include "StepOcx.hxx"
 #include <StepBasic_Document.hxx>
 #include <StepBasic_DocumentRelationship.hxx>

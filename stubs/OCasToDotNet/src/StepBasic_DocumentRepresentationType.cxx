@@ -1,4 +1,4 @@
-// Replacement for OCasToDotNet: StepBasic.DocumentRepresentationType, the named form of a document (job B5).
+// Replacement for OCasToDotNet: StepBasic.DocumentRepresentationType, the named form of a document.
 #include "StepOcx.hxx"
 #include <StepBasic_Document.hxx>
 #include <StepBasic_DocumentRepresentationType.hxx>

@@ -1,4 +1,4 @@
-// Replacement for OCasToDotNet: StepBasic.DocumentUsageConstraint, the element of a document a usage refers to (job B5).
+// Replacement for OCasToDotNet: StepBasic.DocumentUsageConstraint, the element of a document a usage refers to.
 #include "StepOcx.hxx"
 #include <StepBasic_Document.hxx>
 #include <StepBasic_DocumentUsageConstraint.hxx>

@@ -1,4 +1,4 @@
-// Replacement for OCasToDotNet: StepBasic.Effectivity, identified by its id (job B5).
+// Replacement for OCasToDotNet: StepBasic.Effectivity, identified by its id.
 #include "StepOcx.hxx"
 #include <StepBasic_Effectivity.hxx>
 #define C StepBasic_Effectivity

@@ -1,4 +1,4 @@
-// Replacement for OCasToDotNet: StepBasic.ExternalIdentificationAssignment, an id given by an external source (job B5).
+// Replacement for OCasToDotNet: StepBasic.ExternalIdentificationAssignment, an id given by an external source.
 #include "StepOcx.hxx"
 #include <StepBasic_ExternalIdentificationAssignment.hxx>
 #include <StepBasic_ExternalSource.hxx>

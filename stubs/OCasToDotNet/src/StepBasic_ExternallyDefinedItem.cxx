@@ -1,4 +1,4 @@
-// Replacement for OCasToDotNet: StepBasic.ExternallyDefinedItem, an item named by an external source (job B5).
+// Replacement for OCasToDotNet: StepBasic.ExternallyDefinedItem, an item named by an external source.
 #include "StepOcx.hxx"
 #include <StepBasic_ExternalSource.hxx>
 #include <StepBasic_ExternallyDefinedItem.hxx>

@@ -1,4 +1,4 @@
-// Replacement for OCasToDotNet: StepBasic.GroupAssignment, the assignment of a group (job B5).
+// Replacement for OCasToDotNet: StepBasic.GroupAssignment, the assignment of a group.
 #include "StepOcx.hxx"
 #include <StepBasic_Group.hxx>
 #include <StepBasic_GroupAssignment.hxx>

@@ -1,4 +1,4 @@
-// Replacement for OCasToDotNet: StepBasic.HArray1OfApproval, an array of approvals (job B14).
+// Replacement for OCasToDotNet: StepBasic.HArray1OfApproval, an array of approvals.
 #include "StepOcx.hxx"
 #include <StepBasic_HArray1OfApproval.hxx>
 #define C StepBasic_HArray1OfApproval

@@ -1,4 +1,4 @@
-// Replacement for OCasToDotNet: StepBasic.HArray1OfDerivedUnitElement, the elements of a derived unit (job B6).
+// Replacement for OCasToDotNet: StepBasic.HArray1OfDerivedUnitElement, the elements of a derived unit.
 #include "StepOcx.hxx"
 #include <StepBasic_HArray1OfDerivedUnitElement.hxx>
 #define C StepBasic_HArray1OfDerivedUnitElement

@@ -1,4 +1,4 @@
-// Replacement for OCasToDotNet: StepBasic.HArray1OfNamedUnit, the units of a context (job B6).
+// Replacement for OCasToDotNet: StepBasic.HArray1OfNamedUnit, the units of a context.
 #include "StepOcx.hxx"
 #include <StepBasic_HArray1OfNamedUnit.hxx>
 #define C StepBasic_HArray1OfNamedUnit

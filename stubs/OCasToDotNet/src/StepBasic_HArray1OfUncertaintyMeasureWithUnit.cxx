@@ -1,4 +1,4 @@
-// Replacement for OCasToDotNet: StepBasic.HArray1OfUncertaintyMeasureWithUnit, the uncertainties of a context (job B14).
+// Replacement for OCasToDotNet: StepBasic.HArray1OfUncertaintyMeasureWithUnit, the uncertainties of a context.
 #include "StepOcx.hxx"
 #include <StepBasic_HArray1OfUncertaintyMeasureWithUnit.hxx>
 #define C StepBasic_HArray1OfUncertaintyMeasureWithUnit

@@ -1,4 +1,4 @@
-// Replacement for OCasToDotNet: StepBasic.IdentificationAssignment, an id given in a role (job B5).
+// Replacement for OCasToDotNet: StepBasic.IdentificationAssignment, an id given in a role.
 #include "StepOcx.hxx"
 #include <StepBasic_IdentificationAssignment.hxx>
 #include <StepBasic_IdentificationRole.hxx>

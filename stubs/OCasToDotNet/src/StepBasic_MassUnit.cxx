@@ -1,4 +1,4 @@
-// Replacement for OCasToDotNet: StepBasic.MassUnit, a named unit of mass (job B6).
+// Replacement for OCasToDotNet: StepBasic.MassUnit, a named unit of mass.
 #include "StepOcx.hxx"
 #include <StepBasic_MassUnit.hxx>
 

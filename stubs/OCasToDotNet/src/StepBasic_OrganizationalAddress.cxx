@@ -1,4 +1,4 @@
-// Replacement for OCasToDotNet: StepBasic.OrganizationalAddress, an address with the organizations at it (job B5).
+// Replacement for OCasToDotNet: StepBasic.OrganizationalAddress, an address with the organizations at it.
 #include "StepOcx.hxx"
 #include <StepBasic_OrganizationalAddress.hxx>
 #include <StepBasic_HArray1OfOrganization.hxx>

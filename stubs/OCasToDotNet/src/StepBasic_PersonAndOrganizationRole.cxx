@@ -1,4 +1,4 @@
-// Replacement for OCasToDotNet: StepBasic.PersonAndOrganizationRole (job B5).
+// Replacement for OCasToDotNet: StepBasic.PersonAndOrganizationRole.
 #include "StepOcx.hxx"
 #include <StepBasic_PersonAndOrganizationRole.hxx>
 #define C StepBasic_PersonAndOrganizationRole

@@ -1,4 +1,4 @@
-// Replacement for OCasToDotNet: StepBasic.PersonOrganizationSelect, the select of a person, an organization or both (job B5).
+// Replacement for OCasToDotNet: StepBasic.PersonOrganizationSelect, the select of a person, an organization or both.
 #include "StepOcx.hxx"
 #include <StepBasic_Organization.hxx>
 #include <StepBasic_Person.hxx>

@@ -1,4 +1,4 @@
-// Replacement for OCasToDotNet: StepBasic.PersonalAddress, an address with the people living there (job B5).
+// Replacement for OCasToDotNet: StepBasic.PersonalAddress, an address with the people living there.
 #include "StepOcx.hxx"
 #include <StepBasic_PersonalAddress.hxx>
 #include <StepBasic_HArray1OfPerson.hxx>

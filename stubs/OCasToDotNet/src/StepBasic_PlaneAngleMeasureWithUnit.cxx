@@ -1,4 +1,4 @@
-// Replacement for OCasToDotNet: StepBasic.PlaneAngleMeasureWithUnit, an angle with its unit (job B6).
+// Replacement for OCasToDotNet: StepBasic.PlaneAngleMeasureWithUnit, an angle with its unit.
 #include "StepOcx.hxx"
 #include <StepBasic_PlaneAngleMeasureWithUnit.hxx>
 

@@ -1,5 +1,5 @@
 // Replacement for OCasToDotNet: StepBasic.Product, made with its id, name and description and no
-// frame of reference (job B5).
+// frame of reference.
 #include "StepOcx.hxx"
 #include <StepBasic_Product.hxx>
 #include <StepBasic_HArray1OfProductContext.hxx>

@@ -1,4 +1,4 @@
-// Replacement for OCasToDotNet: StepBasic.ProductDefinition, a formation of a product in a context (job B5).
+// Replacement for OCasToDotNet: StepBasic.ProductDefinition, a formation of a product in a context.
 #include "StepOcx.hxx"
 #include <StepBasic_ProductDefinition.hxx>
 #include <StepBasic_ProductDefinitionContext.hxx>

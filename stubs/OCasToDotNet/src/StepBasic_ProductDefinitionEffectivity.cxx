@@ -1,4 +1,4 @@
-// Replacement for OCasToDotNet: StepBasic.ProductDefinitionEffectivity, an effectivity of a usage (job B5).
+// Replacement for OCasToDotNet: StepBasic.ProductDefinitionEffectivity, an effectivity of a usage.
 #include "StepOcx.hxx"
 #include <StepBasic_ProductDefinitionEffectivity.hxx>
 #include <StepBasic_ProductDefinitionRelationship.hxx>

@@ -1,4 +1,4 @@
-// Replacement for OCasToDotNet: StepBasic.ProductDefinitionFormation (job B5).
+// Replacement for OCasToDotNet: StepBasic.ProductDefinitionFormation.
 #include "StepOcx.hxx"
 #include <StepBasic_Product.hxx>
 #include <StepBasic_ProductDefinitionFormation.hxx>

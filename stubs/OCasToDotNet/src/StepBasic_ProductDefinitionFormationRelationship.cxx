@@ -1,4 +1,4 @@
-// Replacement for OCasToDotNet: StepBasic.ProductDefinitionFormationRelationship (job B5).
+// Replacement for OCasToDotNet: StepBasic.ProductDefinitionFormationRelationship.
 #include "StepOcx.hxx"
 #include <StepBasic_ProductDefinitionFormation.hxx>
 #include <StepBasic_ProductDefinitionFormationRelationship.hxx>

@@ -1,4 +1,4 @@
-// Replacement for OCasToDotNet: StepBasic.ProductDefinitionFormationWithSpecifiedSource, a formation made or bought (job B5).
+// Replacement for OCasToDotNet: StepBasic.ProductDefinitionFormationWithSpecifiedSource, a formation made or bought.
 #include "StepOcx.hxx"
 #include <StepBasic_Product.hxx>
 #include <StepBasic_ProductDefinitionFormationWithSpecifiedSource.hxx>

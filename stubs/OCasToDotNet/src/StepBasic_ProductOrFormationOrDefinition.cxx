@@ -1,4 +1,4 @@
-// Replacement for OCasToDotNet: StepBasic.ProductOrFormationOrDefinition, the select of a product, a formation or a definition (job B5).
+// Replacement for OCasToDotNet: StepBasic.ProductOrFormationOrDefinition, the select of a product, a formation or a definition.
 #include "StepOcx.hxx"
 #include <StepBasic_Product.hxx>
 #include <StepBasic_ProductDefinition.hxx>

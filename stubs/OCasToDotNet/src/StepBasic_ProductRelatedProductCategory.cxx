@@ -1,4 +1,4 @@
-// Replacement for OCasToDotNet: StepBasic.ProductRelatedProductCategory, a category with the products in it (job B5).
+// Replacement for OCasToDotNet: StepBasic.ProductRelatedProductCategory, a category with the products in it.
 #include "StepOcx.hxx"
 #include <StepBasic_HArray1OfProduct.hxx>
 #include <StepBasic_ProductRelatedProductCategory.hxx>

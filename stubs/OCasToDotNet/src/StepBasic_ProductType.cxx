@@ -1,4 +1,4 @@
-// Replacement for OCasToDotNet: StepBasic.ProductType, the product-related category of a product (job B5).
+// Replacement for OCasToDotNet: StepBasic.ProductType, the product-related category of a product.
 #include "StepOcx.hxx"
 #include <StepBasic_ProductType.hxx>
 

@@ -1,4 +1,4 @@
-// Replacement for OCasToDotNet: StepBasic.RatioMeasureWithUnit, a ratio with its unit (job B6).
+// Replacement for OCasToDotNet: StepBasic.RatioMeasureWithUnit, a ratio with its unit.
 #include "StepOcx.hxx"
 #include <StepBasic_RatioMeasureWithUnit.hxx>
 

@@ -1,4 +1,4 @@
-// Replacement for OCasToDotNet: StepBasic.RoleSelect, the select of the assignment a role is given to (job B5).
+// Replacement for OCasToDotNet: StepBasic.RoleSelect, the select of the assignment a role is given to.
 #include "StepOcx.hxx"
 #include <StepBasic_ActionAssignment.hxx>
 #include <StepBasic_ActionRequestAssignment.hxx>

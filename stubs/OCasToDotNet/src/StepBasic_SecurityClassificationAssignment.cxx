@@ -1,4 +1,4 @@
-// Replacement for OCasToDotNet: StepBasic.SecurityClassificationAssignment, the assignment of a security classification (job B5).
+// Replacement for OCasToDotNet: StepBasic.SecurityClassificationAssignment, the assignment of a security classification.
 #include "StepOcx.hxx"
 #include <StepBasic_SecurityClassification.hxx>
 #include <StepBasic_SecurityClassificationAssignment.hxx>

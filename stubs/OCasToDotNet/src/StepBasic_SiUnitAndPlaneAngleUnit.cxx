@@ -1,4 +1,4 @@
-// Replacement for OCasToDotNet: StepBasic.SiUnitAndPlaneAngleUnit, an SI unit with its prefix (job B6).
+// Replacement for OCasToDotNet: StepBasic.SiUnitAndPlaneAngleUnit, an SI unit with its prefix.
 #include "StepOcx.hxx"
 #include <StepBasic_PlaneAngleUnit.hxx>
 #include <StepBasic_SiUnitAndPlaneAngleUnit.hxx>

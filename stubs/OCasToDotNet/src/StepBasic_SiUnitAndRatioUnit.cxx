@@ -1,4 +1,4 @@
-// Replacement for OCasToDotNet: StepBasic.SiUnitAndRatioUnit, an SI unit with its prefix (job B6).
+// Replacement for OCasToDotNet: StepBasic.SiUnitAndRatioUnit, an SI unit with its prefix.
 #include "StepOcx.hxx"
 #include <StepBasic_RatioUnit.hxx>
 #include <StepBasic_SiUnitAndRatioUnit.hxx>

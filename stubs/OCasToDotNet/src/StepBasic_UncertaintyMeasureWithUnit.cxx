@@ -1,4 +1,4 @@
-// Replacement for OCasToDotNet: StepBasic.UncertaintyMeasureWithUnit, a named uncertainty with its unit (job B6).
+// Replacement for OCasToDotNet: StepBasic.UncertaintyMeasureWithUnit, a named uncertainty with its unit.
 #include "StepOcx.hxx"
 #include <StepBasic_MeasureValueMember.hxx>
 #include <StepBasic_UncertaintyMeasureWithUnit.hxx>

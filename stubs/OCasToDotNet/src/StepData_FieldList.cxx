@@ -1,4 +1,4 @@
-// Replacement for OCasToDotNet: StepData.FieldList, FieldListD and FieldList1, the fields of an entity (job B11).
+// Replacement for OCasToDotNet: StepData.FieldList, FieldListD and FieldList1, the fields of an entity.
 // A field number out of a list is refused (Interface_InterfaceError / Standard_OutOfRange).
 #include "StepOcx.hxx"
 #include <StepData_FieldList1.hxx>

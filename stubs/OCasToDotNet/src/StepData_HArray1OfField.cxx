@@ -1,4 +1,4 @@
-// Replacement for OCasToDotNet: StepData.HArray1OfField, the fields of an entity held by a handle (job B11).
+// Replacement for OCasToDotNet: StepData.HArray1OfField, the fields of an entity held by a handle.
 // A field handed out is the one in the array, as Value and ChangeValue give it.
 #include "StepOcx.hxx"
 #include <StepData_HArray1OfField.hxx>

@@ -1,4 +1,4 @@
-// Replacement for OCasToDotNet: StepDimTol.DatumReference (job B8).
+// Replacement for OCasToDotNet: StepDimTol.DatumReference.
 #include "StepOcx.hxx"
 #include <StepDimTol_DatumReference.hxx>
 #include <StepDimTol_Datum.hxx>

@@ -1,4 +1,4 @@
-// Replacement for OCasToDotNet: StepDimTol.GeoTolAndGeoTolWthDatRefAndModGeoTolAndPosTol, the combined tolerance (job B8).
+// Replacement for OCasToDotNet: StepDimTol.GeoTolAndGeoTolWthDatRefAndModGeoTolAndPosTol, the combined tolerance.
 #include "StepOcx.hxx"
 #include <StepDimTol_GeoTolAndGeoTolWthDatRefAndModGeoTolAndPosTol.hxx>
 #include <StepDimTol_GeometricToleranceWithDatumReference.hxx>

@@ -1,4 +1,4 @@
-// Replacement for OCasToDotNet: StepDimTol.ShapeToleranceSelect, the select of a geometric or a plus-minus tolerance (job B8).
+// Replacement for OCasToDotNet: StepDimTol.ShapeToleranceSelect, the select of a geometric or a plus-minus tolerance.
 #include "StepOcx.hxx"
 #include <StepDimTol_ShapeToleranceSelect.hxx>
 #include <StepDimTol_GeometricTolerance.hxx>

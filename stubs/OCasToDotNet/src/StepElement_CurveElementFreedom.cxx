@@ -1,4 +1,4 @@
-// Replacement for OCasToDotNet: StepElement.CurveElementFreedom, the select of a curve element's degree of freedom (job B10).
+// Replacement for OCasToDotNet: StepElement.CurveElementFreedom, the select of a curve element's degree of freedom.
 #include "StepOcx.hxx"
 #include <StepElement_CurveElementFreedom.hxx>
 #include <StepData_SelectMember.hxx>

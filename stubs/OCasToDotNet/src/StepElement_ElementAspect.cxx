@@ -1,4 +1,4 @@
-// Replacement for OCasToDotNet: StepElement.ElementAspect, the select of an element's volume, face or edge (job B10).
+// Replacement for OCasToDotNet: StepElement.ElementAspect, the select of an element's volume, face or edge.
 #include "StepOcx.hxx"
 #include <StepElement_ElementAspect.hxx>
 #include <StepData_SelectMember.hxx>

@@ -1,4 +1,4 @@
-// Replacement for OCasToDotNet: StepElement.ElementDescriptor (job B10).
+// Replacement for OCasToDotNet: StepElement.ElementDescriptor.
 #include "StepOcx.hxx"
 #include <StepElement_ElementDescriptor.hxx>
 #define C StepElement_ElementDescriptor

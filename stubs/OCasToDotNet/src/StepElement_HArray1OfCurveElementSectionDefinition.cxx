@@ -1,4 +1,4 @@
-// Replacement for OCasToDotNet: StepElement.HArray1OfCurveElementSectionDefinition, an array of curve element sections (job B10).
+// Replacement for OCasToDotNet: StepElement.HArray1OfCurveElementSectionDefinition, an array of curve element sections.
 #include "StepOcx.hxx"
 #include <StepElement_HArray1OfCurveElementSectionDefinition.hxx>
 #define C StepElement_HArray1OfCurveElementSectionDefinition

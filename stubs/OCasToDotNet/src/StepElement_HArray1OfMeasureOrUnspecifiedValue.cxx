@@ -1,4 +1,4 @@
-// Replacement for OCasToDotNet: StepElement.HArray1OfMeasureOrUnspecifiedValue, an array of measures or unspecified values (job B10).
+// Replacement for OCasToDotNet: StepElement.HArray1OfMeasureOrUnspecifiedValue, an array of measures or unspecified values.
 #include "StepOcx.hxx"
 #include <StepElement_HArray1OfMeasureOrUnspecifiedValue.hxx>
 #define C StepElement_HArray1OfMeasureOrUnspecifiedValue

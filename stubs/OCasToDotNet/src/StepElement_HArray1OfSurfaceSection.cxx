@@ -1,4 +1,4 @@
-// Replacement for OCasToDotNet: StepElement.HArray1OfSurfaceSection, an array of surface sections (job B10).
+// Replacement for OCasToDotNet: StepElement.HArray1OfSurfaceSection, an array of surface sections.
 #include "StepOcx.hxx"
 #include <StepElement_HArray1OfSurfaceSection.hxx>
 #define C StepElement_HArray1OfSurfaceSection

@@ -1,4 +1,4 @@
-// Replacement for OCasToDotNet: StepElement.HArray2OfCurveElementPurposeMember, a two-dimensional array of curve element purposes (job B10).
+// Replacement for OCasToDotNet: StepElement.HArray2OfCurveElementPurposeMember, a two-dimensional array of curve element purposes.
 #include "StepOcx.hxx"
 #include <StepElement_HArray2OfCurveElementPurposeMember.hxx>
 #define C StepElement_HArray2OfCurveElementPurposeMember

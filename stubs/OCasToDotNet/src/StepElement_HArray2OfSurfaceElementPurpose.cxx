@@ -1,4 +1,4 @@
-// Replacement for OCasToDotNet: StepElement.HArray2OfSurfaceElementPurpose, a two-dimensional array of surface element purposes (job B10).
+// Replacement for OCasToDotNet: StepElement.HArray2OfSurfaceElementPurpose, a two-dimensional array of surface element purposes.
 #include "StepOcx.hxx"
 #include <StepElement_HArray2OfSurfaceElementPurpose.hxx>
 #define C StepElement_HArray2OfSurfaceElementPurpose

@@ -1,4 +1,4 @@
-// Replacement for OCasToDotNet: StepElement.SequenceOfCurveElementPurposeMember, a sequence of curve element purposes (job B10).
+// Replacement for OCasToDotNet: StepElement.SequenceOfCurveElementPurposeMember, a sequence of curve element purposes.
 #include "StepOcx.hxx"
 #include <StepElement_SequenceOfCurveElementPurposeMember.hxx>
 #include <StepElement_CurveElementPurposeMember.hxx>

@@ -1,4 +1,4 @@
-// Replacement for OCasToDotNet: StepElement.SequenceOfCurveElementSectionDefinition, a sequence of curve element sections (job B10).
+// Replacement for OCasToDotNet: StepElement.SequenceOfCurveElementSectionDefinition, a sequence of curve element sections.
 #include "StepOcx.hxx"
 #include <StepElement_SequenceOfCurveElementSectionDefinition.hxx>
 #include <StepElement_CurveElementSectionDefinition.hxx>

@@ -1,4 +1,4 @@
-// Replacement for OCasToDotNet: StepElement.SurfaceElementProperty, a surface element's section (job B10).
+// Replacement for OCasToDotNet: StepElement.SurfaceElementProperty, a surface element's section.
 #include "StepOcx.hxx"
 #include <StepElement_SurfaceElementProperty.hxx>
 #include <StepElement_SurfaceSectionField.hxx>

@@ -1,4 +1,4 @@
-// Replacement for OCasToDotNet: StepElement.SurfaceElementPurpose, the select of an element's purpose (job B10).
+// Replacement for OCasToDotNet: StepElement.SurfaceElementPurpose, the select of an element's purpose.
 #include "StepOcx.hxx"
 #include <StepElement_SurfaceElementPurpose.hxx>
 #include <StepData_SelectMember.hxx>

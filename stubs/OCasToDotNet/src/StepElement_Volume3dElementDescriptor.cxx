@@ -1,4 +1,4 @@
-// Replacement for OCasToDotNet: StepElement.Volume3dElementDescriptor (job B10).
+// Replacement for OCasToDotNet: StepElement.Volume3dElementDescriptor.
 #include "StepOcx.hxx"
 #include <StepElement_Volume3dElementDescriptor.hxx>
 #define C StepElement_Volume3dElementDescriptor

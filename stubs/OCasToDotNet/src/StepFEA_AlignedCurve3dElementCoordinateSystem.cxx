@@ -1,4 +1,4 @@
-// Replacement for OCasToDotNet: StepFEA.AlignedCurve3dElementCoordinateSystem (job B10).
+// Replacement for OCasToDotNet: StepFEA.AlignedCurve3dElementCoordinateSystem.
 #include "StepOcx.hxx"
 #include <StepFEA_AlignedCurve3dElementCoordinateSystem.hxx>
 #include <StepFEA_FeaAxis2Placement3d.hxx>

@@ -1,4 +1,4 @@
-// Replacement for OCasToDotNet: StepFEA.ConstantSurface3dElementCoordinateSystem, an axis and an angle (job B10).
+// Replacement for OCasToDotNet: StepFEA.ConstantSurface3dElementCoordinateSystem, an axis and an angle.
 #include "StepOcx.hxx"
 #include <StepFEA_ConstantSurface3dElementCoordinateSystem.hxx>
 #define C StepFEA_ConstantSurface3dElementCoordinateSystem

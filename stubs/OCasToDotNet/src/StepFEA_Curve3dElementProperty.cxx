@@ -1,4 +1,4 @@
-// Replacement for OCasToDotNet: StepFEA.Curve3dElementProperty, the intervals, end offsets and releases of a curve element (job B10).
+// Replacement for OCasToDotNet: StepFEA.Curve3dElementProperty, the intervals, end offsets and releases of a curve element.
 #include "StepOcx.hxx"
 #include <StepFEA_Curve3dElementProperty.hxx>
 #include <StepFEA_HArray1OfCurveElementInterval.hxx>

@@ -1,4 +1,4 @@
-// Replacement for OCasToDotNet: StepFEA.Curve3dElementRepresentation, a curve element (job B10).
+// Replacement for OCasToDotNet: StepFEA.Curve3dElementRepresentation, a curve element.
 #include "StepOcx.hxx"
 #include <StepFEA_Curve3dElementRepresentation.hxx>
 #include <StepFEA_FeaModel3d.hxx>

@@ -1,4 +1,4 @@
-// Replacement for OCasToDotNet: StepFEA.CurveElementEndCoordinateSystem, the select of a curve element end's coordinate system (job B10).
+// Replacement for OCasToDotNet: StepFEA.CurveElementEndCoordinateSystem, the select of a curve element end's coordinate system.
 #include "StepOcx.hxx"
 #include <StepFEA_CurveElementEndCoordinateSystem.hxx>
 #include <StepFEA_FeaAxis2Placement3d.hxx>

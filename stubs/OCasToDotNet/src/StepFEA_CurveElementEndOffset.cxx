@@ -1,4 +1,4 @@
-// Replacement for OCasToDotNet: StepFEA.CurveElementEndOffset, the offset of a curve element's end (job B10).
+// Replacement for OCasToDotNet: StepFEA.CurveElementEndOffset, the offset of a curve element's end.
 #include "StepOcx.hxx"
 #include <StepFEA_CurveElementEndOffset.hxx>
 #include <StepFEA_CurveElementEndCoordinateSystem.hxx>

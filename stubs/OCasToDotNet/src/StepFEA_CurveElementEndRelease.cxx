@@ -1,4 +1,4 @@
-// Replacement for OCasToDotNet: StepFEA.CurveElementEndRelease, the releases of a curve element's end (job B10).
+// Replacement for OCasToDotNet: StepFEA.CurveElementEndRelease, the releases of a curve element's end.
 #include "StepOcx.hxx"
 #include <StepFEA_CurveElementEndRelease.hxx>
 #include <StepFEA_CurveElementEndCoordinateSystem.hxx>

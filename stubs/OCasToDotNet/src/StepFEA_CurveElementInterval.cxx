@@ -1,4 +1,4 @@
-// Replacement for OCasToDotNet: StepFEA.CurveElementInterval, an interval of a curve element (job B10).
+// Replacement for OCasToDotNet: StepFEA.CurveElementInterval, an interval of a curve element.
 #include "StepOcx.hxx"
 #include <StepFEA_CurveElementInterval.hxx>
 #include <StepFEA_CurveElementLocation.hxx>

@@ -1,4 +1,4 @@
-// Replacement for OCasToDotNet: StepFEA.CurveElementLocation, a location along a curve element (job B10).
+// Replacement for OCasToDotNet: StepFEA.CurveElementLocation, a location along a curve element.
 #include "StepOcx.hxx"
 #include <StepFEA_CurveElementLocation.hxx>
 #include <StepFEA_FeaParametricPoint.hxx>

@@ -1,4 +1,4 @@
-// Replacement for OCasToDotNet: StepFEA.ElementOrElementGroup, the select of an element or a group of them (job B10).
+// Replacement for OCasToDotNet: StepFEA.ElementOrElementGroup, the select of an element or a group of them.
 #include "StepOcx.hxx"
 #include <StepFEA_ElementOrElementGroup.hxx>
 #include <StepFEA_ElementRepresentation.hxx>

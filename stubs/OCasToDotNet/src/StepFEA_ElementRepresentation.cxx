@@ -1,4 +1,4 @@
-// Replacement for OCasToDotNet: StepFEA.ElementRepresentation, an element and its nodes (job B10).
+// Replacement for OCasToDotNet: StepFEA.ElementRepresentation, an element and its nodes.
 #include "StepOcx.hxx"
 #include <StepFEA_ElementRepresentation.hxx>
 #include <StepFEA_HArray1OfNodeRepresentation.hxx>

@@ -1,4 +1,4 @@
-// Replacement for OCasToDotNet: StepFEA.FeaAxis2Placement3d, an FEA coordinate system (job B10).
+// Replacement for OCasToDotNet: StepFEA.FeaAxis2Placement3d, an FEA coordinate system.
 #include "StepOcx.hxx"
 #include <StepFEA_FeaAxis2Placement3d.hxx>
 #include <StepGeom_CartesianPoint.hxx>

@@ -1,4 +1,4 @@
-// Replacement for OCasToDotNet: StepFEA.FeaLinearElasticity, a linear elastic material's constants (job B10).
+// Replacement for OCasToDotNet: StepFEA.FeaLinearElasticity, a linear elastic material's constants.
 #include "StepOcx.hxx"
 #include <StepFEA_FeaLinearElasticity.hxx>
 #include <StepFEA_SymmetricTensor43d.hxx>

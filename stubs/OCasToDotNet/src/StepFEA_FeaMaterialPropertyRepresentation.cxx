@@ -1,4 +1,4 @@
-// Replacement for OCasToDotNet: StepFEA.FeaMaterialPropertyRepresentation (job B10).
+// Replacement for OCasToDotNet: StepFEA.FeaMaterialPropertyRepresentation.
 #include "StepOcx.hxx"
 #include <StepFEA_FeaMaterialPropertyRepresentation.hxx>
 

@@ -1,4 +1,4 @@
-// Replacement for OCasToDotNet: StepFEA.FeaMaterialPropertyRepresentationItem (job B10).
+// Replacement for OCasToDotNet: StepFEA.FeaMaterialPropertyRepresentationItem.
 #include "StepOcx.hxx"
 #include <StepFEA_FeaMaterialPropertyRepresentationItem.hxx>
 

@@ -1,4 +1,4 @@
-// Replacement for OCasToDotNet: StepFEA.FeaModel, the FEA model's fields (job B10).
+// Replacement for OCasToDotNet: StepFEA.FeaModel, the FEA model's fields.
 #include "StepOcx.hxx"
 #include <StepFEA_FeaModel.hxx>
 #include <StepRepr_HArray1OfRepresentationItem.hxx>

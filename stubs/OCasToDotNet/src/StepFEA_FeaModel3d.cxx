@@ -1,4 +1,4 @@
-// Replacement for OCasToDotNet: StepFEA.FeaModel3d (job B10).
+// Replacement for OCasToDotNet: StepFEA.FeaModel3d.
 #include "StepOcx.hxx"
 #include <StepFEA_FeaModel3d.hxx>
 

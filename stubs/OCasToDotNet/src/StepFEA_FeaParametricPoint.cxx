@@ -1,4 +1,4 @@
-// Replacement for OCasToDotNet: StepFEA.FeaParametricPoint, a point given by its parameters (job B10).
+// Replacement for OCasToDotNet: StepFEA.FeaParametricPoint, a point given by its parameters.
 #include "StepOcx.hxx"
 #include <StepFEA_FeaParametricPoint.hxx>
 #include <TColStd_HArray1OfReal.hxx>

@@ -1,4 +1,4 @@
-// Replacement for OCasToDotNet: StepFEA.FeaSecantCoefficientOfLinearThermalExpansion, a material's thermal expansion (job B10).
+// Replacement for OCasToDotNet: StepFEA.FeaSecantCoefficientOfLinearThermalExpansion, a material's thermal expansion.
 #include "StepOcx.hxx"
 #include <StepFEA_FeaSecantCoefficientOfLinearThermalExpansion.hxx>
 #include <StepFEA_SymmetricTensor23d.hxx>

@@ -1,4 +1,4 @@
-// Replacement for OCasToDotNet: StepFEA.FeaShellBendingStiffness, a shell's bending stiffness (job B10).
+// Replacement for OCasToDotNet: StepFEA.FeaShellBendingStiffness, a shell's bending stiffness.
 #include "StepOcx.hxx"
 #include <StepFEA_FeaShellBendingStiffness.hxx>
 #include <StepFEA_SymmetricTensor42d.hxx>

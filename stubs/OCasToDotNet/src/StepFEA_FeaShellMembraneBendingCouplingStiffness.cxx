@@ -1,4 +1,4 @@
-// Replacement for OCasToDotNet: StepFEA.FeaShellMembraneBendingCouplingStiffness, a shell's membrane-bending coupling stiffness (job B10).
+// Replacement for OCasToDotNet: StepFEA.FeaShellMembraneBendingCouplingStiffness, a shell's membrane-bending coupling stiffness.
 #include "StepOcx.hxx"
 #include <StepFEA_FeaShellMembraneBendingCouplingStiffness.hxx>
 #include <StepFEA_SymmetricTensor42d.hxx>

@@ -1,4 +1,4 @@
-// Replacement for OCasToDotNet: StepFEA.FeaShellShearStiffness, a shell's shear stiffness (job B10).
+// Replacement for OCasToDotNet: StepFEA.FeaShellShearStiffness, a shell's shear stiffness.
 #include "StepOcx.hxx"
 #include <StepFEA_FeaShellShearStiffness.hxx>
 #include <StepFEA_SymmetricTensor22d.hxx>

@@ -1,4 +1,4 @@
-// Replacement for OCasToDotNet: StepFEA.HArray1OfCurveElementEndOffset, an array of end offsets of a curve element (job B10).
+// Replacement for OCasToDotNet: StepFEA.HArray1OfCurveElementEndOffset, an array of end offsets of a curve element.
 #include "StepOcx.hxx"
 #include <StepFEA_HArray1OfCurveElementEndOffset.hxx>
 #define C StepFEA_HArray1OfCurveElementEndOffset

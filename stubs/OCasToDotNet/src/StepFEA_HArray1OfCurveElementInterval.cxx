@@ -1,4 +1,4 @@
-// Replacement for OCasToDotNet: StepFEA.HArray1OfCurveElementInterval, an array of curve element intervals (job B10).
+// Replacement for OCasToDotNet: StepFEA.HArray1OfCurveElementInterval, an array of curve element intervals.
 #include "StepOcx.hxx"
 #include <StepFEA_HArray1OfCurveElementInterval.hxx>
 #define C StepFEA_HArray1OfCurveElementInterval

@@ -1,4 +1,4 @@
-// Replacement for OCasToDotNet: StepFEA.HArray1OfDegreeOfFreedom, an array of degrees of freedom (job B10).
+// Replacement for OCasToDotNet: StepFEA.HArray1OfDegreeOfFreedom, an array of degrees of freedom.
 #include "StepOcx.hxx"
 #include <StepFEA_HArray1OfDegreeOfFreedom.hxx>
 #define C StepFEA_HArray1OfDegreeOfFreedom

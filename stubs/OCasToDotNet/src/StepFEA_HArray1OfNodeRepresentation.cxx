@@ -1,4 +1,4 @@
-// Replacement for OCasToDotNet: StepFEA.HArray1OfNodeRepresentation, an array of nodes of an element (job B10).
+// Replacement for OCasToDotNet: StepFEA.HArray1OfNodeRepresentation, an array of nodes of an element.
 #include "StepOcx.hxx"
 #include <StepFEA_HArray1OfNodeRepresentation.hxx>
 #define C StepFEA_HArray1OfNodeRepresentation

@@ -1,4 +1,4 @@
-// Replacement for OCasToDotNet: StepFEA.SymmetricTensor42d, the select of a shell stiffness tensor (job B10).
+// Replacement for OCasToDotNet: StepFEA.SymmetricTensor42d, the select of a shell stiffness tensor.
 #include "StepOcx.hxx"
 #include <StepFEA_SymmetricTensor42d.hxx>
 

@@ -1,4 +1,4 @@
-// Replacement for OCasToDotNet: StepFEA.Volume3dElementRepresentation, a volume element (job B10).
+// Replacement for OCasToDotNet: StepFEA.Volume3dElementRepresentation, a volume element.
 #include "StepOcx.hxx"
 #include <StepFEA_Volume3dElementRepresentation.hxx>
 #include <StepFEA_FeaModel3d.hxx>

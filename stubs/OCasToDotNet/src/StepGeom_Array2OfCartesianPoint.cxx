@@ -1,4 +1,4 @@
-// Replacement for OCasToDotNet: StepGeom.Array2OfCartesianPoint (job B7).
+// Replacement for OCasToDotNet: StepGeom.Array2OfCartesianPoint.
 #include "StepOcx.hxx"
 #include <StepGeom_Array2OfCartesianPoint.hxx>
 

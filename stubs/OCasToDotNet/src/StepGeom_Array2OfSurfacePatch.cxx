@@ -1,4 +1,4 @@
-// Replacement for OCasToDotNet: StepGeom.Array2OfSurfacePatch (job B7).
+// Replacement for OCasToDotNet: StepGeom.Array2OfSurfacePatch.
 #include "StepOcx.hxx"
 #include <StepGeom_Array2OfSurfacePatch.hxx>
 

@@ -1,4 +1,4 @@
-// Replacement for OCasToDotNet: StepGeom.Axis2Placement, the select of a conic's position (job B7).
+// Replacement for OCasToDotNet: StepGeom.Axis2Placement, the select of a conic's position.
 #include "StepOcx.hxx"
 #include <StepGeom_Axis2Placement.hxx>
 #include <StepGeom_Axis2Placement2d.hxx>

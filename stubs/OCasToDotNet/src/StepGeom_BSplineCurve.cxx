@@ -1,4 +1,4 @@
-// Replacement for OCasToDotNet: StepGeom.BSplineCurve (job B7).
+// Replacement for OCasToDotNet: StepGeom.BSplineCurve.
 #include "StepOcx.hxx"
 #include <StepGeom_BSplineCurve.hxx>
 #include <StepGeom_HArray1OfCartesianPoint.hxx>

@@ -1,5 +1,5 @@
 // Replacement for OCasToDotNet: StepGeom.BSplineSurfaceWithKnotsAndRationalBSplineSurface, a B-spline
-// surface with its knots and weights (job B7).
+// surface with its knots and weights.
 #include "StepOcx.hxx"
 #include <StepGeom_BSplineSurfaceWithKnotsAndRationalBSplineSurface.hxx>
 #include <StepGeom_BSplineSurfaceWithKnots.hxx>

@@ -1,4 +1,4 @@
-// Replacement for OCasToDotNet: StepGeom.BoundaryCurve, a composite curve bounding a surface (job B7).
+// Replacement for OCasToDotNet: StepGeom.BoundaryCurve, a composite curve bounding a surface.
 #include "StepOcx.hxx"
 #include <StepGeom_BoundaryCurve.hxx>
 

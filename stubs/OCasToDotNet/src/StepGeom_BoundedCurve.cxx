@@ -1,4 +1,4 @@
-// Replacement for OCasToDotNet: StepGeom.BoundedCurve (job B7).
+// Replacement for OCasToDotNet: StepGeom.BoundedCurve.
 #include "StepOcx.hxx"
 #include <StepGeom_BoundedCurve.hxx>
 

@@ -1,4 +1,4 @@
-// Replacement for OCasToDotNet: StepGeom.CartesianPoint (job B7).
+// Replacement for OCasToDotNet: StepGeom.CartesianPoint.
 #include "StepOcx.hxx"
 #include <StepGeom_CartesianPoint.hxx>
 #include <TColStd_HArray1OfReal.hxx>

@@ -1,4 +1,4 @@
-// Replacement for OCasToDotNet: StepGeom.CartesianTransformationOperator2d (job B7).
+// Replacement for OCasToDotNet: StepGeom.CartesianTransformationOperator2d.
 #include "StepOcx.hxx"
 #include <StepGeom_CartesianTransformationOperator2d.hxx>
 

@@ -1,4 +1,4 @@
-// Replacement for OCasToDotNet: StepGeom.Curve (job B7).
+// Replacement for OCasToDotNet: StepGeom.Curve.
 #include "StepOcx.hxx"
 #include <StepGeom_Curve.hxx>
 

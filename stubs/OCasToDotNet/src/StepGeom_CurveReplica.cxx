@@ -1,4 +1,4 @@
-// Replacement for OCasToDotNet: StepGeom.CurveReplica (job B7).
+// Replacement for OCasToDotNet: StepGeom.CurveReplica.
 #include "StepOcx.hxx"
 #include <StepGeom_CurveReplica.hxx>
 #include <StepGeom_CartesianTransformationOperator.hxx>

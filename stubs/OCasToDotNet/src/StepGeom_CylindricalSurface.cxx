@@ -1,4 +1,4 @@
-// Replacement for OCasToDotNet: StepGeom.CylindricalSurface (job B7).
+// Replacement for OCasToDotNet: StepGeom.CylindricalSurface.
 #include "StepOcx.hxx"
 #include <StepGeom_CylindricalSurface.hxx>
 #include <StepGeom_Axis2Placement3d.hxx>

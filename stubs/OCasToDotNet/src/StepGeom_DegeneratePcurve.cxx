@@ -1,4 +1,4 @@
-// Replacement for OCasToDotNet: StepGeom.DegeneratePcurve (job B7).
+// Replacement for OCasToDotNet: StepGeom.DegeneratePcurve.
 #include "StepOcx.hxx"
 #include <StepGeom_DegeneratePcurve.hxx>
 #include <StepGeom_Surface.hxx>

@@ -1,4 +1,4 @@
-// Replacement for OCasToDotNet: StepGeom.Direction (job B7).
+// Replacement for OCasToDotNet: StepGeom.Direction.
 #include "StepOcx.hxx"
 #include <StepGeom_Direction.hxx>
 #define C StepGeom_Direction

@@ -1,4 +1,4 @@
-// Replacement for OCasToDotNet: StepGeom.ElementarySurface, a surface placed by an axis (job B7).
+// Replacement for OCasToDotNet: StepGeom.ElementarySurface, a surface placed by an axis.
 #include "StepOcx.hxx"
 #include <StepGeom_ElementarySurface.hxx>
 #include <StepGeom_Axis2Placement3d.hxx>

@@ -1,4 +1,4 @@
-// Replacement for OCasToDotNet: StepGeom.Ellipse (job B7).
+// Replacement for OCasToDotNet: StepGeom.Ellipse.
 #include "StepOcx.hxx"
 #include <StepGeom_Ellipse.hxx>
 #define C StepGeom_Ellipse

@@ -1,4 +1,4 @@
-// Replacement for OCasToDotNet: StepGeom.EvaluatedDegeneratePcurve, a degenerate pcurve with its equivalent point (job B7).
+// Replacement for OCasToDotNet: StepGeom.EvaluatedDegeneratePcurve, a degenerate pcurve with its equivalent point.
 #include "StepOcx.hxx"
 #include <StepGeom_EvaluatedDegeneratePcurve.hxx>
 #include <StepGeom_CartesianPoint.hxx>

@@ -1,5 +1,5 @@
 // Replacement for OCasToDotNet: StepGeom.GeomRepContextAndGlobUnitAssCtxAndGlobUncertaintyAssCtx, the combined
-// context of a STEP model's geometry, its units and its uncertainty (job B6).
+// context of a STEP model's geometry, its units and its uncertainty.
 #include "StepOcx.hxx"
 #include <StepGeom_GeomRepContextAndGlobUnitAssCtxAndGlobUncertaintyAssCtx.hxx>
 #include <StepGeom_GeometricRepresentationContext.hxx>

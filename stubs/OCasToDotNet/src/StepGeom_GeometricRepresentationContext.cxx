@@ -1,4 +1,4 @@
-// Replacement for OCasToDotNet: StepGeom.GeometricRepresentationContext, the context of a geometry and its dimension (job B6).
+// Replacement for OCasToDotNet: StepGeom.GeometricRepresentationContext, the context of a geometry and its dimension.
 #include "StepOcx.hxx"
 #include <StepGeom_GeometricRepresentationContext.hxx>
 #define C StepGeom_GeometricRepresentationContext

@@ -1,5 +1,5 @@
 // Replacement for OCasToDotNet: StepGeom.GeometricRepresentationContextAndGlobalUnitAssignedContext,
-// the combined context of a STEP model's geometry and its units (job B6).
+// the combined context of a STEP model's geometry and its units.
 #include "StepOcx.hxx"
 #include <StepGeom_GeometricRepresentationContextAndGlobalUnitAssignedContext.hxx>
 #include <StepGeom_GeometricRepresentationContext.hxx>

@@ -1,4 +1,4 @@
-// Replacement for OCasToDotNet: StepGeom.HArray1OfBoundaryCurve (job B7).
+// Replacement for OCasToDotNet: StepGeom.HArray1OfBoundaryCurve.
 #include "StepOcx.hxx"
 #include <StepGeom_HArray1OfBoundaryCurve.hxx>
 

@@ -1,4 +1,4 @@
-// Replacement for OCasToDotNet: StepGeom.HArray1OfCartesianPoint, made filled with one point (job B7).
+// Replacement for OCasToDotNet: StepGeom.HArray1OfCartesianPoint, made filled with one point.
 #include "StepOcx.hxx"
 #include <StepGeom_HArray1OfCartesianPoint.hxx>
 

@@ -1,4 +1,4 @@
-// Replacement for OCasToDotNet: StepGeom.Hyperbola (job B7).
+// Replacement for OCasToDotNet: StepGeom.Hyperbola.
 #include "StepOcx.hxx"
 #include <StepGeom_Hyperbola.hxx>
 #define C StepGeom_Hyperbola

@@ -1,4 +1,4 @@
-// Replacement for OCasToDotNet: StepGeom.OuterBoundaryCurve, the outer boundary of a surface (job B7).
+// Replacement for OCasToDotNet: StepGeom.OuterBoundaryCurve, the outer boundary of a surface.
 #include "StepOcx.hxx"
 #include <StepGeom_OuterBoundaryCurve.hxx>
 

@@ -1,4 +1,4 @@
-// Replacement for OCasToDotNet: StepGeom.Pcurve (job B7).
+// Replacement for OCasToDotNet: StepGeom.Pcurve.
 #include "StepOcx.hxx"
 #include <StepGeom_Pcurve.hxx>
 #include <StepGeom_Surface.hxx>

@@ -1,4 +1,4 @@
-// Replacement for OCasToDotNet: StepGeom.PcurveOrSurface, the select of a pcurve or a surface (job B7).
+// Replacement for OCasToDotNet: StepGeom.PcurveOrSurface, the select of a pcurve or a surface.
 #include "StepOcx.hxx"
 #include <StepGeom_PcurveOrSurface.hxx>
 #include <StepGeom_Pcurve.hxx>

@@ -1,4 +1,4 @@
-// Replacement for OCasToDotNet: StepGeom.PointOnSurface (job B7).
+// Replacement for OCasToDotNet: StepGeom.PointOnSurface.
 #include "StepOcx.hxx"
 #include <StepGeom_PointOnSurface.hxx>
 #include <StepGeom_Surface.hxx>

@@ -1,4 +1,4 @@
-// Replacement for OCasToDotNet: StepGeom.Polyline (job B7).
+// Replacement for OCasToDotNet: StepGeom.Polyline.
 #include "StepOcx.hxx"
 #include <StepGeom_Polyline.hxx>
 #include <StepGeom_HArray1OfCartesianPoint.hxx>

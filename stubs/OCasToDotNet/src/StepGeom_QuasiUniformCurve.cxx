@@ -1,4 +1,4 @@
-// Replacement for OCasToDotNet: StepGeom.QuasiUniformCurve (job B7).
+// Replacement for OCasToDotNet: StepGeom.QuasiUniformCurve.
 #include "StepOcx.hxx"
 #include <StepGeom_QuasiUniformCurve.hxx>
 

@@ -1,5 +1,5 @@
 // Replacement for OCasToDotNet: StepGeom.QuasiUniformSurfaceAndRationalBSplineSurface, a quasi-uniform B-spline
-// surface with its weights (job B7).
+// surface with its weights.
 #include "StepOcx.hxx"
 #include <StepGeom_QuasiUniformSurfaceAndRationalBSplineSurface.hxx>
 #include <StepGeom_QuasiUniformSurface.hxx>

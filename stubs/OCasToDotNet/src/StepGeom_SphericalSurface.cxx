@@ -1,4 +1,4 @@
-// Replacement for OCasToDotNet: StepGeom.SphericalSurface (job B7).
+// Replacement for OCasToDotNet: StepGeom.SphericalSurface.
 #include "StepOcx.hxx"
 #include <StepGeom_SphericalSurface.hxx>
 #include <StepGeom_Axis2Placement3d.hxx>

@@ -1,4 +1,4 @@
-// Replacement for OCasToDotNet: StepGeom.SurfaceBoundary, the select of a boundary curve or a degenerate pcurve (job B7).
+// Replacement for OCasToDotNet: StepGeom.SurfaceBoundary, the select of a boundary curve or a degenerate pcurve.
 #include "StepOcx.hxx"
 #include <StepGeom_SurfaceBoundary.hxx>
 #include <StepGeom_BoundaryCurve.hxx>

@@ -1,4 +1,4 @@
-// Replacement for OCasToDotNet: StepGeom.SurfaceReplica (job B7).
+// Replacement for OCasToDotNet: StepGeom.SurfaceReplica.
 #include "StepOcx.hxx"
 #include <StepGeom_SurfaceReplica.hxx>
 #include <StepGeom_CartesianTransformationOperator3d.hxx>

@@ -1,4 +1,4 @@
-// Replacement for OCasToDotNet: StepGeom.TrimmingSelect, the select of a trimming point or parameter (job B7).
+// Replacement for OCasToDotNet: StepGeom.TrimmingSelect, the select of a trimming point or parameter.
 #include "StepOcx.hxx"
 #include <StepGeom_TrimmingSelect.hxx>
 #include <StepGeom_CartesianPoint.hxx>

@@ -1,4 +1,4 @@
-// Replacement for OCasToDotNet: StepGeom.Vector (job B7).
+// Replacement for OCasToDotNet: StepGeom.Vector.
 #include "StepOcx.hxx"
 #include <StepGeom_Vector.hxx>
 #include <StepGeom_Direction.hxx>

@@ -1,5 +1,5 @@
 // Replacement for OCasToDotNet: what the entry points of the STEP, IGES, healing and document
-// jobs (B5-B12, B15, B16) share, over OCasToDotNet.hxx.
+// jobs share, over OCasToDotNet.hxx.
 #pragma once
 #include "OCasToDotNet.hxx"
 #include <TCollection_HAsciiString.hxx>

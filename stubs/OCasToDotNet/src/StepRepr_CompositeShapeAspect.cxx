@@ -1,4 +1,4 @@
-// Replacement for OCasToDotNet: StepRepr.CompositeShapeAspect, a shape aspect made of others (job B5).
+// Replacement for OCasToDotNet: StepRepr.CompositeShapeAspect, a shape aspect made of others.
 #include "StepOcx.hxx"
 #include <StepRepr_CompositeShapeAspect.hxx>
 

@@ -1,4 +1,4 @@
-// Replacement for OCasToDotNet: StepRepr.ConfigurationDesignItem, the select of a configuration design (job B5).
+// Replacement for OCasToDotNet: StepRepr.ConfigurationDesignItem, the select of a configuration design.
 #include "StepOcx.hxx"
 #include <StepRepr_ConfigurationDesignItem.hxx>
 #include <StepBasic_ProductDefinition.hxx>

@@ -1,4 +1,4 @@
-// Replacement for OCasToDotNet: StepRepr.ConfigurationEffectivity, the effectivity of a configuration design (job B5).
+// Replacement for OCasToDotNet: StepRepr.ConfigurationEffectivity, the effectivity of a configuration design.
 #include "StepOcx.hxx"
 #include <StepRepr_ConfigurationEffectivity.hxx>
 #include <StepRepr_ConfigurationDesign.hxx>

@@ -1,4 +1,4 @@
-// Replacement for OCasToDotNet: StepRepr.DataEnvironment, named property representations (job B5).
+// Replacement for OCasToDotNet: StepRepr.DataEnvironment, named property representations.
 #include "StepOcx.hxx"
 #include <StepRepr_DataEnvironment.hxx>
 #include <StepRepr_HArray1OfPropertyDefinitionRepresentation.hxx>

@@ -1,4 +1,4 @@
-// Replacement for OCasToDotNet: StepRepr.Extension, a derived shape aspect extending another (job B5).
+// Replacement for OCasToDotNet: StepRepr.Extension, a derived shape aspect extending another.
 #include "StepOcx.hxx"
 #include <StepRepr_Extension.hxx>
 

@@ -1,4 +1,4 @@
-// Replacement for OCasToDotNet: StepRepr.GlobalUnitAssignedContext, a representation context with its units (job B6).
+// Replacement for OCasToDotNet: StepRepr.GlobalUnitAssignedContext, a representation context with its units.
 #include "StepOcx.hxx"
 #include <StepRepr_GlobalUnitAssignedContext.hxx>
 #include <StepBasic_HArray1OfNamedUnit.hxx>

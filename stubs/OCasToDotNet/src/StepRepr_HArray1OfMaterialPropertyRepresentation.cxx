@@ -1,4 +1,4 @@
-// Replacement for OCasToDotNet: StepRepr.HArray1OfMaterialPropertyRepresentation, the representations of a material's properties (job B5).
+// Replacement for OCasToDotNet: StepRepr.HArray1OfMaterialPropertyRepresentation, the representations of a material's properties.
 #include "StepOcx.hxx"
 #include <StepRepr_HArray1OfMaterialPropertyRepresentation.hxx>
 #define C StepRepr_HArray1OfMaterialPropertyRepresentation

@@ -1,4 +1,4 @@
-// Replacement for OCasToDotNet: StepRepr.HArray1OfPropertyDefinitionRepresentation, the representations of properties (job B5).
+// Replacement for OCasToDotNet: StepRepr.HArray1OfPropertyDefinitionRepresentation, the representations of properties.
 #include "StepOcx.hxx"
 #include <StepRepr_HArray1OfPropertyDefinitionRepresentation.hxx>
 #define C StepRepr_HArray1OfPropertyDefinitionRepresentation

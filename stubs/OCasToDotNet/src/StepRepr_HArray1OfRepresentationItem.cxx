@@ -1,4 +1,4 @@
-// Replacement for OCasToDotNet: StepRepr.HArray1OfRepresentationItem, the items of a representation (job B5).
+// Replacement for OCasToDotNet: StepRepr.HArray1OfRepresentationItem, the items of a representation.
 #include "StepOcx.hxx"
 #include <StepRepr_HArray1OfRepresentationItem.hxx>
 #define C StepRepr_HArray1OfRepresentationItem

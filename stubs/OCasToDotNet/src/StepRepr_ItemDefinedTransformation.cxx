@@ -1,4 +1,4 @@
-// Replacement for OCasToDotNet: StepRepr.ItemDefinedTransformation, a transformation given by two items (job B5).
+// Replacement for OCasToDotNet: StepRepr.ItemDefinedTransformation, a transformation given by two items.
 #include "StepOcx.hxx"
 #include <StepRepr_ItemDefinedTransformation.hxx>
 #include <StepRepr_RepresentationItem.hxx>

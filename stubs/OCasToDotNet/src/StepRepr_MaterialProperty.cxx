@@ -1,4 +1,4 @@
-// Replacement for OCasToDotNet: StepRepr.MaterialProperty, a property of a material (job B5).
+// Replacement for OCasToDotNet: StepRepr.MaterialProperty, a property of a material.
 #include "StepOcx.hxx"
 #include <StepRepr_MaterialProperty.hxx>
 

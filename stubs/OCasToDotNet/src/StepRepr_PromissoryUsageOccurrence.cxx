@@ -1,4 +1,4 @@
-// Replacement for OCasToDotNet: StepRepr.PromissoryUsageOccurrence, a promised usage of a product in an assembly (job B5).
+// Replacement for OCasToDotNet: StepRepr.PromissoryUsageOccurrence, a promised usage of a product in an assembly.
 #include "StepOcx.hxx"
 #include <StepRepr_PromissoryUsageOccurrence.hxx>
 

@@ -1,5 +1,5 @@
 // Replacement for OCasToDotNet: StepRepr.PropertyDefinitionRepresentation, a property and the representation
-// used for it (job B5).
+// used for it.
 #include "StepOcx.hxx"
 #include <StepRepr_PropertyDefinitionRepresentation.hxx>
 #include <StepRepr_Representation.hxx>

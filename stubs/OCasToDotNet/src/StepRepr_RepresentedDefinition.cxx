@@ -1,5 +1,5 @@
 // Replacement for OCasToDotNet: StepRepr.RepresentedDefinition, the select of what a property representation
-// represents (job B5).
+// represents.
 #include "StepOcx.hxx"
 #include <StepRepr_RepresentedDefinition.hxx>
 #include <StepBasic_GeneralProperty.hxx>

@@ -1,5 +1,5 @@
 // Replacement for OCasToDotNet: StepRepr.ShapeAspect, made with its name, description and whether it is
-// product-definitional, of no shape yet (job B8).
+// product-definitional, of no shape yet.
 #include "StepOcx.hxx"
 #include <StepRepr_ShapeAspect.hxx>
 #include <StepRepr_ProductDefinitionShape.hxx>

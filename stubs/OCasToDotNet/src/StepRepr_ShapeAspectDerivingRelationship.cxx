@@ -1,4 +1,4 @@
-// Replacement for OCasToDotNet: StepRepr.ShapeAspectDerivingRelationship, a shape aspect derived from another (job B5).
+// Replacement for OCasToDotNet: StepRepr.ShapeAspectDerivingRelationship, a shape aspect derived from another.
 #include "StepOcx.hxx"
 #include <StepRepr_ShapeAspectDerivingRelationship.hxx>
 

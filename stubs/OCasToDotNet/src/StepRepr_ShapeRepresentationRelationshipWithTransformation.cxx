@@ -1,4 +1,4 @@
-// Replacement for OCasToDotNet: StepRepr.ShapeRepresentationRelationshipWithTransformation, two shape representations related by a transformation (job B5).
+// Replacement for OCasToDotNet: StepRepr.ShapeRepresentationRelationshipWithTransformation, two shape representations related by a transformation.
 #include "StepOcx.hxx"
 #include <StepRepr_ShapeRepresentationRelationshipWithTransformation.hxx>
 

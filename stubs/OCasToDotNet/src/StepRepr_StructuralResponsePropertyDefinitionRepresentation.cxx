@@ -1,4 +1,4 @@
-// Replacement for OCasToDotNet: StepRepr.StructuralResponsePropertyDefinitionRepresentation, the representation of a structural response property (job B5).
+// Replacement for OCasToDotNet: StepRepr.StructuralResponsePropertyDefinitionRepresentation, the representation of a structural response property.
 #include "StepOcx.hxx"
 #include <StepRepr_StructuralResponsePropertyDefinitionRepresentation.hxx>
 

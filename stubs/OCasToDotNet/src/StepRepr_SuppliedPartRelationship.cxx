@@ -1,4 +1,4 @@
-// Replacement for OCasToDotNet: StepRepr.SuppliedPartRelationship, a relationship of a part to the one supplied (job B5).
+// Replacement for OCasToDotNet: StepRepr.SuppliedPartRelationship, a relationship of a part to the one supplied.
 #include "StepOcx.hxx"
 #include <StepRepr_SuppliedPartRelationship.hxx>
 

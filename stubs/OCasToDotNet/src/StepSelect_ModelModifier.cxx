@@ -1,4 +1,4 @@
-// Replacement for OCasToDotNet: StepSelect.ModelModifier, a modifier of a STEP model (job B11). OCCT 7.6 keeps the class
+// Replacement for OCasToDotNet: StepSelect.ModelModifier, a modifier of a STEP model. OCCT 7.6 keeps the class
 // deferred (Performing and Label are left to its kinds) and its wrapper makes one plainly: made here, it modifies nothing.
 #include "StepOcx.hxx"
 #include <StepSelect_ModelModifier.hxx>

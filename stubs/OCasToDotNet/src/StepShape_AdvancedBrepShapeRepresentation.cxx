@@ -1,4 +1,4 @@
-// Replacement for OCasToDotNet: StepShape.AdvancedBrepShapeRepresentation, a shape representation by advanced b-rep (job B8).
+// Replacement for OCasToDotNet: StepShape.AdvancedBrepShapeRepresentation, a shape representation by advanced b-rep.
 #include "StepOcx.hxx"
 #include <StepShape_AdvancedBrepShapeRepresentation.hxx>
 

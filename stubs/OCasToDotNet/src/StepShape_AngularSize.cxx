@@ -1,4 +1,4 @@
-// Replacement for OCasToDotNet: StepShape.AngularSize, the angular size of a shape aspect (job B8).
+// Replacement for OCasToDotNet: StepShape.AngularSize, the angular size of a shape aspect.
 #include "StepOcx.hxx"
 #include <StepShape_AngularSize.hxx>
 #include <StepRepr_ShapeAspect.hxx>

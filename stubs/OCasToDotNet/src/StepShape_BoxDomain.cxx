@@ -1,4 +1,4 @@
-// Replacement for OCasToDotNet: StepShape.BoxDomain (job B8).
+// Replacement for OCasToDotNet: StepShape.BoxDomain.
 #include "StepOcx.hxx"
 #include <StepShape_BoxDomain.hxx>
 #include <StepGeom_CartesianPoint.hxx>

@@ -1,4 +1,4 @@
-// Replacement for OCasToDotNet: StepShape.ConnectedFaceSet, a set of the faces given (job B11).
+// Replacement for OCasToDotNet: StepShape.ConnectedFaceSet, a set of the faces given.
 #include "StepOcx.hxx"
 #include <StepShape_ConnectedFaceSet.hxx>
 #include <StepShape_HArray1OfFace.hxx>

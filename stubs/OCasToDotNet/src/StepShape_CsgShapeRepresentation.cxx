@@ -1,4 +1,4 @@
-// Replacement for OCasToDotNet: StepShape.CsgShapeRepresentation, a shape representation by constructive solid geometry (job B8).
+// Replacement for OCasToDotNet: StepShape.CsgShapeRepresentation, a shape representation by constructive solid geometry.
 #include "StepOcx.hxx"
 #include <StepShape_CsgShapeRepresentation.hxx>
 

@@ -1,5 +1,5 @@
 // Replacement for OCasToDotNet: StepShape.DimensionalCharacteristicRepresentation, a dimension and its
-// representation (job B8).
+// representation.
 #include "StepOcx.hxx"
 #include <StepShape_DimensionalCharacteristicRepresentation.hxx>
 #include <StepShape_ShapeDimensionRepresentation.hxx>

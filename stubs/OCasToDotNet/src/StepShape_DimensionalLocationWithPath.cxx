@@ -1,4 +1,4 @@
-// Replacement for OCasToDotNet: StepShape.DimensionalLocationWithPath, a dimensional location along a path (job B8).
+// Replacement for OCasToDotNet: StepShape.DimensionalLocationWithPath, a dimensional location along a path.
 #include "StepOcx.hxx"
 #include <StepShape_DimensionalLocationWithPath.hxx>
 #include <StepRepr_ShapeAspect.hxx>

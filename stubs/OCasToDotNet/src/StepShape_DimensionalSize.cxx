@@ -1,4 +1,4 @@
-// Replacement for OCasToDotNet: StepShape.DimensionalSize (job B8).
+// Replacement for OCasToDotNet: StepShape.DimensionalSize.
 #include "StepOcx.hxx"
 #include <StepShape_DimensionalSize.hxx>
 #include <StepRepr_ShapeAspect.hxx>

@@ -1,4 +1,4 @@
-// Replacement for OCasToDotNet: StepShape.DimensionalSizeWithPath (job B8).
+// Replacement for OCasToDotNet: StepShape.DimensionalSizeWithPath.
 #include "StepOcx.hxx"
 #include <StepShape_DimensionalSizeWithPath.hxx>
 #include <StepRepr_ShapeAspect.hxx>

@@ -1,4 +1,4 @@
-// Replacement for OCasToDotNet: StepShape.ExtrudedAreaSolid (job B8).
+// Replacement for OCasToDotNet: StepShape.ExtrudedAreaSolid.
 #include "StepOcx.hxx"
 #include <StepShape_ExtrudedAreaSolid.hxx>
 #include <StepGeom_CurveBoundedSurface.hxx>

@@ -1,4 +1,4 @@
-// Replacement for OCasToDotNet: StepShape.FaceBasedSurfaceModel, a surface model of connected face sets (job B8).
+// Replacement for OCasToDotNet: StepShape.FaceBasedSurfaceModel, a surface model of connected face sets.
 #include "StepOcx.hxx"
 #include <StepShape_FaceBasedSurfaceModel.hxx>
 #include <StepShape_HArray1OfConnectedFaceSet.hxx>

@@ -1,5 +1,5 @@
 // Replacement for OCasToDotNet: StepShape.FaceSurface, a face on a STEP surface with no bounds of its own
-// (its surface's natural ones) (job B11).
+// (its surface's natural ones).
 #include "StepOcx.hxx"
 #include <StepShape_FaceSurface.hxx>
 #include <StepShape_HArray1OfFaceBound.hxx>

@@ -1,4 +1,4 @@
-// Replacement for OCasToDotNet: StepShape.FacetedBrepAndBrepWithVoids (job B8).
+// Replacement for OCasToDotNet: StepShape.FacetedBrepAndBrepWithVoids.
 #include "StepOcx.hxx"
 #include <StepShape_FacetedBrepAndBrepWithVoids.hxx>
 #include <StepShape_ClosedShell.hxx>

@@ -1,4 +1,4 @@
-// Replacement for OCasToDotNet: StepShape.GeometricCurveSet, a geometric set of curves and points (job B8).
+// Replacement for OCasToDotNet: StepShape.GeometricCurveSet, a geometric set of curves and points.
 #include "StepOcx.hxx"
 #include <StepShape_GeometricCurveSet.hxx>
 

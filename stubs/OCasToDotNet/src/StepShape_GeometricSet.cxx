@@ -1,4 +1,4 @@
-// Replacement for OCasToDotNet: StepShape.GeometricSet (job B8).
+// Replacement for OCasToDotNet: StepShape.GeometricSet.
 #include "StepOcx.hxx"
 #include <StepShape_GeometricSet.hxx>
 #include <StepShape_HArray1OfGeometricSetSelect.hxx>

@@ -1,4 +1,4 @@
-// Replacement for OCasToDotNet: StepShape.HArray1OfGeometricSetSelect (job B8).
+// Replacement for OCasToDotNet: StepShape.HArray1OfGeometricSetSelect.
 #include "StepOcx.hxx"
 #include <StepShape_HArray1OfGeometricSetSelect.hxx>
 #define C StepShape_HArray1OfGeometricSetSelect

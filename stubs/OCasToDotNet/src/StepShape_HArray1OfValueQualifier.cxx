@@ -1,4 +1,4 @@
-// Replacement for OCasToDotNet: StepShape.HArray1OfValueQualifier, the qualifiers of a measure (job B8).
+// Replacement for OCasToDotNet: StepShape.HArray1OfValueQualifier, the qualifiers of a measure.
 #include "StepOcx.hxx"
 #include <StepShape_HArray1OfValueQualifier.hxx>
 #define C StepShape_HArray1OfValueQualifier

@@ -1,4 +1,4 @@
-// Replacement for OCasToDotNet: StepShape.LimitsAndFits (job B8).
+// Replacement for OCasToDotNet: StepShape.LimitsAndFits.
 #include "StepOcx.hxx"
 #include <StepShape_LimitsAndFits.hxx>
 #define C StepShape_LimitsAndFits

@@ -1,4 +1,4 @@
-// Replacement for OCasToDotNet: StepShape.LoopAndPath, a loop that is also a path of oriented edges (job B8).
+// Replacement for OCasToDotNet: StepShape.LoopAndPath, a loop that is also a path of oriented edges.
 #include "StepOcx.hxx"
 #include <StepShape_LoopAndPath.hxx>
 #include <StepShape_Loop.hxx>

@@ -1,5 +1,5 @@
 // Replacement for OCasToDotNet: StepShape.MeasureRepresentationItemAndQualifiedRepresentationItem, a measure item
-// with its qualifiers (job B8).
+// with its qualifiers.
 #include "StepOcx.hxx"
 #include <StepShape_MeasureRepresentationItemAndQualifiedRepresentationItem.hxx>
 #include <StepShape_HArray1OfValueQualifier.hxx>

@@ -1,4 +1,4 @@
-// Replacement for OCasToDotNet: StepShape.RevolvedAreaSolid, a bounded surface revolved about an axis (job B8).
+// Replacement for OCasToDotNet: StepShape.RevolvedAreaSolid, a bounded surface revolved about an axis.
 #include "StepOcx.hxx"
 #include <StepShape_RevolvedAreaSolid.hxx>
 #include <StepGeom_CurveBoundedSurface.hxx>

@@ -1,4 +1,4 @@
-// Replacement for OCasToDotNet: StepShape.RightAngularWedge (job B8).
+// Replacement for OCasToDotNet: StepShape.RightAngularWedge.
 #include "StepOcx.hxx"
 #include <StepShape_RightAngularWedge.hxx>
 #include <StepGeom_Axis2Placement3d.hxx>

@@ -1,4 +1,4 @@
-// Replacement for OCasToDotNet: StepShape.SweptAreaSolid, a solid swept from a bounded surface (job B8).
+// Replacement for OCasToDotNet: StepShape.SweptAreaSolid, a solid swept from a bounded surface.
 #include "StepOcx.hxx"
 #include <StepShape_SweptAreaSolid.hxx>
 #include <StepGeom_CurveBoundedSurface.hxx>

@@ -1,4 +1,4 @@
-// Replacement for OCasToDotNet: StepToTopoDS.NMTool, the non-manifold tool of StepToTopoDS's translators (job B11).
+// Replacement for OCasToDotNet: StepToTopoDS.NMTool, the non-manifold tool of StepToTopoDS's translators.
 #include "StepOcx.hxx"
 #include <StepToTopoDS_NMTool.hxx>
 

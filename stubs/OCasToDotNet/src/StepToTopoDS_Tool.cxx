@@ -1,5 +1,5 @@
 // Replacement for OCasToDotNet: StepToTopoDS.Tool, the map of translated items and the transfer process
-// that StepToTopoDS's translators fill (job B11): made empty, with a fresh process.
+// that StepToTopoDS's translators fill: made empty, with a fresh process.
 #include "StepOcx.hxx"
 #include <StepToTopoDS_Tool.hxx>
 #include <StepToTopoDS_DataMapOfTRI.hxx>

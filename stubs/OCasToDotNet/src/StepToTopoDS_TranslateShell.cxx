@@ -1,4 +1,4 @@
-// Replacement for OCasToDotNet: StepToTopoDS.TranslateShell, a STEP ConnectedFaceSet translated into a shape (job B11).
+// Replacement for OCasToDotNet: StepToTopoDS.TranslateShell, a STEP ConnectedFaceSet translated into a shape.
 // Without the entity, its tool or its non-manifold tool the translation is refused: not done, Error Other.
 #include "StepOcx.hxx"
 #include <StepToTopoDS_TranslateShell.hxx>

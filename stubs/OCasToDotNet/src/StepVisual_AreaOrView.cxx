@@ -1,4 +1,4 @@
-// Replacement for OCasToDotNet: StepVisual.AreaOrView, the select of a presentation area or view (job B9).
+// Replacement for OCasToDotNet: StepVisual.AreaOrView, the select of a presentation area or view.
 #include "StepOcx.hxx"
 #include <StepVisual_AreaOrView.hxx>
 #include <StepVisual_PresentationArea.hxx>

@@ -1,4 +1,4 @@
-// Replacement for OCasToDotNet: StepVisual.BackgroundColour, the colour behind a presentation area or view (job B9).
+// Replacement for OCasToDotNet: StepVisual.BackgroundColour, the colour behind a presentation area or view.
 #include "StepOcx.hxx"
 #include <StepVisual_BackgroundColour.hxx>
 #define C StepVisual_BackgroundColour

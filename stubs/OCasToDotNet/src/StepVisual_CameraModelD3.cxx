@@ -1,4 +1,4 @@
-// Replacement for OCasToDotNet: StepVisual.CameraModelD3 (job B9).
+// Replacement for OCasToDotNet: StepVisual.CameraModelD3.
 #include "StepOcx.hxx"
 #include <StepVisual_CameraModelD3.hxx>
 #include <StepGeom_Axis2Placement3d.hxx>

@@ -1,4 +1,4 @@
-// Replacement for OCasToDotNet: StepVisual.ColourRgb (job B9).
+// Replacement for OCasToDotNet: StepVisual.ColourRgb.
 #include "StepOcx.hxx"
 #include <StepVisual_ColourRgb.hxx>
 #define C StepVisual_ColourRgb

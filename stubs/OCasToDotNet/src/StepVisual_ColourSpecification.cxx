@@ -1,4 +1,4 @@
-// Replacement for OCasToDotNet: StepVisual.ColourSpecification, a named colour (job B9).
+// Replacement for OCasToDotNet: StepVisual.ColourSpecification, a named colour.
 #include "StepOcx.hxx"
 #include <StepVisual_ColourSpecification.hxx>
 #define C StepVisual_ColourSpecification

@@ -1,4 +1,4 @@
-// Replacement for OCasToDotNet: StepVisual.DraughtingAnnotationOccurrence, an annotation occurrence of a drawing (job B9).
+// Replacement for OCasToDotNet: StepVisual.DraughtingAnnotationOccurrence, an annotation occurrence of a drawing.
 #include "StepOcx.hxx"
 #include <StepVisual_DraughtingAnnotationOccurrence.hxx>
 

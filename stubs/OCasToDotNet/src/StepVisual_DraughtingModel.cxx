@@ -1,4 +1,4 @@
-// Replacement for OCasToDotNet: StepVisual.DraughtingModel, a draughting model representation (job B9).
+// Replacement for OCasToDotNet: StepVisual.DraughtingModel, a draughting model representation.
 #include "StepOcx.hxx"
 #include <StepVisual_DraughtingModel.hxx>
 

@@ -1,4 +1,4 @@
-// Replacement for OCasToDotNet: StepVisual.ExternallyDefinedTextFont, a text font defined outside the file (job B9).
+// Replacement for OCasToDotNet: StepVisual.ExternallyDefinedTextFont, a text font defined outside the file.
 #include "StepOcx.hxx"
 #include <StepVisual_ExternallyDefinedTextFont.hxx>
 

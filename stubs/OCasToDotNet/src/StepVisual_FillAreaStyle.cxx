@@ -1,4 +1,4 @@
-// Replacement for OCasToDotNet: StepVisual.FillAreaStyle, the fill styles of an area (job B9).
+// Replacement for OCasToDotNet: StepVisual.FillAreaStyle, the fill styles of an area.
 #include "StepOcx.hxx"
 #include <StepVisual_FillAreaStyle.hxx>
 #define C StepVisual_FillAreaStyle

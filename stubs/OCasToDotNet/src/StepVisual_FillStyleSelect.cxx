@@ -1,4 +1,4 @@
-// Replacement for OCasToDotNet: StepVisual.FillStyleSelect, the select of a fill style (job B9).
+// Replacement for OCasToDotNet: StepVisual.FillStyleSelect, the select of a fill style.
 #include "StepOcx.hxx"
 #include <StepVisual_FillStyleSelect.hxx>
 #include <StepVisual_FillAreaStyleColour.hxx>

@@ -1,4 +1,4 @@
-// Replacement for OCasToDotNet: StepVisual.FontSelect, the select of a text font (job B9).
+// Replacement for OCasToDotNet: StepVisual.FontSelect, the select of a text font.
 #include "StepOcx.hxx"
 #include <StepVisual_FontSelect.hxx>
 #include <StepVisual_PreDefinedTextFont.hxx>

@@ -1,4 +1,4 @@
-// Replacement for OCasToDotNet: StepVisual.Invisibility, the items made invisible (job B9).
+// Replacement for OCasToDotNet: StepVisual.Invisibility, the items made invisible.
 #include "StepOcx.hxx"
 #include <StepVisual_Invisibility.hxx>
 #define C StepVisual_Invisibility

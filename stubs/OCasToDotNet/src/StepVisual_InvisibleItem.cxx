@@ -1,4 +1,4 @@
-// Replacement for OCasToDotNet: StepVisual.InvisibleItem, the select of what an invisibility hides (job B9).
+// Replacement for OCasToDotNet: StepVisual.InvisibleItem, the select of what an invisibility hides.
 #include "StepOcx.hxx"
 #include <StepVisual_InvisibleItem.hxx>
 #include <StepVisual_StyledItem.hxx>

@@ -1,4 +1,4 @@
-// Replacement for OCasToDotNet: StepVisual.PresentationLayerAssignment (job B9).
+// Replacement for OCasToDotNet: StepVisual.PresentationLayerAssignment.
 #include "StepOcx.hxx"
 #include <StepVisual_PresentationLayerAssignment.hxx>
 #define C StepVisual_PresentationLayerAssignment

@@ -1,4 +1,4 @@
-// Replacement for OCasToDotNet: StepVisual.PresentationLayerUsage, a layer used by a presentation (job B9).
+// Replacement for OCasToDotNet: StepVisual.PresentationLayerUsage, a layer used by a presentation.
 #include "StepOcx.hxx"
 #include <StepVisual_PresentationLayerUsage.hxx>
 #include <StepVisual_PresentationLayerAssignment.hxx>

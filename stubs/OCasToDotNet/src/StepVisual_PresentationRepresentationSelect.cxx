@@ -1,4 +1,4 @@
-// Replacement for OCasToDotNet: StepVisual.PresentationRepresentationSelect, the select of a presentation representation or set (job B9).
+// Replacement for OCasToDotNet: StepVisual.PresentationRepresentationSelect, the select of a presentation representation or set.
 #include "StepOcx.hxx"
 #include <StepVisual_PresentationRepresentationSelect.hxx>
 #include <StepVisual_PresentationRepresentation.hxx>

@@ -1,4 +1,4 @@
-// Replacement for OCasToDotNet: StepVisual.PresentationSet, a set of presentations (job B9).
+// Replacement for OCasToDotNet: StepVisual.PresentationSet, a set of presentations.
 #include "StepOcx.hxx"
 #include <StepVisual_PresentationSet.hxx>
 

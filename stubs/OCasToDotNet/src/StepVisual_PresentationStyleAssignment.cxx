@@ -1,4 +1,4 @@
-// Replacement for OCasToDotNet: StepVisual.PresentationStyleAssignment, the styles given to a styled item (job B9).
+// Replacement for OCasToDotNet: StepVisual.PresentationStyleAssignment, the styles given to a styled item.
 #include "StepOcx.hxx"
 #include <StepVisual_PresentationStyleAssignment.hxx>
 #define C StepVisual_PresentationStyleAssignment

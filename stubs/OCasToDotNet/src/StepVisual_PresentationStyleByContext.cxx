@@ -1,4 +1,4 @@
-// Replacement for OCasToDotNet: StepVisual.PresentationStyleByContext, presentation styles for a context (job B9).
+// Replacement for OCasToDotNet: StepVisual.PresentationStyleByContext, presentation styles for a context.
 #include "StepOcx.hxx"
 #include <StepVisual_PresentationStyleByContext.hxx>
 #define C StepVisual_PresentationStyleByContext

@@ -1,4 +1,4 @@
-// Replacement for OCasToDotNet: StepVisual.PresentationStyleSelect, the select of a presentation style (job B9).
+// Replacement for OCasToDotNet: StepVisual.PresentationStyleSelect, the select of a presentation style.
 #include "StepOcx.hxx"
 #include <StepVisual_PresentationStyleSelect.hxx>
 #include <StepVisual_PointStyle.hxx>

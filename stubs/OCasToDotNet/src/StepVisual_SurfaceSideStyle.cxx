@@ -1,4 +1,4 @@
-// Replacement for OCasToDotNet: StepVisual.SurfaceSideStyle, the style elements of a surface's side (job B9).
+// Replacement for OCasToDotNet: StepVisual.SurfaceSideStyle, the style elements of a surface's side.
 #include "StepOcx.hxx"
 #include <StepVisual_SurfaceSideStyle.hxx>
 #define C StepVisual_SurfaceSideStyle

@@ -1,4 +1,4 @@
-// Replacement for OCasToDotNet: StepVisual.SurfaceStyleBoundary, the curve style of a surface's boundary (job B9).
+// Replacement for OCasToDotNet: StepVisual.SurfaceStyleBoundary, the curve style of a surface's boundary.
 #include "StepOcx.hxx"
 #include <StepVisual_SurfaceStyleBoundary.hxx>
 #include <StepVisual_CurveStyle.hxx>

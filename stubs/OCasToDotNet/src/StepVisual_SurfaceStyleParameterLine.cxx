@@ -1,4 +1,4 @@
-// Replacement for OCasToDotNet: StepVisual.SurfaceStyleParameterLine, the style and counts of a surface's parameter lines (job B9).
+// Replacement for OCasToDotNet: StepVisual.SurfaceStyleParameterLine, the style and counts of a surface's parameter lines.
 #include "StepOcx.hxx"
 #include <StepVisual_SurfaceStyleParameterLine.hxx>
 #include <StepVisual_CurveStyle.hxx>

@@ -1,4 +1,4 @@
-// Replacement for OCasToDotNet: StepVisual.SurfaceStyleUsage, the style of a surface's side (job B9).
+// Replacement for OCasToDotNet: StepVisual.SurfaceStyleUsage, the style of a surface's side.
 #include "StepOcx.hxx"
 #include <StepVisual_SurfaceStyleUsage.hxx>
 #include <StepVisual_SurfaceSideStyle.hxx>

@@ -1,4 +1,4 @@
-// Replacement for OCasToDotNet: StepVisual.Template, a template representation (job B9).
+// Replacement for OCasToDotNet: StepVisual.Template, a template representation.
 #include "StepOcx.hxx"
 #include <StepVisual_Template.hxx>
 

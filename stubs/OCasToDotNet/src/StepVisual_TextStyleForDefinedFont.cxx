@@ -1,4 +1,4 @@
-// Replacement for OCasToDotNet: StepVisual.TextStyleForDefinedFont (job B9).
+// Replacement for OCasToDotNet: StepVisual.TextStyleForDefinedFont.
 #include "StepOcx.hxx"
 #include <StepVisual_TextStyleForDefinedFont.hxx>
 #include <StepVisual_Colour.hxx>

@@ -1,4 +1,4 @@
-// Replacement for OCasToDotNet: StepVisual.TextStyleWithBoxCharacteristics, a text style with its box's characteristics (job B9).
+// Replacement for OCasToDotNet: StepVisual.TextStyleWithBoxCharacteristics, a text style with its box's characteristics.
 #include "StepOcx.hxx"
 #include <StepVisual_TextStyleWithBoxCharacteristics.hxx>
 #include <StepVisual_TextStyleForDefinedFont.hxx>

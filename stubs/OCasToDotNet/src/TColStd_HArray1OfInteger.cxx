@@ -1,4 +1,4 @@
-// Replacement for OCasToDotNet: TColStd.HArray1OfInteger, made filled with one value (jobs B7, B12).
+// Replacement for OCasToDotNet: TColStd.HArray1OfInteger, made filled with one value.
 #include "StepOcx.hxx"
 #include <TColStd_HArray1OfInteger.hxx>
 

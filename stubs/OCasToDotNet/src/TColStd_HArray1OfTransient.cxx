@@ -1,4 +1,4 @@
-// Replacement for OCasToDotNet: TColStd.HArray1OfTransient (job B14).
+// Replacement for OCasToDotNet: TColStd.HArray1OfTransient.
 #include "OCasToDotNet.hxx"
 #include <TColStd_HArray1OfTransient.hxx>
 

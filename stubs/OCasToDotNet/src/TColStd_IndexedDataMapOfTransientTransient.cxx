@@ -1,4 +1,4 @@
-// Replacement for OCasToDotNet: TColStd.IndexedDataMapOfTransientTransient, made empty (job B16).
+// Replacement for OCasToDotNet: TColStd.IndexedDataMapOfTransientTransient, made empty.
 #include "StepOcx.hxx"
 #include <TColStd_IndexedDataMapOfTransientTransient.hxx>
 

@@ -1,4 +1,4 @@
-// Replacement for OCasToDotNet: TColgp.Array2OfVec (job B14).
+// Replacement for OCasToDotNet: TColgp.Array2OfVec.
 #include "OCasToDotNet.hxx"
 #include <TColgp_Array2OfVec.hxx>
 

@@ -1,4 +1,4 @@
-// Replacement for OCasToDotNet: TColgp.Array2OfVec2d (job B14).
+// Replacement for OCasToDotNet: TColgp.Array2OfVec2d.
 #include "OCasToDotNet.hxx"
 #include <TColgp_Array2OfVec2d.hxx>
 

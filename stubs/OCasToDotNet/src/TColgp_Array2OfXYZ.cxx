@@ -1,4 +1,4 @@
-// Replacement for OCasToDotNet: TColgp.Array2OfXYZ (job B14).
+// Replacement for OCasToDotNet: TColgp.Array2OfXYZ.
 #include "OCasToDotNet.hxx"
 #include <TColgp_Array2OfXYZ.hxx>
 

@@ -1,4 +1,4 @@
-// Replacement for OCasToDotNet: TColgp.HArray1OfDir2d (job B14).
+// Replacement for OCasToDotNet: TColgp.HArray1OfDir2d.
 #include "OCasToDotNet.hxx"
 #include <TColgp_HArray1OfDir2d.hxx>
 

@@ -1,4 +1,4 @@
-// Replacement for OCasToDotNet: TColgp.HArray1OfLin2d (job B14).
+// Replacement for OCasToDotNet: TColgp.HArray1OfLin2d.
 #include "OCasToDotNet.hxx"
 #include <TColgp_HArray1OfLin2d.hxx>
 #include <gp_Lin2d.hxx>

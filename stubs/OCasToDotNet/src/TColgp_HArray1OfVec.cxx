@@ -1,4 +1,4 @@
-// Replacement for OCasToDotNet: TColgp.HArray1OfVec (job B14).
+// Replacement for OCasToDotNet: TColgp.HArray1OfVec.
 #include "OCasToDotNet.hxx"
 #include <TColgp_HArray1OfVec.hxx>
 

@@ -1,4 +1,4 @@
-// Replacement for OCasToDotNet: TColgp.HArray1OfXY (job B14).
+// Replacement for OCasToDotNet: TColgp.HArray1OfXY.
 #include "OCasToDotNet.hxx"
 #include <TColgp_HArray1OfXY.hxx>
 

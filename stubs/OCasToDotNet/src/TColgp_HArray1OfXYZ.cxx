@@ -1,4 +1,4 @@
-// Replacement for OCasToDotNet: TColgp.HArray1OfXYZ (job B14).
+// Replacement for OCasToDotNet: TColgp.HArray1OfXYZ.
 #include "OCasToDotNet.hxx"
 #include <TColgp_HArray1OfXYZ.hxx>
 

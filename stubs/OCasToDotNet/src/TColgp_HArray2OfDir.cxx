@@ -1,4 +1,4 @@
-// Replacement for OCasToDotNet: TColgp.HArray2OfDir (job B14).
+// Replacement for OCasToDotNet: TColgp.HArray2OfDir.
 #include "OCasToDotNet.hxx"
 #include <TColgp_HArray2OfDir.hxx>
 

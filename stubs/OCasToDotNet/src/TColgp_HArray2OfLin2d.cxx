@@ -1,4 +1,4 @@
-// Replacement for OCasToDotNet: TColgp.HArray2OfLin2d (job B14).
+// Replacement for OCasToDotNet: TColgp.HArray2OfLin2d.
 #include "OCasToDotNet.hxx"
 #include <TColgp_HArray2OfLin2d.hxx>
 #include <gp_Lin2d.hxx>

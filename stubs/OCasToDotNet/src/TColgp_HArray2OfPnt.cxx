@@ -1,4 +1,4 @@
-// Replacement for OCasToDotNet: TColgp.HArray2OfPnt (job B14).
+// Replacement for OCasToDotNet: TColgp.HArray2OfPnt.
 #include "OCasToDotNet.hxx"
 #include <TColgp_HArray2OfPnt.hxx>
 

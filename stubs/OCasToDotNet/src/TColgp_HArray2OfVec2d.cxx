@@ -1,4 +1,4 @@
-// Replacement for OCasToDotNet: TColgp.HArray2OfVec2d (job B14).
+// Replacement for OCasToDotNet: TColgp.HArray2OfVec2d.
 #include "OCasToDotNet.hxx"
 #include <TColgp_HArray2OfVec2d.hxx>
 

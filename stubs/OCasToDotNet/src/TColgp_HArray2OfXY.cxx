@@ -1,4 +1,4 @@
-// Replacement for OCasToDotNet: TColgp.HArray2OfXY (job B14).
+// Replacement for OCasToDotNet: TColgp.HArray2OfXY.
 #include "OCasToDotNet.hxx"
 #include <TColgp_HArray2OfXY.hxx>
 

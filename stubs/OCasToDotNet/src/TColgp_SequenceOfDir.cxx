@@ -1,4 +1,4 @@
-// Replacement for OCasToDotNet: TColgp.SequenceOfDir (job B14).
+// Replacement for OCasToDotNet: TColgp.SequenceOfDir.
 #include "OCasToDotNet.hxx"
 #include <TColgp_SequenceOfDir.hxx>
 

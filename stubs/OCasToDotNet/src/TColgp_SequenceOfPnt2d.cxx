@@ -1,4 +1,4 @@
-// Replacement for OCasToDotNet: TColgp.SequenceOfPnt2d (job B14).
+// Replacement for OCasToDotNet: TColgp.SequenceOfPnt2d.
 #include "OCasToDotNet.hxx"
 #include <TColgp_SequenceOfPnt2d.hxx>
 

@@ -1,4 +1,4 @@
-// Replacement for OCasToDotNet: TColgp.SequenceOfVec (job B14).
+// Replacement for OCasToDotNet: TColgp.SequenceOfVec.
 #include "OCasToDotNet.hxx"
 #include <TColgp_SequenceOfVec.hxx>
 

@@ -1,4 +1,4 @@
-// Replacement for OCasToDotNet: TColgp.SequenceOfXYZ (job B14).
+// Replacement for OCasToDotNet: TColgp.SequenceOfXYZ.
 #include "OCasToDotNet.hxx"
 #include <TColgp_SequenceOfXYZ.hxx>
 

@@ -1,4 +1,4 @@
-// Replacement for OCasToDotNet: TCollection.AVLBaseNode (job B14). OCCT 7.6 no longer has TCollection's
+// Replacement for OCasToDotNet: TCollection.AVLBaseNode. OCCT 7.6 no longer has TCollection's
 // AVL trees; the node is written from its names: a node of a balanced tree, which counts how many
 // times its item was added (one when it is made).
 #include "OCasToDotNet.hxx"

@@ -1,4 +1,4 @@
-// Replacement for OCasToDotNet: TDF.AttributeSequence, a sequence of attributes (job B16).
+// Replacement for OCasToDotNet: TDF.AttributeSequence, a sequence of attributes.
 #include "StepOcx.hxx"
 #include <TDF_AttributeSequence.hxx>
 #include <TDF_Attribute.hxx>

@@ -1,5 +1,5 @@
 // Replacement for OCasToDotNet: TDF.Label, made as the root label of a fresh data framework (TDF_Data),
-// which is kept alive with it (job B16).
+// which is kept alive with it.
 #include "StepOcx.hxx"
 #include <TDF_Data.hxx>
 #include <TDF_Label.hxx>

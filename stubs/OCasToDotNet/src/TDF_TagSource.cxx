@@ -1,4 +1,4 @@
-// Replacement for OCasToDotNet: TDF.TagSource, the attribute that hands out a label's new tags (job B16).
+// Replacement for OCasToDotNet: TDF.TagSource, the attribute that hands out a label's new tags.
 // A tag source that is on no label is refused a new child (a null label); Restore and Paste are
 // refused an attribute that is not a tag source.
 #include "StepOcx.hxx"

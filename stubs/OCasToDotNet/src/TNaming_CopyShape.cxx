@@ -1,4 +1,4 @@
-// Replacement for OCasToDotNet: TNaming.CopyShape, a shape copied with all its sub-shapes (job B16).
+// Replacement for OCasToDotNet: TNaming.CopyShape, a shape copied with all its sub-shapes.
 // Without a shape, a map or a result to fill, the copy is refused (the result stays as it was).
 #include "StepOcx.hxx"
 #include <TNaming_CopyShape.hxx>

@@ -1,4 +1,4 @@
-// Replacement for OCasToDotNet: TNaming.RefShape, a shape as the naming framework keeps it (job B16).
+// Replacement for OCasToDotNet: TNaming.RefShape, a shape as the naming framework keeps it.
 // A shape no named shape uses yet has no label nor named shape: they are refused (null).
 #include "StepOcx.hxx"
 #include <TNaming_RefShape.hxx>

@@ -1,4 +1,4 @@
-// Replacement for OCasToDotNet: TopTools (TopTools.General, job B13).
+// Replacement for OCasToDotNet: TopTools (TopTools.General).
 #include "OCasToDotNet.hxx"
 #include <TopTools.hxx>
 

@@ -1,4 +1,4 @@
-// Replacement for OCasToDotNet: TopTools.ShapeSet (job B13).
+// Replacement for OCasToDotNet: TopTools.ShapeSet.
 #include "StepOcx.hxx"
 #include <TopTools_ShapeSet.hxx>
 #include <TCollection_AsciiString.hxx>

@@ -1,4 +1,4 @@
-// Replacement for OCasToDotNet: TopoDS.TWire (job B2).
+// Replacement for OCasToDotNet: TopoDS.TWire.
 #include "OCasToDotNet.hxx"
 #include <TopoDS_TWire.hxx>
 

@@ -1,4 +1,4 @@
-// Replacement for OCasToDotNet: VrmlAPI (VrmlAPI.General, job B13).
+// Replacement for OCasToDotNet: VrmlAPI (VrmlAPI.General).
 #include "OCasToDotNet.hxx"
 #include <VrmlAPI.hxx>
 

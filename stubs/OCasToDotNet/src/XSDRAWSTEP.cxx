@@ -1,4 +1,4 @@
-// Replacement for OCasToDotNet: XSDRAWSTEP.Init (job B11). The Draw test harness is not part of Debian's
+// Replacement for OCasToDotNet: XSDRAWSTEP.Init. The Draw test harness is not part of Debian's
 // OpenCASCADE libraries; what XSDRAWSTEP::Init does outside Draw is to record the STEP controller.
 #include "StepOcx.hxx"
 #include <STEPControl_Controller.hxx>

@@ -1,4 +1,4 @@
-// Replacement for OCasToDotNet: gp (gp.General, job B3).
+// Replacement for OCasToDotNet: gp (gp.General).
 #include "OCasToDotNet.hxx"
 #include <gp.hxx>
 #include <gp_Ax2.hxx>

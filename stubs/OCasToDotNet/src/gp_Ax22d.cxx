@@ -1,4 +1,4 @@
-// Replacement for OCasToDotNet: gp_.Ax22d, the handle form of gp_Ax22d (job B3).
+// Replacement for OCasToDotNet: gp_.Ax22d, the handle form of gp_Ax22d.
 #include "OCasToDotNet.hxx"
 #include <gp_Ax22d.hxx>
 #include <gp_Trsf2d.hxx>

@@ -1,4 +1,4 @@
-// Replacement for OCasToDotNet: gp.Cone made from an axis placement, the cone GProp measures (job B4).
+// Replacement for OCasToDotNet: gp.Cone made from an axis placement, the cone GProp measures.
 #include "OCasToDotNet.hxx"
 #include <gp_Cone.hxx>
 

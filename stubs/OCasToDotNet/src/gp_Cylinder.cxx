@@ -1,4 +1,4 @@
-// Replacement for OCasToDotNet: gp.Cylinder made from an axis placement, the cylinder GProp measures (job B4).
+// Replacement for OCasToDotNet: gp.Cylinder made from an axis placement, the cylinder GProp measures.
 #include "OCasToDotNet.hxx"
 #include <gp_Cylinder.hxx>
 

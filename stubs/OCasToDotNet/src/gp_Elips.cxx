@@ -1,4 +1,4 @@
-// Replacement for OCasToDotNet: gp.Elips (job B3).
+// Replacement for OCasToDotNet: gp.Elips.
 #include "OCasToDotNet.hxx"
 #include <gp_Elips.hxx>
 #include <gp_Trsf.hxx>

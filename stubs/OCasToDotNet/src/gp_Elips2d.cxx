@@ -1,4 +1,4 @@
-// Replacement for OCasToDotNet: gp.Elips2d made from its major axis, the ellipse GCE2d and ElCLib take (job B3).
+// Replacement for OCasToDotNet: gp.Elips2d made from its major axis, the ellipse GCE2d and ElCLib take.
 #include "OCasToDotNet.hxx"
 #include <gp_Elips2d.hxx>
 

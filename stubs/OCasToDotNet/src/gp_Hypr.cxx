@@ -1,4 +1,4 @@
-// Replacement for OCasToDotNet: gp.Hypr (job B3).
+// Replacement for OCasToDotNet: gp.Hypr.
 #include "OCasToDotNet.hxx"
 #include <gp_Hypr.hxx>
 #include <gp_Trsf.hxx>

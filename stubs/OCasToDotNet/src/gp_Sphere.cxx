@@ -1,4 +1,4 @@
-// Replacement for OCasToDotNet: gp.Sphere made from an axis placement, the sphere GProp measures (job B4).
+// Replacement for OCasToDotNet: gp.Sphere made from an axis placement, the sphere GProp measures.
 #include "OCasToDotNet.hxx"
 #include <gp_Sphere.hxx>
 

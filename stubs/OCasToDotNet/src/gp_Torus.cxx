@@ -1,4 +1,4 @@
-// Replacement for OCasToDotNet: gp.Torus made from an axis placement, the torus GProp measures (job B4).
+// Replacement for OCasToDotNet: gp.Torus made from an axis placement, the torus GProp measures.
 #include "OCasToDotNet.hxx"
 #include <gp_Torus.hxx>
 

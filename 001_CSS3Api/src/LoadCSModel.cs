@@ -22,7 +22,7 @@ public class LoadCSModel : MonoBehaviour {
 		long numBytes = fs.Length;
 		buff = br.ReadBytes((int)numBytes);
 		br.Close();
-		byte[] decryptedData = CryptKeeper.DecryptBytes(buff, pass, modelName+".csModel", "YOUR_SALT_HERE");
+		byte[] decryptedData = CryptKeeper.DecryptBytes(buff, pass, modelName+".csModel", "1cudbl66pr30sscv");
 		AssetBundleCreateRequest bundle = AssetBundle.CreateFromMemory(decryptedData);
 		while ( !bundle.isDone )
         	yield return null;

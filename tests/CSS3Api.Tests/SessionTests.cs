@@ -102,6 +102,13 @@ public class SessionTests : ProgramTest
 		foreach (GameObject part in CSModelManager.children.Values)
 			Assert.True(Vector3.Distance(CSModelManager.modelRoot.transform.TransformPoint(part.GetComponent<OriginalPosition>().homePosition), part.transform.position) < 0.001f);
 		Assert.Equal("Trachea", CSModelManager.children["Trachea"].GetComponent<ObjectLabel>().defaultLabel);
+
+		// the same model file, loaded by its path, decrypts as well
+		string file = Path.Combine(temp, "Lungs.1.0.csModel");
+		File.WriteAllBytes(file, ((TextAsset)Resources.Load("csModels/Lungs.1.0")).bytes);
+		LoadCSModel load = new GameObject().AddComponent<LoadCSModel>();
+		load.StartCoroutine(load.LoadThisModel(file, "Lungs.1.0", Find<GlobalVariables>().GetModelPass()));
+		Assert.True(Engine.RunUntil(() => load.loadWasASuccess, 5f));
 	}
 
 	// the world positions of the parts shown
